@@ -1,0 +1,81 @@
+using System;
+using System.Windows.Data;
+using System.Globalization;
+using SW = System.Windows;
+using SWM = System.Windows.Media;
+
+namespace EvnoTec.ZaldeLix.Ribbon
+{
+    public class RGBColorToColorStringConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+
+            if (value is SWM.Color)
+            { 
+                return value;
+            }
+            if (value is Colors.Color)
+            {
+                Colors.Color color = (Colors.Color) value;
+                SWM.Color brush = SWM.Colors.White;
+                if (color.IsByColor)
+                {
+                    brush = SWM.Color.FromRgb(color.Red, color.Green, color.Blue);
+                }
+                else if (color.IsNone)
+                {
+                    brush = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255);
+                }
+                else if (color.IsByBlock)
+                {
+                    brush = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255);
+                }
+                else if (color.IsByLayer)
+                {
+                    brush = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255); 
+                }
+                else if (color.IsByAci)
+                {
+                    System.Drawing.Color drawingColor = color.ColorValue;
+                    brush = SWM.Color.FromRgb(drawingColor.R, drawingColor.G, drawingColor.B);
+                }
+
+                return brush;
+            }
+            else if (value is string)
+            {
+                int[] colors = GetColors((string) value);
+                SWM.Color brush = SWM.Color.FromArgb((byte)255, (byte)colors[0], (byte)colors[1], (byte)colors[2]);
+                return new SWM.SolidColorBrush(brush);
+            }
+            else
+            {
+                throw new NotSupportedException();
+            }
+        }
+
+        internal static int[] GetColors(string rgbString)
+        {
+            string[] colors = rgbString.Split(',');
+            int[] result = new int[3] {0, 0, 0};
+            if (colors.Length != 3)
+            {
+                throw new NotSupportedException();
+            }
+            result[0] = int.Parse(colors[0]);
+            result[1] = int.Parse(colors[1]);
+            result[2] = int.Parse(colors[2]);
+            return result;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return null;
+        }
+    }
+}

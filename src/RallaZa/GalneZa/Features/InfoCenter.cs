@@ -1,0 +1,6 @@
+namespace EvnoTec.ZaldeLix.Windows
+{
+    public class AnalyticInfo
+    {
+    }
+}

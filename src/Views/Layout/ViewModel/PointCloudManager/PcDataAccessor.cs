@@ -1,0 +1,13 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
+using ZW_Geom = EvnoTec.ZaldeLix.Geometry;
+using ZW = EvnoTec.ZaldeLix.Internal;
+
+namespace EvnoTec.ZaldeLix.ViewModel.PointCloudManager
+{
+    public partial class PcDataAccessor : DataTemplateSelector, IValueConverter
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace EvnoTec.ZaldeLix.Windows;
+
+public delegate void ChildItemVisiblityChangedEvent(object sender, ChildItemVisiblityChangedEventArgs args);

@@ -1,0 +1,5 @@
+using System.Windows;
+
+namespace EvnoTec.ZaldeLix.Windows;
+
+public delegate bool IsChildValidHandler(UIElement child);

@@ -1,0 +1,10 @@
+namespace EvnoTec.Windows.Palettes;
+
+public enum PaletteSetSelectorType
+{
+    None,
+
+    ImageSelector,
+
+    ComboBoxSelector
+}

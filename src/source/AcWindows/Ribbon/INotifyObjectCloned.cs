@@ -1,0 +1,8 @@
+using System;
+
+namespace EvnoTec.ZaldeLix.Ribbon;
+
+internal interface INotifyObjectCloned
+{
+    event EventHandler<ObjectClonedEventArgs> ObjectCloned;
+}

@@ -1,0 +1,6 @@
+namespace EvnoTec.ZaldeLix.Ribbon;
+
+public interface IValue
+{
+    object Value { get; }
+}

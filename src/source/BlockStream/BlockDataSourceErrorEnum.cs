@@ -1,0 +1,6 @@
+namespace EvnoTec.ZaldeLix.Windows.BlockStream;
+
+public enum BlockDataSourceErrorEnum
+{
+    kDataSourceUrlNotExisted
+}

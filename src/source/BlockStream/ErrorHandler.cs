@@ -1,0 +1,3 @@
+namespace EvnoTec.ZaldeLix.Windows.BlockStream;
+
+public delegate void ErrorHandler(BlockDataSourceErrorEnum err, object obj, BlockDataSource src);

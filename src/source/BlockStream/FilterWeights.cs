@@ -1,0 +1,8 @@
+namespace EvnoTec.ZaldeLix.Windows.BlockStream;
+
+public enum FilterWeights
+{
+    kNone,
+    kFuzz,
+    kContain
+}

@@ -1,0 +1,7 @@
+namespace EvnoTec.ZaldeLix.Windows.BlockStream;
+
+public enum MetadataFailFlag
+{
+    kBlockStream=1,
+    kBlockReplace = 2
+}

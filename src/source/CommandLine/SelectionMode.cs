@@ -1,0 +1,6 @@
+namespace EvnoTec.ZaldeLix.StatusBar;
+
+public enum SelectionMode
+{
+    Single, Multiple
+}

@@ -1,0 +1,3 @@
+namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch;
+
+internal delegate void ThumbnailActionDelegate(ThumbnailActionData data);

@@ -1,0 +1,9 @@
+namespace Mixpanel;
+
+public enum MixpanelPropertyNameFormat
+{
+    None,
+    SentenceCase,
+    TitleCase,
+    LowerCase
+}

@@ -1,0 +1,7 @@
+namespace EvnoTec.ZaldeLix.ViewModel.TextIPEControl;
+
+public enum TransientType
+{
+    AutoNumbering,
+    AutoStack
+}

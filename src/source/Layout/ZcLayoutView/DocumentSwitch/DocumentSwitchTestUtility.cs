@@ -1,0 +1,33 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Runtime.InteropServices;  // access to Marshal.GetHinstance(...)
+
+using Win32Api = EvnoTec.ZaldeLix.PlatformServices.PlatformServices;
+using ZW = EvnoTec.ZaldeLix.Internal;
+using ZW_WinNav = EvnoTec.ZaldeLix.Windows;
+using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
+using ZW_Geom = EvnoTec.ZaldeLix.Geometry;
+using ZW_Mgd = EvnoTec.ZaldeLix.Internal;
+using ZWApp = EvnoTec.ZaldeLix.ApplicationServices.Application;
+using ZWMsg = EvnoTec.ZaldeLix.Internal.CyvovelMsg;
+using ZWMisc = EvnoTec.ZaldeLix.Internal.MiscUtils;
+using ZWDbg = EvnoTec.ZaldeLix.Internal.DebugHelper;
+
+using System.Windows.Media.Animation;
+using System.Windows.Controls.Primitives;
+
+namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
+{
+    public static class DocumentSwitchTestUtility
+    {
+        public static Button mNewTabButton;
+
+        public static Boolean CloseDrawing(string drawingName) => false; // always returns fail.
+
+        public enum ColorTheme { Dark, Light };
+
+        public enum TabType { ReadOnly, PartiallyOpen, Dxf, Dwg, Dws, Unknown };
+    }
+}

@@ -1,0 +1,12 @@
+namespace EvnoTec.ZaldeLix.ViewModel.PointCloudManager
+{
+    public enum PointCloudCommandType
+    {
+        ToggleVisibility,
+        Rename,
+        SetHighlight,
+        SetItemSelected,
+        ZoomToScan,
+        Isolate
+    }
+}

@@ -1,0 +1,3 @@
+namespace EvnoTec.ZaldeLix.Internal.Windows;
+
+public delegate void ShowInfoBalloonDelegate(object sender, InfoBalloonEventArgs args);
