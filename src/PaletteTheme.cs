@@ -1,6 +1,5 @@
 using System.Windows.Media;
 using System.ComponentModel;
-using EvnoTec.Windows.Utility;
 using EvnoTec.Windows.Themes;
 using System.Windows;
 using System.Windows.Resources;
@@ -28,6 +27,7 @@ namespace EvnoTec.Windows.Palettes
                 PaletteTheme theme = new PaletteTheme();
 
                 theme.IsBundledTheme = true;
+                theme.IsDark = false;
 
                 return theme;
             }

@@ -24,10 +24,10 @@ namespace EvnoTec.ZaldeLix.Internal
         public static ResourceDictionary RibbonResources { get; set; }
         static Util()
         {
-            Uri rd = new Uri("/ZallaRix;component/Resources/resource.xaml", UriKind.Relative);
+            Uri rd = new Uri("/ZcWindows;component/Resources/resource.xaml", UriKind.Relative);
             Resources = (ResourceDictionary)Application.LoadComponent(rd);
 
-            Uri rdController = new Uri("/ZallaRix;component/ribbonApiXaml/ZcControls.xaml", UriKind.Relative);
+            Uri rdController = new Uri("/ZcWindows;component/ribbonApiXaml/ZcControls.xaml", UriKind.Relative);
             RibbonResources = (ResourceDictionary)Application.LoadComponent(rdController);
         }
         public static void SplitId(string sQualifiedId, out string sMenuGroupName, out string sIdPart)

@@ -6,7 +6,7 @@ namespace EvnoTec.Windows.Palettes
 	/// <summary>
 	/// 选项板主题配置类，继承自Themes.ThemeBase
 	/// </summary>
-	public class PaletteTheme : EvnoTec.Windows.Themes.ThemeBase
+	public partial class PaletteTheme : EvnoTec.Windows.Themes.ThemeBase
 	{
 		#region [--CategoryExpander--]
         [DefaultValue(null)]

@@ -2547,8 +2547,8 @@ namespace EvnoTec.Windows.Palettes
         #endregion
 
         #region Stock Brushes
-        public static readonly DependencyProperty ActiveTextBrushProperty = CreateProperty("Palette-Text-Active-Brush", ActiveTextColorProperty, typeof(Brush)); // Palette-Text-Active-Brush
-        public static readonly DependencyProperty InactiveTextBrushProperty = CreateProperty("Palette-Text-Inactive-Brush", InactiveTextColorProperty, typeof(Brush)); // Palette-Text-Inactive-Brush
+        public static readonly DependencyProperty ActiveTextBrushProperty = CreateProperty("Palette-Text-Active-Brush", PaletteTextActiveColorProperty, typeof(Brush)); // Palette-Text-Active-Brush
+        public static readonly DependencyProperty InactiveTextBrushProperty = CreateProperty("Palette-Text-Inactive-Brush", PaletteTextInactiveColorProperty, typeof(Brush)); // Palette-Text-Inactive-Brush
         public static readonly DependencyProperty ContainerBackgroundBrushProperty = CreateProperty("Palette-Container-Background-Brush", PaletteContainerBackgroundColorProperty, typeof(Brush)); // Palette-Container-Background-Brush
         public static readonly DependencyProperty ContainerBorderBrushProperty = CreateProperty("Palette-Container-Border-Brush", PaletteContainerBorderColorProperty, typeof(Brush)); // Palette-Container-Border-Brush
         public static readonly DependencyProperty ContainerHighlightBrushProperty = CreateProperty("Palette-Container-Highlight-Brush", PaletteContainerHighlightColorProperty, typeof(Brush)); // Palette-Container-Highlight-Brush
@@ -2655,7 +2655,7 @@ namespace EvnoTec.Windows.Palettes
         public static readonly DependencyProperty ControlTextBrushProperty = CreateProperty("Control-Text-Brush", ControlTextColorProperty, typeof(Brush)); // Control-Text-Brush
         public static readonly DependencyProperty ControlInactiveTextBrushProperty = CreateProperty("Control-Text-Inactive-Brush", ControlInactiveTextColorProperty, typeof(Brush)); // Control-Text-Inactive-Brush
         public static readonly DependencyProperty ControlDisabledTextBrushProperty = CreateProperty("Control-Text-Disabled-Brush", ControlDisabledTextColorProperty, typeof(Brush)); // Control-Text-Disabled-Brush
-        public static readonly DependencyProperty ScrollBarThumbBrushProperty = CreateProperty("ScrollBar-Thumb-Brush", ScrollBarThumbFillColorProperty, typeof(Brush)); // ScrollBar-Thumb-Brush
+        public static readonly DependencyProperty ScrollBarThumbBrushProperty = CreateProperty("ScrollBar-Thumb-Brush", RibbonScrollBarThumbFillColorProperty, typeof(Brush)); // ScrollBar-Thumb-Brush
         public static readonly DependencyProperty StatusBarTooltipBackgroundBrushProperty = CreateProperty("StatusBar-Tooltip-Background-Brush", StatusBarTooltipBackgroundColorProperty, typeof(Brush)); // StatusBar-Tooltip-Background-Brush
         public static readonly DependencyProperty StatusBarTooltipStateTextBrushProperty = CreateProperty("StatusBar-Tooltip-State-Text-Brush", StatusBarTooltipStateTextColorProperty, typeof(Brush)); // StatusBar-Tooltip-State-Text-Brush
         public static readonly DependencyProperty StatusBarOuterBorderBrushProperty = CreateProperty("StatusBar-StatusBar-OuterBorder-Brush", StatusBarOuterBorderColorProperty, typeof(Brush)); // StatusBar-StatusBar-OuterBorder-Brush
@@ -2739,7 +2739,7 @@ namespace EvnoTec.Windows.Palettes
         public static readonly DependencyProperty IsDarkProperty = CreateProperty("IsDark", typeof(bool), typeof(ThemeBase), true);
 
         #endregion
-        public PaletteTheme(ResourceManager resourceManager) : base(resourceManager)
+        public PaletteTheme(ResourceManager resourceManager = null) : base(resourceManager)
         {
 
         }

@@ -122,7 +122,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 		/// <param name="activate">Activate</param>
 		/// <param name="theme">Theme</param>
 		/// <param name="trigger">Trigger</param>
-		public Rule(string uid, string displayName, bool activate, string theme, int trigger)
+		public Rule(string uid, string displayName, bool activate, string theme, int trigger = (int)(TriggerCondition.Selection | TriggerCondition.SystemVariable))
 		{
 			this.Tabs = new List<string>();
 			this.Uid = uid;

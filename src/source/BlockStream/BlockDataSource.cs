@@ -1,0 +1,5 @@
+namespace EvnoTec.ZaldeLix.Windows.BlockStream;
+
+public class BlockDataSource
+{
+}

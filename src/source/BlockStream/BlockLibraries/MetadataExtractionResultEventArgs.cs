@@ -1,0 +1,7 @@
+using System;
+
+namespace EvnoTec.ZaldeLix.Windows.BlockStream.BlockLibraries;
+
+public class MetadataExtractionResultEventArgs : EventArgs
+{
+}

@@ -1,0 +1,5 @@
+namespace EvnoTec.ZaldeLix.ViewModel.CommandLine;
+
+public class CommandHistory
+{
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace EvnoTec.ZaldeLix.ViewModel.CommandLine;
+
+public class CommandLineDragEventArgs : EventArgs
+{
+}

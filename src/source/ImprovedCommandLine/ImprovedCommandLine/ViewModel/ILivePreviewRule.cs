@@ -1,0 +1,5 @@
+namespace EvnoTec.ZaldeLix.LivePreview;
+
+public interface ILivePreviewRule
+{
+}

@@ -1,0 +1,82 @@
+// Stand-in for the CAD host's drawing document (EvnoTec.ZaldeLix.ApplicationServices): name, and the command strings sent to it.
+using System;
+using System.Collections.Generic;
+
+namespace EvnoTec.ZaldeLix.ApplicationServices
+{
+    public class Document
+    {
+        private readonly List<string> mSentCommands = new List<string>();
+
+        public Document(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; set; }
+
+        public bool IsReadOnly { get; set; }
+
+        // The document's window in its frame (set by the window).
+        public EvnoTec.ZaldeLix.Windows.DocumentWindow Window { get; set; }
+
+        public event CommandEventHandler CommandEnded;
+
+        public event DocumentBeginCloseEventHandler BeginDocumentClose;
+
+        // The host raises CommandEnded when a command of this document ends.
+        public void EndCommand(string globalCommandName)
+        {
+            CommandEnded?.Invoke(this, new CommandEventArgs(globalCommandName));
+        }
+
+        // The host raises BeginDocumentClose before it closes the document.
+        public void BeginClose()
+        {
+            BeginDocumentClose?.Invoke(this, new DocumentBeginCloseEventArgs());
+        }
+
+        // The drawing database of the document.
+        public EvnoTec.ZaldeLix.DatabaseServices.Database Database { get; } = new EvnoTec.ZaldeLix.DatabaseServices.Database();
+
+        // Every string given to SendStringToExecute, in order (the host's command line queue).
+        public IList<string> SentCommands
+        {
+            get { return mSentCommands; }
+        }
+
+        public event EventHandler<CommandSentEventArgs> CommandSent;
+
+        public void SendStringToExecute(string command, bool activate, bool wrapUpInactiveDoc, bool echoCommand)
+        {
+            mSentCommands.Add(command);
+            CommandSent?.Invoke(this, new CommandSentEventArgs(command));
+        }
+    }
+
+    public class CommandSentEventArgs : EventArgs
+    {
+        public CommandSentEventArgs(string command)
+        {
+            Command = command;
+        }
+        public string Command { get; private set; }
+    }
+
+    public delegate void CommandEventHandler(object sender, CommandEventArgs e);
+
+    public class CommandEventArgs : EventArgs
+    {
+        public CommandEventArgs(string globalCommandName)
+        {
+            GlobalCommandName = globalCommandName;
+        }
+        public string GlobalCommandName { get; private set; }
+    }
+
+    public delegate void DocumentBeginCloseEventHandler(object sender, DocumentBeginCloseEventArgs e);
+
+    public class DocumentBeginCloseEventArgs : EventArgs
+    {
+    }
+}

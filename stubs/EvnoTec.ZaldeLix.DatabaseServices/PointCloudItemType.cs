@@ -1,0 +1,13 @@
+// Stand-in for the CAD host's database (EvnoTec.ZaldeLix.DatabaseServices): the kinds of item in a point cloud's tree.
+namespace EvnoTec.ZaldeLix.DatabaseServices
+{
+    public enum PointCloudItemType
+    {
+        PointCloud,
+        ScanBatch,
+        ScanMatchBatch,
+        ScanMatchBatchCombination,
+        Derivative,
+        DerivativeCombination
+    }
+}

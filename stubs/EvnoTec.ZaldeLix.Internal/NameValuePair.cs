@@ -1,0 +1,7 @@
+// Stand-in for the CAD host's native helpers (EvnoTec.ZaldeLix.Internal): a name and its value.
+namespace EvnoTec.ZaldeLix.Internal
+{
+    public class NameValuePair
+    {
+    }
+}

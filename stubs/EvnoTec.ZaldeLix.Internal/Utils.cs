@@ -1,0 +1,221 @@
+// Stand-in for the CAD host's native helpers (EvnoTec.ZaldeLix.Internal): focus to the drawing, numbers from and to text.
+using System;
+using System.Globalization;
+
+namespace EvnoTec.ZaldeLix.Internal
+{
+    public static class Utils
+    {
+        // Raised when the focus is handed back to the drawing view.
+        public static event EventHandler DwgViewFocused;
+
+        public static void SetFocusToDwgView()
+        {
+            DwgViewFocused?.Invoke(null, EventArgs.Empty);
+        }
+
+        // The real number written in the text, 0 when the text is not one.
+        public static double getRealFromText(string text)
+        {
+            double value;
+            if (text != null && double.TryParse(text.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+                return value;
+            return 0.0;
+        }
+
+        // The number rounded to LUPREC decimals (4 by default), as text.
+        public static string getStringWithPrecision(double value)
+        {
+            object prec = EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("LUPREC");
+            int digits = prec == null ? 4 : Convert.ToInt32(prec);
+            return value.ToString("F" + digits, CultureInfo.InvariantCulture);
+        }
+    
+        #region Documents and their windows (file tabs)
+        private static readonly System.Collections.Generic.Dictionary<EvnoTec.ZaldeLix.ApplicationServices.Document, short> sDbmod = new System.Collections.Generic.Dictionary<EvnoTec.ZaldeLix.ApplicationServices.Document, short>();
+        private static int sNewDocumentCount;
+        private static int sFlags = 0;
+
+        // The modification flags (DBMOD) of the document's database.
+        public static short GetDbmodFromDocument(EvnoTec.ZaldeLix.ApplicationServices.Document doc)
+        {
+            short value;
+            return doc != null && sDbmod.TryGetValue(doc, out value) ? value : (short)0;
+        }
+
+        // The host sets DBMOD when the drawing changes or is saved; DBMOD the system variable follows the current document.
+        public static void SetDbmod(EvnoTec.ZaldeLix.ApplicationServices.Document doc, short value)
+        {
+            sDbmod[doc] = value;
+            if (doc == EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument)
+            {
+                EvnoTec.ZaldeLix.ApplicationServices.Core.Application.SetSystemVariable("DBMOD", value);
+            }
+        }
+
+        // Host option flags (bit n of the flag word).
+        public static bool IsFlagOn(int flag, bool defaultValue)
+        {
+            return flag >= 0 && flag < 32 ? (sFlags & (1 << flag)) != 0 : defaultValue;
+        }
+
+        public static void SetFlag(int flag, bool on)
+        {
+            sFlags = on ? (sFlags | (1 << flag)) : (sFlags & ~(1 << flag));
+        }
+
+        public static void SetFileTabStateVar(int value)
+        {
+            EvnoTec.ZaldeLix.ApplicationServices.Core.Application.SetSystemVariable("FILETABSTATE", (short)value);
+        }
+
+        // A new drawing in its window in the main frame.
+        public static void NewDocument()
+        {
+            sNewDocumentCount++;
+            var doc = EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.Add("Drawing" + sNewDocumentCount + ".dwg");
+            EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.Add(new EvnoTec.ZaldeLix.Windows.DrawingDocumentWindow(doc));
+        }
+
+        // The host's OPEN command (its file dialog) in the current document.
+        public static void OpenDocument()
+        {
+            SendToCurrentDocument("_open ");
+        }
+
+        public static void SaveAllDocs()
+        {
+            SendToCurrentDocument("_saveall ");
+        }
+
+        public static void CloseAll()
+        {
+            foreach (var window in System.Linq.Enumerable.ToList(EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection))
+            {
+                CloseDocumentWindow(window);
+            }
+        }
+
+        // Closes the closable windows left of the window in its frame.
+        public static void CloseLeftAllDocs(EvnoTec.ZaldeLix.Windows.DocumentWindow window)
+        {
+            CloseOthers(window, true, false);
+        }
+
+        public static void CloseRightAllDocs(EvnoTec.ZaldeLix.Windows.DocumentWindow window)
+        {
+            CloseOthers(window, false, true);
+        }
+
+        public static void CloseAllExceptThisDoc(EvnoTec.ZaldeLix.Windows.DocumentWindow window)
+        {
+            CloseOthers(window, true, true);
+        }
+
+        private static void CloseOthers(EvnoTec.ZaldeLix.Windows.DocumentWindow window, bool left, bool right)
+        {
+            var frame = window?.Owner;
+            if (frame == null)
+            {
+                return;
+            }
+            int index = frame.IndexOf(window);
+            var all = System.Linq.Enumerable.ToList(frame);
+            for (int i = 0; i < all.Count; i++)
+            {
+                if ((i < index && left) || (i > index && right))
+                {
+                    CloseDocumentWindow(all[i]);
+                }
+            }
+        }
+
+        internal static void CloseDocumentWindow(EvnoTec.ZaldeLix.Windows.DocumentWindow window)
+        {
+            if (!window.CanClose)
+            {
+                return;
+            }
+            var doc = window.Document as EvnoTec.ZaldeLix.ApplicationServices.Document;
+            window.Close();
+            if (doc != null)
+            {
+                doc.BeginClose();
+                EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.Close(doc);
+                sDbmod.Remove(doc);
+            }
+        }
+
+        private static void SendToCurrentDocument(string command)
+        {
+            EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument?.SendStringToExecute(command, true, false, false);
+        }
+
+        // The visible window of the frame that is not the active one (the one shown when the active window leaves).
+        public static EvnoTec.ZaldeLix.Windows.DocumentWindow GetVisibleAndInActiveTopFrame(IntPtr parentFrame)
+        {
+            var frame = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager.GetDocumentWindowCollection(parentFrame);
+            return frame?.ActiveDocumentWindow;
+        }
+
+        // Floating drawing frames are allowed unless single-document mode (SDI) is on.
+        public static bool IsAllowedToFloatDwgFrames()
+        {
+            object sdi = EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("SDI");
+            return sdi == null || Convert.ToInt32(sdi) == 0;
+        }
+
+        // Floats the drawing window out of its frame into a floating frame.
+        public static void DragOutDwgFrameWindow(IntPtr docWindowHandle)
+        {
+            var manager = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager;
+            var frame = manager.FindCollection(docWindowHandle);
+            if (frame == null)
+            {
+                return;
+            }
+            foreach (EvnoTec.ZaldeLix.Windows.DocumentWindow window in frame)
+            {
+                if (window.Handle == docWindowHandle)
+                {
+                    manager.FloatWindow(window);
+                    return;
+                }
+            }
+        }
+
+        // Docks the (floating) drawing window back into the frame as one of its child windows.
+        public static void DragBackAsMDIChildFrame(IntPtr docWindowHandle, IntPtr parentFrame)
+        {
+            var manager = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager;
+            var frame = manager.FindCollection(docWindowHandle);
+            if (frame == null)
+            {
+                return;
+            }
+            foreach (EvnoTec.ZaldeLix.Windows.DocumentWindow window in frame)
+            {
+                if (window.Handle == docWindowHandle)
+                {
+                    manager.DockWindow(window, parentFrame);
+                    return;
+                }
+            }
+        }
+
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Windows.Rect> sDockClientRects = new System.Collections.Generic.Dictionary<IntPtr, System.Windows.Rect>();
+
+        // The host records the client area (screen coordinates) where a frame docks its drawing windows.
+        public static void SetDockClientRect(IntPtr frame, System.Windows.Rect rect)
+        {
+            sDockClientRects[frame] = rect;
+        }
+
+        public static System.Windows.Rect GetDockClientRect(IntPtr frame)
+        {
+            System.Windows.Rect rect;
+            return sDockClientRects.TryGetValue(frame, out rect) ? rect : System.Windows.Rect.Empty;
+        }
+        #endregion
+    }
+}

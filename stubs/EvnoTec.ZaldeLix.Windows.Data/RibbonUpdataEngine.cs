@@ -1,0 +1,77 @@
+// Stand-in for the CAD host's data layer (EvnoTec.ZaldeLix.Windows.Data): the engine that runs menu macros in the active document (each call kept in memory, then sent to the document).
+using System.Collections.Generic;
+
+namespace EvnoTec.ZaldeLix.Windows.Data
+{
+    public class RibbonUpdataEngine
+    {
+        public class ExecutedCommand
+        {
+            public string Command;
+            public bool RestoreSelection;
+            public bool MenuMacro;
+            public bool NoEcho;
+            public bool Synchronous;
+        }
+
+        private static readonly RibbonUpdataEngine mInstance = new RibbonUpdataEngine();
+        private readonly List<ExecutedCommand> mExecutedCommands = new List<ExecutedCommand>();
+
+        public static RibbonUpdataEngine Instance()
+        {
+            return mInstance;
+        }
+
+        // Every macro run through the engine, in order.
+        public IList<ExecutedCommand> ExecutedCommands
+        {
+            get { return mExecutedCommands; }
+        }
+
+        // The window of the active drawing frame; zero when the host has none.
+        public System.IntPtr ActiveMDIFrame { get; set; }
+
+        public System.IntPtr GetActiveMDIFrame()
+        {
+            return ActiveMDIFrame;
+        }
+
+        public void ExecuteCommand(string command, bool restoreSelection, bool menuMacro = false, bool noEcho = false, bool synchronous = false)
+        {
+            mExecutedCommands.Add(new ExecutedCommand { Command = command, RestoreSelection = restoreSelection, MenuMacro = menuMacro, NoEcho = noEcho, Synchronous = synchronous });
+            EvnoTec.ZaldeLix.ApplicationServices.Document doc = EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
+            if (doc != null)
+            {
+                doc.SendStringToExecute(command, true, false, !noEcho);
+            }
+        }
+    
+        private readonly Dictionary<System.IntPtr, System.IntPtr> mFloatingFrames = new Dictionary<System.IntPtr, System.IntPtr>();
+        private readonly Dictionary<System.IntPtr, int> mFloatingFrameTransparence = new Dictionary<System.IntPtr, int>();
+
+        // The host records which floating frame a floating frame's dialog bar (its head) belongs to.
+        public void RegisterFloatingFrame(System.IntPtr dialogBar, System.IntPtr floatingFrame)
+        {
+            mFloatingFrames[dialogBar] = floatingFrame;
+        }
+
+        // The floating frame of the dialog bar, zero when it has none.
+        public System.IntPtr GetFloatingFrameHWND(System.IntPtr dialogBar)
+        {
+            System.IntPtr frame;
+            return mFloatingFrames.TryGetValue(dialogBar, out frame) ? frame : System.IntPtr.Zero;
+        }
+
+        // Opacity of the floating frame in percent (100: opaque).
+        public void SetFloatingFrameTransparence(System.IntPtr dialogBar, int opacityPercent)
+        {
+            mFloatingFrameTransparence[dialogBar] = opacityPercent;
+        }
+
+        public int GetFloatingFrameTransparence(System.IntPtr dialogBar)
+        {
+            int value;
+            return mFloatingFrameTransparence.TryGetValue(dialogBar, out value) ? value : 100;
+        }
+    }
+}
