@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Input;
 using System.Windows.Data;
-using EvnoTec.ZaldeLix.UserControls;
 using EvnoTec.ZaldeLix.Windows;
+using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.ApplicationServices.Core;
 using EvnoTec.Windows;
-using EvnoTec.Internal; 
+using EvnoTec.Internal.Windows;
 
 namespace EvnoTec.ZaldeLix.Ribbon
 {
@@ -193,7 +193,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     bContextual = activeTab.IsContextualTab;
                 }
             }
-            RibbonUtil.SendStringToExecute(Macro, true, false, bContextual, true, null, Id, RibbonItemHost.InRibbon, false);
+            RibbonUtil.SendStringToExecute(Macro, true, false, bContextual, true, null, Id, RibbonItemHost.InRibbon, false, true);
             
 
             if (CanExecuteChanged != null)

@@ -2,12 +2,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Windows.Input;
 
 namespace EvnoTec.Windows.ToolBars
 {
-    public class ToolBarHistoryButton : RibbonCommandItem, ISupportInitialize
+    public class ToolBarHistoryButton : RibbonCommandItem
     {
         private IEnumerable mItemsSource;
         private readonly List<RibbonItem> mHistoryItems = new List<RibbonItem>();
@@ -66,6 +65,15 @@ namespace EvnoTec.Windows.ToolBars
             ItemMouseEnterEvent?.Invoke(item, args);
         }
 
+        // A copy is a new button of the same kind, initialized as one read from XAML (with a handler of its own).
+        public override RibbonItem Clone()
+        {
+            RibbonItem copy = base.Clone();
+            copy.BeginInit();
+            copy.EndInit();
+            return copy;
+        }
+
         // The entries from the first down to the given one; the first alone when none is given.
         public IEnumerable GetSelectedItems(RibbonItem item)
         {
@@ -74,20 +82,6 @@ namespace EvnoTec.Windows.ToolBars
             for (int i = 0; i <= last && i < mHistoryItems.Count; i++)
                 selected.Add(mHistoryItems[i]);
             return selected;
-        }
-
-        protected virtual void OnInitialized(object sender, EventArgs e)
-        {
-        }
-
-        void ISupportInitialize.BeginInit()
-        {
-        }
-
-        // Called by the XAML loader once the button's properties are set.
-        void ISupportInitialize.EndInit()
-        {
-            OnInitialized(this, EventArgs.Empty);
         }
     }
 }

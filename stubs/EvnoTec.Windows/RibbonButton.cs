@@ -13,6 +13,7 @@ namespace EvnoTec.Windows
 
         public RibbonItemSize Size { get { return mSize; } set { Set(ref mSize, value); } }
         public bool ShowText { get { return mShowText; } set { Set(ref mShowText, value); } }
+        public string GroupName { get; set; }
         public bool ShowImage { get { return mShowImage; } set { Set(ref mShowImage, value); } }
 
         public Orientation Orientation

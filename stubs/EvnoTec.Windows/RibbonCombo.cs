@@ -7,6 +7,13 @@ namespace EvnoTec.Windows
     public class RibbonCombo : RibbonItem
     {
         private bool mIsDropDownOpen;
+        private readonly RibbonItemCollection mMenuItems = new RibbonItemCollection();
+
+        // The entries of the drop-down menu.
+        public RibbonItemCollection MenuItems
+        {
+            get { return mMenuItems; }
+        }
 
         public event EventHandler<EventArgs> DropDownOpened;
         public event EventHandler<EventArgs> DropDownClosed;

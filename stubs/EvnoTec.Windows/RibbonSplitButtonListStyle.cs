@@ -6,6 +6,8 @@ namespace EvnoTec.Windows
         List,
         ListWithSmallImages,
         ListWithLargeImages,
-        IconsOnly
+        IconsOnly,
+        Icons = IconsOnly,
+        Default = ListWithSmallImages
     }
 }

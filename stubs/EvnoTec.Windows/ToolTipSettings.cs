@@ -8,5 +8,6 @@ namespace EvnoTec.Windows
         public int InitialShowDelay { get; set; } = 500;
         public int ProgressiveDisplayDelay { get; set; } = 2000;
         public bool ShowShortcut { get; set; } = true;
+        public bool ShowOnDisabled { get; set; } = true;
     }
 }

@@ -14,8 +14,24 @@ namespace EvnoTec.ZaldeLix.ApplicationServices.Core
             get { return mDocumentManager; }
         }
 
+        // The host's main frame window, owner of the application menu; null until the host gives one.
+        public static EvnoTec.ZaldeLix.Windows.Window MainWindow { get; set; }
+
         public static event SystemVariableChangedEventHandler SystemVariableChanged;
         public static event EventHandler Idle;
+        public static event EventHandler EnterModal;
+        public static event EventHandler LeaveModal;
+
+        // The host shows a modal dialog, and closes it.
+        public static void RaiseEnterModal()
+        {
+            EnterModal?.Invoke(null, EventArgs.Empty);
+        }
+
+        public static void RaiseLeaveModal()
+        {
+            LeaveModal?.Invoke(null, EventArgs.Empty);
+        }
 
         public static object GetSystemVariable(string name)
         {

@@ -10,26 +10,27 @@ namespace EvnoTec.ZaldeLix.ApplicationServices
             get { return mUIBindings; }
         }
 
-        private static readonly EvnoTec.ZaldeLix.Windows.Window mMainWindow = new EvnoTec.ZaldeLix.Windows.Window();
-        private static readonly EvnoTec.ZaldeLix.Windows.MultiDocWindowCollection mDocumentWindowCollection = new EvnoTec.ZaldeLix.Windows.MultiDocWindowCollection(mMainWindow.Handle);
-        private static readonly EvnoTec.ZaldeLix.Windows.DocumentWindowCollectionManager mDocumentWindowCollectionManager = new EvnoTec.ZaldeLix.Windows.DocumentWindowCollectionManager(mDocumentWindowCollection);
+        // made on first use, so that the data above loads without the window framework
+        private static EvnoTec.ZaldeLix.Windows.Window mMainWindow;
+        private static EvnoTec.ZaldeLix.Windows.MultiDocWindowCollection mDocumentWindowCollection;
+        private static EvnoTec.ZaldeLix.Windows.DocumentWindowCollectionManager mDocumentWindowCollectionManager;
 
         // The main frame of the host (not an in-place editor's frame).
         public static EvnoTec.ZaldeLix.Windows.Window NonInPlaceMainWindow
         {
-            get { return mMainWindow; }
+            get { return mMainWindow ?? (mMainWindow = new EvnoTec.ZaldeLix.Windows.Window()); }
         }
 
         // The document windows of the main frame, in tab order.
         public static EvnoTec.ZaldeLix.Windows.MultiDocWindowCollection DocumentWindowCollection
         {
-            get { return mDocumentWindowCollection; }
+            get { return mDocumentWindowCollection ?? (mDocumentWindowCollection = new EvnoTec.ZaldeLix.Windows.MultiDocWindowCollection(NonInPlaceMainWindow.Handle)); }
         }
 
         // Every frame (main and floating) with its document windows.
         public static EvnoTec.ZaldeLix.Windows.DocumentWindowCollectionManager DocumentWindowCollectionManager
         {
-            get { return mDocumentWindowCollectionManager; }
+            get { return mDocumentWindowCollectionManager ?? (mDocumentWindowCollectionManager = new EvnoTec.ZaldeLix.Windows.DocumentWindowCollectionManager(DocumentWindowCollection)); }
         }
 
         public static DocumentCollection DocumentManager

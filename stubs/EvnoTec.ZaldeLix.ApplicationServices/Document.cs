@@ -15,6 +15,8 @@ namespace EvnoTec.ZaldeLix.ApplicationServices
 
         public string Name { get; set; }
 
+        public EvnoTec.ZaldeLix.EditorInput.Editor Editor { get; } = new EvnoTec.ZaldeLix.EditorInput.Editor();
+
         public bool IsReadOnly { get; set; }
 
         // The document's window in its frame (set by the window).

@@ -9,6 +9,8 @@ namespace EvnoTec.ZaldeLix.Customization
     {
         private static readonly XmlSerializer mSerializer = new XmlSerializer(typeof(CustomizationSection));
         private WorkspaceCollection mWorkspaces = new WorkspaceCollection();
+        private RibbonRoot mUnloadedRibbonRoot;
+        private WorkspaceCollection mUnloadedWorkspaces;
 
         // For the serializer, and for a new empty file.
         public CustomizationSection()
@@ -35,10 +37,17 @@ namespace EvnoTec.ZaldeLix.Customization
             ReadOnly = readOnly || (File.GetAttributes(fileName) & FileAttributes.ReadOnly) != 0;
             if (string.IsNullOrEmpty(MenuGroup.Name))
                 MenuGroup.Name = menuGroupName;
+            // a part not asked for is hidden, and written back as it was by Save
             if (parts != null && System.Array.IndexOf(parts, "RibbonRoot.cui") < 0)
+            {
+                mUnloadedRibbonRoot = MenuGroup.RibbonRoot;
                 MenuGroup.RibbonRoot = null;
+            }
             if (parts != null && System.Array.IndexOf(parts, "WorkspaceRoot.cui") < 0)
+            {
+                mUnloadedWorkspaces = mWorkspaces;
                 mWorkspaces = new WorkspaceCollection();
+            }
             ResolveParents();
         }
 
@@ -67,7 +76,10 @@ namespace EvnoTec.ZaldeLix.Customization
                 ElementID = keepId ? source.ElementID : source.ElementID + "_" + (MenuGroup.MenuMacros.Count + 1),
                 Name = source.Name,
                 UserData = source.UserData,
-                macro = new Macro { Name = source.macro?.Name, Command = source.macro?.Command, HelpString = source.macro?.HelpString, SmallImage = source.macro?.SmallImage, LargeImage = source.macro?.LargeImage },
+                Command = source.Command,
+                HelpString = source.HelpString,
+                SmallImage = source.SmallImage,
+                LargeImage = source.LargeImage,
             };
             clone.CustomizationSection = this;
             MenuGroup.MenuMacros.Add(clone);
@@ -83,8 +95,6 @@ namespace EvnoTec.ZaldeLix.Customization
             {
                 ce.Parent = parent;
                 ce.CustomizationSection = this;
-                if (ce is MenuMacro && ((MenuMacro)ce).macro != null && CUIFileName != null)
-                    ((MenuMacro)ce).macro.BaseDirectory = Path.GetDirectoryName(Path.GetFullPath(CUIFileName));
             }
             if (element == null || element is string)
                 return;
@@ -133,9 +143,23 @@ namespace EvnoTec.ZaldeLix.Customization
         {
             if (ReadOnly)
                 throw new IOException("The customization file " + CUIFileName + " is read-only.");
-            using (FileStream stream = File.Create(CUIFileName))
+            RibbonRoot ribbonRoot = MenuGroup.RibbonRoot;
+            WorkspaceCollection workspaces = mWorkspaces;
+            if (mUnloadedRibbonRoot != null)
+                MenuGroup.RibbonRoot = mUnloadedRibbonRoot;
+            if (mUnloadedWorkspaces != null)
+                mWorkspaces = mUnloadedWorkspaces;
+            try
             {
-                mSerializer.Serialize(stream, this);
+                using (FileStream stream = File.Create(CUIFileName))
+                {
+                    mSerializer.Serialize(stream, this);
+                }
+            }
+            finally
+            {
+                MenuGroup.RibbonRoot = ribbonRoot;
+                mWorkspaces = workspaces;
             }
             MenuGroup?.ClearModified();
         }

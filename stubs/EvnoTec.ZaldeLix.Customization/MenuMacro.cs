@@ -7,44 +7,50 @@ using System.Xml.Serialization;
 
 namespace EvnoTec.ZaldeLix.Customization
 {
+    // The macro of a MenuMacro, as the host hands it out (its images loaded).
     public class Macro
     {
-        [XmlAttribute]
-        public string Name { get; set; }
+        private readonly MenuMacro mOwner;
 
-        [XmlAttribute]
-        public string Command { get; set; }
+        internal Macro(MenuMacro owner)
+        {
+            mOwner = owner;
+        }
 
-        [XmlAttribute]
-        public string HelpString { get; set; }
+        public string Name
+        {
+            get { return mOwner.Name; }
+        }
 
-        [XmlAttribute]
-        public string SmallImage { get; set; }
+        public string Command
+        {
+            get { return mOwner.Command; }
+        }
 
-        [XmlAttribute]
-        public string LargeImage { get; set; }
+        public string HelpString
+        {
+            get { return mOwner.HelpString; }
+        }
 
-        [XmlIgnore]
         public ImageSource SmallImageSource
         {
-            get { return LoadImage(SmallImage); }
+            get { return LoadImage(mOwner.SmallImage); }
         }
 
-        [XmlIgnore]
         public ImageSource LargeImageSource
         {
-            get { return LoadImage(LargeImage); }
+            get { return LoadImage(mOwner.LargeImage); }
         }
-
-        [XmlIgnore]
-        internal string BaseDirectory { get; set; }
 
         // An image is a file, named as given or beside the customization file.
         private ImageSource LoadImage(string name)
         {
             if (string.IsNullOrEmpty(name))
                 return null;
-            string path = File.Exists(name) || BaseDirectory == null ? name : Path.Combine(BaseDirectory, name);
+            string path = name;
+            string file = mOwner.CustomizationSection?.CUIFileName;
+            if (!File.Exists(path) && file != null)
+                path = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), name);
             if (!File.Exists(path))
                 return null;
             return new BitmapImage(new Uri(Path.GetFullPath(path)));
@@ -61,7 +67,23 @@ namespace EvnoTec.ZaldeLix.Customization
         {
         }
 
-        public Macro macro { get; set; } = new Macro();
+        [XmlIgnore]
+        public Macro macro
+        {
+            get { return new Macro(this); }
+        }
+
+        [XmlAttribute]
+        public string Command { get; set; }
+
+        [XmlAttribute]
+        public string HelpString { get; set; }
+
+        [XmlAttribute]
+        public string SmallImage { get; set; }
+
+        [XmlAttribute]
+        public string LargeImage { get; set; }
 
         [XmlAttribute]
         public string UserData { get; set; }

@@ -3,7 +3,6 @@ namespace EvnoTec.ZaldeLix.DatabaseServices
 {
     public enum PointCloudItemType
     {
-        PointCloud,
         ScanBatch,
         ScanMatchBatch,
         ScanMatchBatchCombination,

@@ -10,5 +10,8 @@ namespace EvnoTec.ZaldeLix.Windows.Data
         public string Command { get; set; }
         public ImageSource SmallImage { get; set; }
         public ImageSource LargeImage { get; set; }
+        public string HelpString { get; set; }
+        public string UserData { get; set; }
+        public CommandToolTipData ToolTipData { get; set; }
     }
 }

@@ -17,9 +17,47 @@ namespace EvnoTec.ZaldeLix.Windows.Data
         private static readonly RibbonUpdataEngine mInstance = new RibbonUpdataEngine();
         private readonly List<ExecutedCommand> mExecutedCommands = new List<ExecutedCommand>();
 
+        private static readonly List<System.Exception> mReportedExceptions = new List<System.Exception>();
+
+        // Every exception the managed ribbon code reported to the host, in order (the host logs them).
+        public static IList<System.Exception> ReportedExceptions
+        {
+            get { return mReportedExceptions; }
+        }
+
+        public static void NetExceptionProcess(System.Exception e)
+        {
+            mReportedExceptions.Add(e);
+        }
+
         public static RibbonUpdataEngine Instance()
         {
             return mInstance;
+        }
+
+        // The ribbon the host updates (set by the ribbon palette when it makes its control).
+        public static EvnoTec.Windows.RibbonControl RibbonControl { get; set; }
+
+        // 1 when the ribbon is shown, 0 when hidden.
+        public int RibbonState { get; private set; }
+
+        public void SetRibbonState(int state)
+        {
+            RibbonState = state;
+        }
+
+        // True while the host has no drawing open (the zero-document state).
+        public bool getZeroDocState()
+        {
+            return EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.Count == 0;
+        }
+
+        // How many times the host's help was asked for (F1 on the ribbon).
+        public static int HelpRequests { get; private set; }
+
+        public static void InvokeHelp()
+        {
+            HelpRequests++;
         }
 
         // Every macro run through the engine, in order.

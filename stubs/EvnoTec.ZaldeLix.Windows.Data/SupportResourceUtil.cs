@@ -27,19 +27,20 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             return id;
         }
 
-        private static readonly Dictionary<string, System.Drawing.Bitmap> mImages = new Dictionary<string, System.Drawing.Bitmap>();
+        // made on first use, so that the strings above load without System.Drawing
+        private static Dictionary<string, System.Drawing.Bitmap> mImages;
 
         // The host's named images (kept in memory; an unknown name gives null).
         public static void SetImage(string name, System.Drawing.Bitmap image)
         {
-            mImages[name] = image;
+            (mImages ?? (mImages = new Dictionary<string, System.Drawing.Bitmap>()))[name] = image;
         }
 
         // The named image at the asked size, as a GDI+ bitmap.
         public static System.Drawing.Image GetBitmap(string name, System.Drawing.Size size)
         {
             System.Drawing.Bitmap image;
-            if (name == null || !mImages.TryGetValue(name, out image))
+            if (name == null || mImages == null || !mImages.TryGetValue(name, out image))
                 return null;
             return new System.Drawing.Bitmap(image, size);
         }

@@ -19,6 +19,41 @@ namespace EvnoTec.ZaldeLix.Windows
 
     public delegate void PaletteSetSizeEventHandler(object sender, PaletteSetSizeEventArgs e);
 
+    public enum StateEventIndex
+    {
+        Hide = 0,
+        Show = 1,
+    }
+
+    public class PaletteSetStateEventArgs : EventArgs
+    {
+        public PaletteSetStateEventArgs(StateEventIndex newState)
+        {
+            NewState = newState;
+        }
+        public StateEventIndex NewState { get; private set; }
+    }
+
+    public delegate void PaletteSetStateEventHandler(object sender, PaletteSetStateEventArgs e);
+
+    public class PalettePersistEventArgs : EventArgs
+    {
+    }
+
+    public delegate void PalettePersistEventHandler(object sender, PalettePersistEventArgs e);
+
+    public class PaletteSetHelpEventArgs : EventArgs
+    {
+    }
+
+    public delegate void PaletteSetHelpEventHandler(object sender, PaletteSetHelpEventArgs e);
+
+    public enum PaletteSetTitleBarLocation
+    {
+        Left,
+        Right,
+    }
+
     public class PaletteSet
     {
         private readonly Dictionary<string, Visual> mVisuals = new Dictionary<string, Visual>();
@@ -42,9 +77,114 @@ namespace EvnoTec.ZaldeLix.Windows
         public Guid ToolId { get; private set; }
         public IntPtr Parent { get; private set; }
         public DockSides DockEnabled { get; set; }
-        public DockSides Dock { get; set; }
         public PaletteSetStyles Style { get; set; }
-        public bool Visible { get; set; }
+        public System.Drawing.Size MinimumSize { get; set; }
+        public bool AutoRollUp { get; set; }
+        public virtual bool KeepFocus { get; set; }
+        public bool IsTransparencyEnabled { get; private set; }
+
+        public event PaletteSetStateEventHandler StateChanged;
+        public event EventHandler PaletteSetMoved;
+        public event PalettePersistEventHandler Saving;
+        public event EventHandler PaletteSetDestroy;
+        public event EventHandler PaletteSetTitleBarLocationChange;
+        public event PaletteSetHelpEventHandler Help;
+
+        private System.Windows.Window mWindow;
+        private bool mVisible;
+        private DockSides mDock;
+        private PaletteSetTitleBarLocation mTitleBarLocation;
+
+        // The window the palette set shows its visuals in (made when first needed).
+        private System.Windows.Window HostWindow
+        {
+            get
+            {
+                if (mWindow == null)
+                {
+                    mWindow = new System.Windows.Window { Title = Name, Width = 1000, SizeToContent = SizeToContent.Height, ShowInTaskbar = false };
+                    mWindow.Closing += (sender, e) => { e.Cancel = true; Visible = false; };
+                    mWindow.LocationChanged += (sender, e) => PaletteSetMoved?.Invoke(this, EventArgs.Empty);
+                    foreach (Visual visual in mVisuals.Values)
+                        mWindow.Content = visual;
+                }
+                return mWindow;
+            }
+        }
+
+        public IntPtr Handle
+        {
+            get { return new System.Windows.Interop.WindowInteropHelper(HostWindow).EnsureHandle(); }
+        }
+
+        // Showing or hiding the palette set raises StateChanged.
+        public bool Visible
+        {
+            get { return mVisible; }
+            set
+            {
+                if (mVisible == value)
+                    return;
+                mVisible = value;
+                if (value)
+                    HostWindow.Show();
+                else if (mWindow != null)
+                    mWindow.Hide();
+                StateChanged?.Invoke(this, new PaletteSetStateEventArgs(value ? StateEventIndex.Show : StateEventIndex.Hide));
+            }
+        }
+
+        // Docking or floating a shown palette set shows it again in its new place (StateChanged, Show).
+        public DockSides Dock
+        {
+            get { return mDock; }
+            set
+            {
+                if (mDock == value)
+                    return;
+                mDock = value;
+                if (mVisible)
+                    StateChanged?.Invoke(this, new PaletteSetStateEventArgs(StateEventIndex.Show));
+            }
+        }
+
+        public PaletteSetTitleBarLocation TitleBarLocation
+        {
+            get { return mTitleBarLocation; }
+            set
+            {
+                if (mTitleBarLocation == value)
+                    return;
+                mTitleBarLocation = value;
+                PaletteSetTitleBarLocationChange?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public void EnableTransparency(bool enable)
+        {
+            IsTransparencyEnabled = enable;
+        }
+
+        // Lays the window out again at the palette set's size.
+        public void RecalculateDockSiteLayout()
+        {
+            if (mWindow != null && mSize.Width > 0)
+                mWindow.Width = mSize.Width;
+            if (mWindow != null && mSize.Height > 0)
+                mWindow.Height = mSize.Height;
+        }
+
+        // The host saves the palette layout (on exit, on workspace save).
+        public void SaveLayout()
+        {
+            Saving?.Invoke(this, new PalettePersistEventArgs());
+        }
+
+        // F1 on the palette set.
+        public void ShowHelp()
+        {
+            Help?.Invoke(this, new PaletteSetHelpEventArgs());
+        }
         public DockSidesInFloatingFrame DockPosInFloatingFrame { get; set; }
         public bool DockInFloatingFrame { get; set; }
         public bool IsReleased { get; private set; }
@@ -77,6 +217,8 @@ namespace EvnoTec.ZaldeLix.Windows
         public void AddVisual(string name, Visual control, bool bActivate)
         {
             mVisuals[name] = control;
+            if (mWindow != null)
+                mWindow.Content = control;
         }
 
         public void SetParent(IntPtr parent)
@@ -88,6 +230,7 @@ namespace EvnoTec.ZaldeLix.Windows
         {
             IsReleased = true;
             Visible = false;
+            PaletteSetDestroy?.Invoke(this, EventArgs.Empty);
         }
     }
 }

@@ -12,6 +12,12 @@ namespace EvnoTec.ZaldeLix.Windows
         NameEditable = 0x10,
         Snappable = 0x20,
         ShowTabForSingle = 0x40,
-        UsePaletteNameAsTitleForSingle = 0x80
+        UsePaletteNameAsTitleForSingle = 0x80,
+        Notify = 0x100,
+        NoTitleBar = 0x200,
+        SingleRowDock = 0x400,
+        SingleColDock = 0x800,
+        SingleRowNoVertResize = 0x1000,
+        AutoHideShowTabName = 0x2000
     }
 }

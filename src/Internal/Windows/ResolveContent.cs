@@ -7,6 +7,7 @@ using System.Windows.Input;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.Ribbon;
 using EvnoTec.ZaldeLix.Windows;
+using EvnoTec.ZaldeLix.Windows.Data;
 using CUIRibbonGalleryDisplayMode = EvnoTec.ZaldeLix.Customization.GalleryDisplayMode;
 using CUIRibbonSplitButtonBehavior = EvnoTec.ZaldeLix.Customization.RibbonSplitButtonBehavior;
 using CUIRibbonSplitButtonListStyle = EvnoTec.ZaldeLix.Customization.RibbonSplitButtonListStyle;

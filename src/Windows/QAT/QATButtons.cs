@@ -121,6 +121,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             using (MemoryStream stream = new MemoryStream())
             {
                 bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png); // Bitmap will lock the file directly, we need to load it to MemoryStream first.
+                stream.Position = 0;
                 bi3.BeginInit();
                 bi3.StreamSource = stream;
                 bi3.CacheOption = BitmapCacheOption.OnLoad;

@@ -1,5 +1,6 @@
 using EvnoTec.ZaldeLix.Customization;
 using CuiRibbon = EvnoTec.ZaldeLix.Customization.RibbonItem;
+using EvnoTec.ZaldeLix.Windows.Data;
 
 namespace EvnoTec.ZaldeLix.Internal.Windows
 {

@@ -19,8 +19,10 @@ using RibbonCombo = EvnoTec.Windows.RibbonCombo;
 using RibbonList = EvnoTec.Windows.RibbonList;
 using RibbonSeparator = EvnoTec.Windows.RibbonSeparator;
 using RibbonCommandButton = EvnoTec.ZaldeLix.Ribbon.RibbonCommandButton;
+using RibbonPanelSource = EvnoTec.ZaldeLix.Customization.RibbonPanelSource;
 using Microsoft.Win32;
 using EvnoTec.ZaldeLix.DatabaseServices;
+using EvnoTec.ZaldeLix.Windows.Data;
 
 
 namespace EvnoTec.ZaldeLix.Internal.Windows

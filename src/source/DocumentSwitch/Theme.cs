@@ -23,5 +23,8 @@ public enum Theme
     Current = 0x1,
     Selected = 0x2,
     Dragging = 0x4,
-    Editing = 0x8
+    Editing = 0x8,
+    // The bar's orientation: the tab brushes are the same both ways
+    Horizontal = None,
+    Vertical = None
 }

@@ -1,5 +1,4 @@
 using EvnoTec.ZaldeLix.DatabaseServices;
-using EvnoTec.ZaldeLix.EditorInput;
 using EvnoTec.ZaldeLix.Runtime;
 using EvnoTec.ZaldeLix.Colors;
 using System.Drawing;

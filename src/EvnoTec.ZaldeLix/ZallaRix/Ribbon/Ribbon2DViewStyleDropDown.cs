@@ -2,7 +2,6 @@ using System.Windows;
 using EvnoTec.Windows;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.DatabaseServices;
-using EvnoTec.ZaldeLix.Interop.Common;
 using EvnoTec.ZaldeLix.Windows.Data;
 using SW = System.Windows;
 using SWC = System.Windows.Controls;

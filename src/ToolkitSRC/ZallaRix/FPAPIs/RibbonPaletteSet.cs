@@ -29,6 +29,7 @@ using Application = EvnoTec.ZaldeLix.ApplicationServices.Core.Application;
 using MenuItem = System.Windows.Controls.MenuItem;
 using Orientation = System.Windows.Controls.Orientation;
 using RibbonAutoHideMode = EvnoTec.Internal.Windows.RibbonAutoHideMode;
+using RibbonControl = EvnoTec.Windows.RibbonControl;
 using RibbonItem = EvnoTec.Windows.RibbonItem;
 using RibbonLockModes = EvnoTec.Internal.Windows.RibbonLockModes;
 using RibbonPanelSource = EvnoTec.Windows.RibbonPanelSource;
@@ -53,7 +54,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
         internal Size DockedOriginalSize { get; set; }
 
-        internal Dictionary<string, RibbonContent> RibbonContentDic { get; } = new Dictionary<string, RibbonContent>();
+        internal Dictionary<string, RibbonContent> RibbonContentDic { get; } = new Dictionary<string, RibbonContent>(StringComparer.OrdinalIgnoreCase);
 
         internal Dictionary<string, RibbonWorkspace> WorkspaceDic { get; set; }
 
@@ -171,7 +172,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (RibbonControl.RibbonOrientation == Orientation.Horizontal)
             {
                 Size size = DeviceIndependentSize;
-                size.Height = RibbonControl.ActualHeight + (DocumentSwitchControl != null && DocumentSwitchControl.Visibility == System.Windows.Visibility.Visible && DocumentSwitchServices.Container == ContainerType.PAPA ? DocumentSwitchControl.Height : 0);
+                size.Height = RibbonControl.ActualHeight + (DocumentSwitchControl != null && DocumentSwitchControl.Visibility == System.Windows.Visibility.Visible && DocumentSwitchServices.Container == DocumentSwitchServices.DocumentSwitchControlContainer.RibbonPalette ? DocumentSwitchControl.Height : 0);
                 DeviceIndependentSize = size;
             }
             else
@@ -760,7 +761,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                         foreach (RibbonPanel item4 in collection)
                         {
                             string id = Util.ExtractId(panel.PanelId);
-                            if (item4 != null && string.Compare(item4.UID, id) == 0)
+                            if (item4 != null && (string.Compare(item4.UID, id) == 0 || string.Compare(item4.UID, panel.PanelId) == 0))
                             {
                                 ribbonPanel3 = item4;
                                 break;

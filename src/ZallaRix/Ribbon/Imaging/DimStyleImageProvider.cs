@@ -1,12 +1,10 @@
 using EvnoTec.ZaldeLix.DatabaseServices;
-using EvnoTec.ZaldeLix.EditorInput;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.Windows;
 using EvnoTec.ZaldeLix.Colors;
 using SW = System.Windows;
 using SWM = System.Windows.Media;
 using SWMi = System.Windows.Media.Imaging;
-using EvnoTec.ZaldeLix.Geometry;
 using System.Windows.Media.Effects;
 
 namespace EvnoTec.ZaldeLix.Ribbon

@@ -103,6 +103,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                             hIcon = Icon.FromHandle(largHIcon);
                         MemoryStream memstream = new MemoryStream();
                         hIcon.Save(memstream);
+                        memstream.Position = 0;
                         BitmapImage bm = new BitmapImage();
                         bm.BeginInit();
                         bm.StreamSource = memstream;

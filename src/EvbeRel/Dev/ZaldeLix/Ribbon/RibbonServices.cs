@@ -21,9 +21,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
   {
     #region "Write readable ribbon items"
 
-    private static string msTab;
-    private static string msPanel;
-    private static string msDropDown;
+    private static string msTab = "tab";
+    private static string msPanel = "panel";
+    private static string msDropDown = "drop-down";
 
     public static CyvovelAppHeadControl AppHeadControl { get; set; }
     public static StartupPageControl ZeroDocPageCtrl { get; set; }
@@ -283,6 +283,11 @@ namespace EvnoTec.ZaldeLix.Ribbon
         WriteRibbonSplitButton(ref writer, rDropDownButton,
            rTabTitle, rPanelSourceTitle,
            bSlideOutPanel);
+      }
+      else if (rItem is Zcuc.RibbonCommandButton rButton)
+      {
+        string rButtonLabel = !string.IsNullOrEmpty(rButton.Text) ? rButton.Text : rButton.GetMenuMacro()?.macro?.Name;
+        WriteRibbonItem(ref writer, rTabTitle, rPanelSourceTitle, rButtonLabel, rButton.MacroID, bSlideOutPanel);
       }
     }
 

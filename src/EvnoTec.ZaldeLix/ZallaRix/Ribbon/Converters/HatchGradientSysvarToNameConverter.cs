@@ -42,6 +42,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
             }
             ObservableCollection<string> patterns = HatchPatterns.Instance.GradientPatterns;
             int  ret = patterns.IndexOf(str) + 1;
+            if (ret == 0)
+                return Binding.DoNothing;
             return (short) ret;
         }
     }

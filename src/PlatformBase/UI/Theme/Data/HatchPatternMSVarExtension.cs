@@ -3,7 +3,6 @@ using System.Windows.Markup;
 using System.Windows.Data;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.Windows.Data;
-using Microsoft.Windows.Internal;
 
 namespace EvnoTec.ZaldeLix.Ribbon
 {

@@ -8,7 +8,7 @@ namespace EvnoTec.ZaldeLix.Windows
         internal ColorComboBox ColorControl { get; set; }
 
         public MoreColorsCommand(ColorComboBox ctrl)
-            : base("CurrentCyvovelColor")
+            : base("CurrentAcadColor")
         {
             this.ColorControl = ctrl;
         }
@@ -30,7 +30,7 @@ namespace EvnoTec.ZaldeLix.Windows
         public override void Execute(object parameter)
         {
             ColorControl.ClosePopup();
-            base.Execute(ColorControl.DataContext);
+            base.Execute(ColorControl);
         }
     }
 }

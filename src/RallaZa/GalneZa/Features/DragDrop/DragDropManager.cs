@@ -738,8 +738,8 @@ namespace EvnoTec.ZaldeLix.Windows
                         {
                             foreach (var draggedElt in DraggedElements)
                             {
-                                var data = CurOrderTabCollectionDictionary[draggedElt];
-                                AddToList(updatedCurOrderTabCollection, data);
+                                var draggedData = CurOrderTabCollectionDictionary[draggedElt];
+                                AddToList(updatedCurOrderTabCollection, draggedData);
                                 idxInDragElementsList++;
                             }
 

@@ -626,6 +626,9 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                     tmpRibbonElement = EvnoTec.ZaldeLix.Ribbon.RibbonUtil.CreateDbRibbonitem(toolbarElem, newItem);
                     if (tmpRibbonElement == null)
                         return null;
+                    // a move takes the item's old element out before it goes in at its new place
+                    if (action == NotifyCollectionChangedAction.Move)
+                        SaveQATElement(cuixdb, toolbarElem, null, oldItem, newIndex, oldIndex, NotifyCollectionChangedAction.Remove);
                     if (newIndex >= 0 && newIndex < toolbarElem.RibbonItems.Count)
                     {
                         toolbarElem.RibbonItems.Insert(newIndex, tmpRibbonElement);

@@ -6,11 +6,8 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Threading;
 using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
-using ZW_Geom = EvnoTec.ZaldeLix.Geometry;
 using ZW = EvnoTec.ZaldeLix.Internal;
 using ZW_AppServ = EvnoTec.ZaldeLix.ApplicationServices;
-using ZWMsg = EvnoTec.ZaldeLix.Internal.CyvovelMsg;
-using ZWDbg = EvnoTec.ZaldeLix.Internal.DebugHelper;
 
 namespace EvnoTec.ZaldeLix.ViewModel.PointCloudManager
 {

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
-using ZW_Geom = EvnoTec.ZaldeLix.Geometry;
 using ZW = EvnoTec.ZaldeLix.Internal;
 
 namespace EvnoTec.ZaldeLix.ViewModel.PointCloudManager

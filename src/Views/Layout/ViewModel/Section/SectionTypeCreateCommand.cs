@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Input;
 using ZW = EvnoTec.ZaldeLix.Internal;
-using ZWMsg = EvnoTec.ZaldeLix.Internal.CyvovelMsg;
 using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
 using ZW_AppServices = EvnoTec.ZaldeLix.ApplicationServices;
 using ZWGS = EvnoTec.ZaldeLix.GraphicsSystem;
 using ZWApp = EvnoTec.ZaldeLix.ApplicationServices.Application;
 using ZW_Frame = EvnoTec.ZaldeLix.Windows;
-using ZWUtility = EvnoTec.Quantum.DevGroup.AcadBA.AcadBAUtility;
-using ZWDbg = EvnoTec.ZaldeLix.Internal.DebugHelper;
-using ZW_Core = EvnoTec.Quantum.DevGroup.AcadBA.Core;
 
 namespace EvnoTec.ZaldeLix.ViewModel.Section
 {

@@ -1,10 +1,6 @@
 using System;
 using System.ComponentModel;
 using ZW = EvnoTec.ZaldeLix.Internal;
-using ZWDbg = EvnoTec.ZaldeLix.Internal.DebugHelper;
-using ZWMsg = EvnoTec.ZaldeLix.Internal.CyvovelMsg;
-using ZWRbKey = EvnoTec.ZaldeLix.Internal.WindowsRegistryKey;
-using ZWSysvarMonitor = EvnoTec.ZaldeLix.Internal.SysvarMonitorWrapper;
 
 namespace EvnoTec.ZaldeLix.ViewModel.SysvarMonitor
 {

@@ -1,19 +1,9 @@
 using System;
 using ZW = EvnoTec.ZaldeLix.Internal;
 using ZWApp = EvnoTec.ZaldeLix.ApplicationServices.Application;
-using ZWDbg = EvnoTec.ZaldeLix.Internal.DebugHelper;
-using ZWG = EvnoTec.ZaldeLix.Geometry;
 using ZWGS = EvnoTec.ZaldeLix.GraphicsSystem;
-using ZWLayout = EvnoTec.ZaldeLix.GraphicsSystem.Layout;
 using ZWMgd = EvnoTec.ZaldeLix.Runtime;
-using ZWMsg = EvnoTec.ZaldeLix.Internal.CyvovelMsg;
-using ZWSupport = EvnoTec.ZaldeLix.Internal.SupportHelper;
-using ZWTemplate = EvnoTec.ZaldeLix.Internal.Template;
-using ZWUtility = EvnoTec.Quantum.DevGroup.AcadBA.AcadBAUtility;
-using ZW_DB = EvnoTec.ZaldeLix.Internal.DatabaseServices;
 using ZW_Frame = EvnoTec.ZaldeLix.Windows;
-using ZW_Mgd = EvnoTec.Quantum.DevGroup.AcadBA.Mgd;
-using ZW_WinArch = EvnoTec.ZaldeLix.Windows.ArchitectureTools;
 
 namespace EvnoTec.ZaldeLix.ViewModel.HWTuner
 {

@@ -9,24 +9,17 @@ using Application = EvnoTec.ZaldeLix.ApplicationServices.Application;
 using System.Linq;
 using System.Windows.Interop;
 using EvnoTec.ZaldeLix.Ribbon;
-using WpfUtil = EvnoTec.Internal.Wpf.WpfUtil;
-using Place = EvnoTec.Internal.PlaceControls;
 using EvnoTec.ZaldeLix.UserControls;
 using EvnoTec.ZaldeLix.Windows.Data;
 using EvnoTec.Internal.Windows;
 using System.Windows.Controls;
-using PSProps = EvnoTec.Internal.Windows.PaletteSetProperties;
-using PST = EvnoTec.Internal.Windows.PaletteSetTabbedWindow;
 using System.Windows.Threading;
 using System.ComponentModel;
-using EvnoTec.Internal.Wpf.ModelessKeyboardHooks;
-using EvnoTec.Internal.Interop;
 using System.Runtime.InteropServices;
 using EvnoTec.ZaldeLix.Runtime;
 using System.Runtime.CompilerServices;
 using EvnoTec.ZaldeLix.Internal;
 using Win32 = EvnoTec.ZaldeLix.Internal.Win32;
-using Fields = EvnoTec.Internal.Windows.PaletteSetNative.Fields;
 
 
 namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
@@ -128,6 +121,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         public static FloatingFrameHeadCtrl createFloatingFrameHeader(IntPtr hWnd)
         {
             FloatingFrameHeadCtrl floatingFrameHeadCtrl = new FloatingFrameHeadCtrl(hWnd);
+            floatingFrameHeadCtrl.Loaded += FloatingFrameHeadCtrlLoaded;
             FloatingFrameHeadCtrlDictionary.Add(hWnd, floatingFrameHeadCtrl);
 
             return floatingFrameHeadCtrl;
@@ -142,7 +136,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
 
             IntPtr hWnd = RibbonUpdataEngine.Instance().GetFloatingFrameHWND(ctrl.FloatingFrameDailogBar);
-            FloatingFrameHeadCtrlDictionary.Add(hWnd, ctrl);
+            FloatingFrameHeadCtrlDictionary[hWnd] = ctrl;
         }
 
         public static FloatingFrameHeadCtrl getFloatingFrameHeader(IntPtr hWnd)
@@ -529,7 +523,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
 
         private static void SetContainerBasedonRibbonDockState(bool bIsFileTabStateChanged = false)
         {
-            if ((null != RibbonServices.RibbonPaletteSet) && (RibbonServices.RibbonPaletteSet.DockState == RibbonDock.Fixed))
+            if ((null != RibbonServices.RibbonPaletteSet) && (RibbonServices.RibbonPaletteSet.DockState == EvnoTec.Windows.RibbonDock.Top))
             {
                 PlaceControlInRibbon();
             }

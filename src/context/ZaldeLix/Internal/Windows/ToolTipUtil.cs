@@ -1,5 +1,6 @@
 using System;
 using EvnoTec.Windows;
+using EvnoTec.ZaldeLix.Windows.Data;
 
 namespace EvnoTec.ZaldeLix.Internal.Windows
 {

@@ -12,8 +12,6 @@ using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.ApplicationServices.Core;
 using EvnoTec.ZaldeLix.Colors;
 using EvnoTec.ZaldeLix.DatabaseServices;
-using EvnoTec.ZaldeLix.EditorInput;
-using EvnoTec.ZaldeLix.GraphicsInterface;
 using EvnoTec.Windows;
 using EvnoTec.ZaldeLix.Ribbon;
 using EvnoTec.ZaldeLix.Runtime;

@@ -4,11 +4,7 @@ using WPF_InputBinding = System.Windows.Input.InputBinding;
 using System.Windows.Input;
 using System.Windows.Controls;
 using ZW = EvnoTec.ZaldeLix.Internal;
-using ZWMsg = EvnoTec.ZaldeLix.Internal.CyvovelMsg;
 using ZWApp = EvnoTec.ZaldeLix.ApplicationServices.Application;
-using ZWUtility = EvnoTec.Quantum.DevGroup.AcadBA.AcadBAUtility;
-using ZWDAM = EvnoTec.ZaldeLix.Internal.CyvovelAcaDownloadManager;
-using ZWDbg = EvnoTec.ZaldeLix.Internal.DebugHelper;
 
 namespace EvnoTec.ZaldeLix.ViewModel.AcadDM
 {

@@ -4,16 +4,11 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Runtime.InteropServices;  // access to Marshal.GetHinstance(...)
 
-using Win32Api = EvnoTec.ZaldeLix.PlatformServices.PlatformServices;
 using ZW = EvnoTec.ZaldeLix.Internal;
 using ZW_WinNav = EvnoTec.ZaldeLix.Windows;
 using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
-using ZW_Geom = EvnoTec.ZaldeLix.Geometry;
 using ZW_Mgd = EvnoTec.ZaldeLix.Internal;
 using ZWApp = EvnoTec.ZaldeLix.ApplicationServices.Application;
-using ZWMsg = EvnoTec.ZaldeLix.Internal.CyvovelMsg;
-using ZWMisc = EvnoTec.ZaldeLix.Internal.MiscUtils;
-using ZWDbg = EvnoTec.ZaldeLix.Internal.DebugHelper;
 
 using System.Windows.Media.Animation;
 using System.Windows.Controls.Primitives;

@@ -22,7 +22,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             {
                 return EvnoTec.ZaldeLix.Windows.Data.SupportResourceUtil.GetString("ID_RB4310");
             }
-            if (!(value is string))
+            if (!(value is string) && !(value is double))
             {
                 throw new System.NotSupportedException();
             }

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Input;
 using EvnoTec.Windows;
-using EvnoTec.Private.Windows;
 using EvnoTec.ZaldeLix.ApplicationServices;
-using EvnoTec.Windows.Data;
 
 namespace EvnoTec.ZaldeLix.Ribbon
 {
@@ -26,7 +24,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
         {
             EvnoTec.ZaldeLix.ApplicationServices.Document currentDoc = Application.DocumentManager.MdiActiveDocument;
 
-            if (currentDoc == null || currentDoc.Name.Equals(args.Parameter))
+            if (currentDoc == null || currentDoc.Name.Equals(((RibbonMenuItem)args.Parameter).Tag))
                 return;
 
             DocumentCollection docs = Application.DocumentManager;

@@ -38,7 +38,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     double angleValue = System.Convert.ToDouble(value);
                     
                     angleValue -= 1;
-                    resultValue = Converter.StringToAngle(System.Convert.ToString(angleValue), AngularUnitFormat.Degrees) + Converter.StringToAngle(System.Convert.ToString(1));
+                    resultValue = Converter.StringToAngle(System.Convert.ToString(angleValue), AngularUnitFormat.Degrees) + Converter.StringToAngle(System.Convert.ToString(1), AngularUnitFormat.Degrees);
                    
                 }
                 return Converter.AngleToString(resultValue);

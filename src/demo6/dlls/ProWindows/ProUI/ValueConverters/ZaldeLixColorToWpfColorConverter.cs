@@ -13,11 +13,11 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 return null; 
             if (value is Color)
                 return value; 
-            if (!(value is Color))
+            if (!(value is Colors.Color))
             {
                 throw new NotSupportedException();
             }
-            return ColorImageConverter.ConvertColor((Color)value); 
+            return ColorImageConverter.ConvertColor((Colors.Color)value); 
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)

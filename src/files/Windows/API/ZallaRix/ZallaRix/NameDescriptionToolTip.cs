@@ -28,6 +28,53 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
 
 		public static readonly DependencyProperty AdjustPreviewSizeProperty;
 
+		static NameDescriptionToolTip()
+		{
+			TitleProperty = DependencyProperty.Register("Title", typeof(string), typeof(NameDescriptionToolTip), new PropertyMetadata(null));
+			TitleIsBoldProperty = DependencyProperty.Register("TitleIsBold", typeof(bool), typeof(NameDescriptionToolTip), new PropertyMetadata(true));
+			TitleAlignmentProperty = DependencyProperty.Register("TitleAlignment", typeof(TextAlignment), typeof(NameDescriptionToolTip), new PropertyMetadata(TextAlignment.Left));
+			PreviewProperty = DependencyProperty.Register("Preview", typeof(ImageSource), typeof(NameDescriptionToolTip), new PropertyMetadata(null));
+			PreviewSizeProperty = DependencyProperty.Register("PreviewSize", typeof(Size), typeof(NameDescriptionToolTip), new PropertyMetadata(Size.Empty));
+			PreviewStretchDirectionProperty = DependencyProperty.Register("PreviewStretchDirection", typeof(StretchDirection), typeof(NameDescriptionToolTip), new PropertyMetadata(StretchDirection.Both));
+			DetailsProperty = DependencyProperty.Register("Details", typeof(string), typeof(NameDescriptionToolTip), new PropertyMetadata(null));
+			ShowPreviewProperty = DependencyProperty.Register("ShowPreview", typeof(bool), typeof(NameDescriptionToolTip), new PropertyMetadata(true));
+			ShowDetailsProperty = DependencyProperty.Register("ShowDetails", typeof(bool), typeof(NameDescriptionToolTip), new PropertyMetadata(true));
+			ShowSeparatorProperty = DependencyProperty.Register("ShowSeparator", typeof(bool), typeof(NameDescriptionToolTip), new PropertyMetadata(false));
+			AdjustPreviewSizeProperty = DependencyProperty.Register("AdjustPreviewSize", typeof(bool), typeof(NameDescriptionToolTip), new PropertyMetadata(false));
+		}
+
+		// Title, then the preview, a separator and the details, each as its Show* property says.
+		protected override object CreateContent()
+		{
+			StackPanel panel = new StackPanel { MaxWidth = 400 };
+			panel.Children.Add(new TextBlock
+			{
+				Text = Title,
+				FontWeight = TitleIsBold ? FontWeights.Bold : FontWeights.Normal,
+				TextAlignment = TitleAlignment,
+				TextWrapping = TextWrapping.Wrap
+			});
+			if (ShowPreview && Preview != null)
+			{
+				Image image = new Image { Source = Preview, Stretch = Stretch.Uniform, StretchDirection = PreviewStretchDirection, Margin = new Thickness(0, 4, 0, 0) };
+				if (AdjustPreviewSize && !PreviewSize.IsEmpty)
+				{
+					image.Width = PreviewSize.Width;
+					image.Height = PreviewSize.Height;
+				}
+				panel.Children.Add(image);
+			}
+			if (ShowSeparator)
+			{
+				panel.Children.Add(new Separator());
+			}
+			if (ShowDetails && !string.IsNullOrEmpty(Details))
+			{
+				panel.Children.Add(new TextBlock { Text = Details, TextWrapping = TextWrapping.Wrap, Margin = new Thickness(0, 4, 0, 0) });
+			}
+			return panel;
+		}
+
 		public string Title
 		{
 			get

@@ -57,7 +57,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
     /// <summary>
     /// Save cyvovel application main frame, to prevent overflow of the current toolpalette.
     /// </summary>
-    private bool mbApplicationMainWindowMovedSizedFlag = false;
+    private bool mbApplicationMainWindowMovedSizedFlag = true;
 
     public event System.EventHandler DrawingHeaderTitleUpdated;
 
@@ -151,6 +151,51 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       {
         var multiDocWindowCollection = ApplicationServices.Application.DocumentWindowCollectionManager;
         return multiDocWindowCollection.GetDocumentWindowCollection(ParentFrameHWnd);
+      }
+    }
+
+    public FileTabsData(System.IntPtr parentFrameHWnd)
+    {
+      ParentFrameHWnd = parentFrameHWnd;
+      mToBeReplacedWindowData = new System.Collections.Generic.Dictionary<WindowData, WindowData>();
+      InitDependencyPropertyValue();
+
+      NewCommand = new DelegateUICommand(parameter => NewDoc(), null);
+      OpenCommand = new DelegateUICommand(parameter => OpenDoc(), null);
+      SaveCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.Save(), UpdateSaveCommandState);
+      SaveAsCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.SaveAs(), UpdateSaveCommandState);
+      SaveAllCommand = new DelegateUICommand(parameter => SaveAllDocs(), UpdateSaveAllCommandState);
+      CloseCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.Close(), UpdateCloseCommandState);
+      CloseButtonCommand = CloseCommand;
+      CloseAllCommand = new DelegateUICommand(parameter => CloseAllDocs(), UpdateCloseAllCommandState);
+      CloseLefAllDocsCommand = new DelegateUICommand(CloseLeftAllDocs, UpdateCloseLeftAllCommandState);
+      CloseRightAllDocsCommand = new DelegateUICommand(CloseRightAllDocs, UpdateCloseRightAllCommandState);
+      CloseAllExceptThisCommand = new DelegateUICommand(CloseAllExceptThisDoc, UpdateCloseAllExceptThisCommandState);
+      CopyFullFilePathCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.CopyFullPath(), UpdateFileCommandState);
+      OpenFileLocationCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.OpenFileLocation(), UpdateFileCommandState);
+
+      MultiDocWindowCollection ownDocumentCollection = OwnDocumentCollection;
+      if (ownDocumentCollection != null)
+      {
+        ownDocumentCollection.CollectionChanged += new System.Collections.Specialized.NotifyCollectionChangedEventHandler(DocumentWindowCollectionChanged);
+        ownDocumentCollection.DocumentWindowActivated += DocumentWindowActivated;
+        ownDocumentCollection.DocumentWindowFloated += DocumentWindowFloated;
+        ownDocumentCollection.DocumentWindowDocked += DocumentWindowDocked;
+        ApplicationEventManager.Instance().WindowSized += ApplicationEventManagerWindowMovedSizedHandler;
+        ApplicationServices.Core.Application.Idle += ApplicationIdleHandler;
+        ApplicationServices.Core.Application.SystemVariableChanged += ApplicationSystemVariableChangedHandler;
+        ApplicationServices.Core.Application.DocumentManager.DocumentActivated += DocumentManagerDocumentActivatedHandler;
+
+        // The windows the frame already has
+        foreach (DocumentWindow docWindow in ownDocumentCollection.ToList())
+        {
+          DocumentWindowCreated(docWindow);
+        }
+        WindowData activeWindow = TabsDropDownCollection.FirstOrDefault(w => w.DocWindow == ownDocumentCollection.ActiveDocumentWindow);
+        if (activeWindow != null)
+        {
+          CurrentWindow = activeWindow;
+        }
       }
     }
 
@@ -450,19 +495,19 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       Utils.CloseAll();
     }
 
-    protected void CloseLeftAllDocs()
+    protected void CloseLeftAllDocs(object parameter)
     {
-      Utils.CloseLeftAllDocs();
+      Utils.CloseLeftAllDocs((parameter as WindowData)?.DocWindow);
     }
 
-    protected void CloseRightAllDocs()
+    protected void CloseRightAllDocs(object parameter)
     {
-      Utils.CloseRightAllDocs();
+      Utils.CloseRightAllDocs((parameter as WindowData)?.DocWindow);
     }
 
     protected void CloseAllExceptThisDoc(object parameter)
     {
-      Utils.CloseAllExceptThisDoc();
+      Utils.CloseAllExceptThisDoc((parameter as WindowData)?.DocWindow);
     }
 
     protected static void OnCurrentWindowChanged(object sender, DependencyPropertyChangedEventArgs e)
@@ -1424,6 +1469,13 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       {
         args.Visible = false;
       }
+    }
+
+    private void UpdateFileCommandState(DelegateUICommand.Args args)
+    {
+      WindowData windowData = args.Parameter as WindowData;
+      args.Visible = windowData != null && windowData.IsFileBased;
+      args.Enabled = windowData != null && windowData.FileExists;
     }
     #endregion
     #endregion

@@ -1,0 +1,38 @@
+using System;
+using System.Globalization;
+using System.Windows;
+using System.Windows.Data;
+using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
+
+namespace EvnoTec.ZaldeLix.ViewModel.PointCloudManager
+{
+    public partial class PcDataAccessor
+    {
+        // The template of an item type: the resource named after the type around the container, else the default one.
+        public override DataTemplate SelectTemplate(object item, DependencyObject container)
+        {
+            FrameworkElement element = container as FrameworkElement;
+            if (element != null && item is ZW_DB.PointCloudItemType)
+            {
+                DataTemplate template = element.TryFindResource(item.ToString()) as DataTemplate;
+                if (template != null)
+                {
+                    return template;
+                }
+            }
+            return base.SelectTemplate(item, container);
+        }
+
+        // Whether an item of this PointCloudItemType has children (a leaf node has none).
+        public Object Convert(Object o, Type type, Object parameter, CultureInfo culture)
+        {
+            if (!(o is ZW_DB.PointCloudItemType))
+            {
+                return Binding.DoNothing;
+            }
+            return (!StaticExtensions.leaf_node.Contains((ZW_DB.PointCloudItemType)o)).ToTarget(type);
+        }
+
+        public Object ConvertBack(Object o, Type type, Object parameter, CultureInfo culture) => throw new NotSupportedException();
+    }
+}
