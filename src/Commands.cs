@@ -4,9 +4,7 @@ using EvnoTec.ZaldeLix.UserControls;
 using EvnoTec.ZaldeLix.Windows;
 using EvnoTec.ZaldeLix.ApplicationServices.Core;
 using EvnoTec.ZaldeLix.DatabaseServices;
-using EvnoTec.ZaldeLix.Geometry;
 using EvnoTec.Windows;
-using EvnoTec.ZaldeLix.Windows.ToolPalette;
 using EvnoTec.Internal;
 
 namespace EvnoTec.ZaldeLix.Ribbon

@@ -1,5 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Input;
 using EvnoTec.Windows;
+using EvnoTec.Windows.ToolBars;
+using EvnoTec.ZaldeLix.ApplicationServices;
+using EvnoTec.ZaldeLix.Windows.Data;
 using EvnoTec.ZaldeLix.Internal.Windows;
 using Xunit;
 using CoreApp = EvnoTec.ZaldeLix.ApplicationServices.Core.Application;
@@ -80,6 +89,57 @@ namespace ZcWindows.Tests
             SetToolTipVariables(2, 500, 2000);
             CommandToolTipSetting.Instance.InitialDelay = given;
             Assert.Equal(expected, ComponentManager.ToolTipSettings.InitialShowDelay);
+        }
+        // ---- the undo / redo buttons' handler ----
+
+        // QATUndoRedoHandler as QuickAccessUndoControl / QuickAccessRedoControl make it (its constructor also hooks
+        // the button's WPF mouse event, which the test host cannot load).
+        private static ICommand NewUndoRedoHandler(ToolBarHistoryButton button, bool undo)
+        {
+            Type type = typeof(CommandToolTipSetting).Assembly.GetType("EvnoTec.ZaldeLix.Ribbon.QATUndoRedoHandler", true);
+            object handler = RuntimeHelpers.GetUninitializedObject(type);
+            Set(handler, "HistoryButton", button);
+            Set(handler, "IsUndo", undo);
+            Set(handler, "MaxCount", 200);
+            Set(handler, "StrItems", new ObservableCollection<ToolBarHistoryButton.HistoryItemData>());
+            return (ICommand)handler;
+        }
+
+        private static void Set(object target, string property, object value)
+        {
+            target.GetType().GetProperty(property, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+        }
+
+        [Fact]
+        public void UndoRedo_RunsTheCommandForTheHistoryItemsDownToThePickedOne()
+        {
+            Utilities.UndoNames.Clear();
+            Utilities.RedoNames.Clear();
+            foreach (string name in new[] { "Line", "Circle", "Move" })
+                Utilities.UndoNames.Add(new UndoCommandName { globalName = name, snapshotId = Utilities.UndoNames.Count + 1 });
+            Utilities.RedoNames.Add(new UndoCommandName { globalName = "Erase", snapshotId = 9 });
+            IList<RibbonUpdataEngine.ExecutedCommand> executed = RibbonUpdataEngine.Instance().ExecutedCommands;
+
+            QuickAccessUndoButton undoButton = new QuickAccessUndoButton();
+            ICommand undo = NewUndoRedoHandler(undoButton, true);
+            Assert.True(undo.CanExecute(null));
+            undo.Execute(null);
+            Assert.Equal("^C^C_.undo 1", executed.Last().Command);
+            Assert.Equal(new[] { "Line", "Circle", "Move" }, undoButton.HistoryItems.Select(i => i.Text));
+            undo.Execute(undoButton.HistoryItems[2]);
+            Assert.Equal("^C^C_.undo 3", executed.Last().Command);
+
+            ICommand redo = NewUndoRedoHandler(new QuickAccessRedoButton(), false);
+            redo.Execute(null);
+            Assert.Equal("^C^C_.mredo 1", executed.Last().Command);
+
+            // nothing to redo: the button is disabled and runs nothing
+            Utilities.RedoNames.Clear();
+            int count = executed.Count;
+            ICommand emptyRedo = NewUndoRedoHandler(new QuickAccessRedoButton(), false);
+            Assert.False(emptyRedo.CanExecute(null));
+            emptyRedo.Execute(null);
+            Assert.Equal(count, executed.Count);
         }
     }
 }

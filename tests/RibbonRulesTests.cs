@@ -72,7 +72,7 @@ namespace ZcWindows.Tests
         {
             Document doc = NewActiveDocument();
             Database db = doc.Database;
-            SurfaceRules rules = new SurfaceRules();
+            SurfaceRules rules = SurfaceRules.Instance;
 
             Func<Entity[], bool> blockWith = entities =>
             {

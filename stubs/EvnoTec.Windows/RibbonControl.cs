@@ -1,6 +1,7 @@
 // Stand-in for the host's ribbon framework: the ribbon control (EvnoTec.Windows), a WPF control holding the tabs. It keeps what
 // its callers set, activates, shows and hides tabs, raises Initializing on tabs it renders in the background,
 // AutoHideModeChanged when the mode changes and ContextMenuOpened/Closed around its own context menu.
+// It shows its visible tabs as a plain tab control: each panel a group of buttons that run the items' commands.
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -9,12 +10,14 @@ using EvnoTec.Private.Windows;
 
 namespace EvnoTec.Windows
 {
-    public class RibbonControl : Control
+    public class RibbonControl : ContentControl
     {
         private readonly RibbonTabCollection mTabs = new RibbonTabCollection();
         private readonly RibbonObservableCollection<RibbonPanelFrame> mFloatingPanelFrames = new RibbonObservableCollection<RibbonPanelFrame>();
         private RibbonAutoHideMode mAutoHideMode = RibbonAutoHideMode.None;
         private RibbonTab mActiveTab;
+        private readonly TabControl mView = new TabControl();
+        private bool mRefreshing;
 
         public event EventHandler AutoHideModeChanged;
         public event EventHandler<RibbonContextMenuEventArgs> ContextMenuOpened;
@@ -23,6 +26,59 @@ namespace EvnoTec.Windows
         public RibbonControl()
         {
             ContextMenu = new ContextMenu();
+            Content = mView;
+            mView.SelectionChanged += (sender, e) =>
+            {
+                if (!mRefreshing && mView.SelectedItem is TabItem item)
+                    ActiveTab = item.Tag as RibbonTab;
+            };
+            mTabs.CollectionChanged += (sender, e) =>
+            {
+                if (e.NewItems != null)
+                {
+                    foreach (RibbonTab tab in e.NewItems)
+                    {
+                        tab.PropertyChanged += (s, a) => Refresh();
+                        tab.Panels.CollectionChanged += (s, a) => Refresh();
+                    }
+                }
+                Refresh();
+            };
+        }
+
+        // Shows the visible tabs again, the active one selected.
+        private void Refresh()
+        {
+            if (mRefreshing)
+                return;
+            mRefreshing = true;
+            mView.Items.Clear();
+            foreach (RibbonTab tab in mTabs)
+            {
+                if (!tab.IsVisible)
+                    continue;
+                StackPanel panels = new StackPanel { Orientation = Orientation.Horizontal, IsEnabled = tab.IsPanelEnabled };
+                foreach (RibbonPanel panel in tab.Panels)
+                {
+                    if (panel.IsVisible && panel.Source != null)
+                        panels.Children.Add(new GroupBox { Header = panel.Source.Title, Content = ItemsView(panel.Source.Items) });
+                }
+                mView.Items.Add(new TabItem { Header = tab.Title, Content = panels, Tag = tab, IsSelected = tab == mActiveTab });
+            }
+            mRefreshing = false;
+        }
+
+        private static Panel ItemsView(RibbonItemCollection items)
+        {
+            WrapPanel view = new WrapPanel();
+            foreach (RibbonItem item in items)
+            {
+                if (item is RibbonRowPanel)
+                    view.Children.Add(ItemsView(((RibbonRowPanel)item).Items));
+                else if (item is RibbonCommandItem)
+                    view.Children.Add(new Button { Content = item.Text, IsEnabled = item.IsEnabled, Command = ((RibbonCommandItem)item).CommandHandler, CommandParameter = ((RibbonCommandItem)item).CommandParameter ?? item });
+            }
+            return view;
         }
 
         public RibbonTabCollection Tabs
@@ -82,6 +138,7 @@ namespace EvnoTec.Windows
                 mActiveTab = value;
                 if (value != null)
                     value.IsActive = true;
+                Refresh();
             }
         }
 

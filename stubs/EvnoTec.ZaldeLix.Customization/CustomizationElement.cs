@@ -26,5 +26,13 @@ namespace EvnoTec.ZaldeLix.Customization
 
         [XmlIgnore]
         public CustomizationSection CustomizationSection { get; set; }
+
+        // A copy of the element's own values under another parent.
+        internal virtual CustomizationElement MemberwiseCopy(CustomizationElement parent)
+        {
+            CustomizationElement copy = (CustomizationElement)MemberwiseClone();
+            copy.Parent = parent;
+            return copy;
+        }
     }
 }

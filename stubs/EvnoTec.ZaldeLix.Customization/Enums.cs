@@ -4,7 +4,7 @@ using System;
 
 namespace EvnoTec.ZaldeLix.Customization
 {
-    public enum RibbonButtonStyle { LargeWithText, LargeWithHorizontalText, LargeIconOnly, LargeIconWithText, SmallWithText, SmallWithoutText, SmallImage, TextAndSmallImage, Text }
+    public enum RibbonButtonStyle { LargeIconWithText, LargeIconOnly, SmallImage, SmallWithoutText, TextAndSmallImage, Text }
     public enum RibbonSplitButtonBehavior { DefaultValue, PressAndHold, SplitWithPressAndHold, SplitSetsCurrent, SplitWithIndependentClick }
     public enum RibbonSplitButtonListStyle { Default, Fancy, IconsOnly, List, ListWithSmallImages, ListWithLargeImages }
     public enum RibbonSeparatorStyle { Line, Space, LabeledLine }

@@ -41,6 +41,13 @@ namespace EvnoTec.ZaldeLix.Customization
     {
         private Collection<WSRibbonPanelSourceReference> mPanels = new Collection<WSRibbonPanelSourceReference>();
 
+        internal override CustomizationElement MemberwiseCopy(CustomizationElement parent)
+        {
+            WSRibbonTabSourceReference copy = (WSRibbonTabSourceReference)base.MemberwiseCopy(parent);
+            copy.mPanels = new Collection<WSRibbonPanelSourceReference>();
+            return copy;
+        }
+
         [XmlAttribute]
         public string MenuGroup { get; set; }
 
@@ -80,7 +87,7 @@ namespace EvnoTec.ZaldeLix.Customization
         [XmlAttribute]
         public RibbonLockModes LockMode { get; set; }
 
-        // Takes the other root's settings and tabs (the same tab references).
+        // Takes a copy of the other root's settings, tabs and panel references.
         public void CopyFrom(WSRibbonRoot other)
         {
             if (other == null)
@@ -91,7 +98,13 @@ namespace EvnoTec.ZaldeLix.Customization
             LockMode = other.LockMode;
             mWorkspaceTabs.Clear();
             foreach (WSRibbonTabSourceReference tab in other.WorkspaceTabs)
-                mWorkspaceTabs.Add(tab);
+            {
+                WSRibbonTabSourceReference copy = (WSRibbonTabSourceReference)tab.MemberwiseCopy(this);
+                copy.Panels.Clear();
+                foreach (WSRibbonPanelSourceReference panel in tab.Panels)
+                    copy.Panels.Add((WSRibbonPanelSourceReference)panel.MemberwiseCopy(copy));
+                mWorkspaceTabs.Add(copy);
+            }
         }
     }
 }

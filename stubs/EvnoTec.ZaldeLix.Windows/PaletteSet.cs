@@ -105,6 +105,7 @@ namespace EvnoTec.ZaldeLix.Windows
                     mWindow = new System.Windows.Window { Title = Name, Width = 1000, SizeToContent = SizeToContent.Height, ShowInTaskbar = false };
                     mWindow.Closing += (sender, e) => { e.Cancel = true; Visible = false; };
                     mWindow.LocationChanged += (sender, e) => PaletteSetMoved?.Invoke(this, EventArgs.Empty);
+                    mWindow.SizeChanged += (sender, e) => DeviceIndependentSize = e.NewSize;
                     foreach (Visual visual in mVisuals.Values)
                         mWindow.Content = visual;
                 }

@@ -192,7 +192,7 @@ namespace EvnoTec.ZaldeLix.Windows
             {
                 return "None";
             }
-            if (AcadColor == null)
+            if (AcadColor == null && this != UseCurrent)
             {
                 return "None";
             }

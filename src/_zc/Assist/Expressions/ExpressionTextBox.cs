@@ -211,6 +211,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                     }
                     return new Expression(null, source);
                 case UnitType.Angle:
+                    dValue = Internal.Utils.getRealFromText(source);
                     return new Expression(dValue, "");
             }
             return new Expression(null, source);
@@ -483,7 +484,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                     {
                         source = null;
                         var value = Internal.Utils.getRealFromText(s);
-                        if( value   > double.Epsilon )
+                        if( value   > double.Epsilon || IncludeNumber(s) )
                         {
                             numberlist.Add( value.ToString());
                        }
@@ -629,7 +630,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                     foreach (var s in strlist)
                     {
                         double d = Internal.Utils.getRealFromText(s);
-                        if (d > double.Epsilon)
+                        if (d > double.Epsilon || IncludeNumber(s))
                         {
                             numberlist.Add(d.ToString());
                         }
@@ -807,7 +808,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                         foreach (var s in strlist)
                         {
                             var value = Internal.Utils.getRealFromText(s);
-                            if (value > double.Epsilon)
+                            if (value > double.Epsilon || IncludeNumber(s))
                             {
                                 numberlist.Add(value.ToString());
                             }

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
-using System.Windows.Data;
 using EvnoTec.Windows;
 using EvnoTec.ZaldeLix.Internal.Windows;
 
@@ -24,14 +22,14 @@ namespace EvnoTec.ZaldeLix.Ribbon
             DockPanel.SetDock(mMenuButton, Dock.Left);
             panel.Children.Add(mMenuButton);
 
-            ItemsControl quickAccessItems = new ItemsControl
+            FrameworkElementFactory row = new FrameworkElementFactory(typeof(StackPanel));
+            row.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
+            panel.Children.Add(new ItemsControl
             {
                 ItemsSource = ComponentManager.QuickAccessToolBar.Items,
                 DisplayMemberPath = "Text",
-                ItemsPanel = new ItemsPanelTemplate(new FrameworkElementFactory(typeof(StackPanel)) { }),
-            };
-            quickAccessItems.ItemsPanel.VisualTree.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
-            panel.Children.Add(quickAccessItems);
+                ItemsPanel = new ItemsPanelTemplate(row),
+            });
 
             Content = panel;
         }

@@ -6,9 +6,10 @@ namespace EvnoTec.ZaldeLix.Ribbon
 {
     public class SurfaceRules
     {
+        private static SurfaceRules mInstance;
         public static SurfaceRules Instance
         {
-            get { return null; }
+            get { return mInstance ?? (mInstance = new SurfaceRules()); }
         }
         public SurfaceRules()
         {

@@ -40,7 +40,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
     public double TabItemsTotalAvailableWidth { get; set; }
 
     /// <summary>
-    /// The tabs being rebuilt, before they are assigned to the bound tabs collection
+    /// The tabs shown (or being rebuilt, before they are assigned to the bound tabs collection)
     /// </summary>
     protected ObservableCollection<TabItemData> NewTabCollection { get; set; }
 
@@ -197,13 +197,14 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       }
       DropDownCollection = null;
 
+      // NewTabCollection stays the tabs shown, the base of the next move (FileTabsData.DocumentWindowMoved)
       CreateNewTabCollection();
-      if (NewTabCollection == null || !NewTabCollection.SequenceEqual(shown))
+      bool changed = NewTabCollection == null || !NewTabCollection.SequenceEqual(shown);
+      NewTabCollection = new ObservableCollection<TabItemData>(shown);
+      if (changed)
       {
-        NewTabCollection = new ObservableCollection<TabItemData>(shown);
         AssignUpdatedTabCollection();
       }
-      NewTabCollection = null;
       CurrentTabItemsWidth = width;
     }
   }

@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Windows;
+using System.Windows.Interop;
+using EvnoTec.ZaldeLix.ApplicationServices;
+using EvnoTec.ZaldeLix.Ribbon;
+using EvnoTec.ZaldeLix.Windows.Data;
+using Application = System.Windows.Application;
+using HostApplication = EvnoTec.ZaldeLix.ApplicationServices.Core.Application;
+
+namespace ZcWindows.Example
+{
+    // Does the host's part: a drawing, the system variables the ribbon reads, the customization file,
+    // then RibbonServices.Initialize() and the RIBBON command, and the dispatcher.
+    public static class Program
+    {
+        [STAThread]
+        public static void Main()
+        {
+            Application app = new Application { ShutdownMode = ShutdownMode.OnMainWindowClose };
+
+            HostApplication.SetSystemVariable("WSCURRENT", "Drafting");
+            HostApplication.SetSystemVariable("COLORTHEME", (short)1);
+            HostApplication.SetSystemVariable("LOCKUI", (short)0);
+            HostApplication.SetSystemVariable("RIBBONDOCKEDHEIGHT", (short)0);
+            HostApplication.SetSystemVariable("TOOLTIPSHOWDELAY", (short)500);
+            HostApplication.SetSystemVariable("RIBBONICONRESIZE", (short)1);
+            HostApplication.SetSystemVariable("HIDERIBBONCOLLAPSEDBTN", (short)1);
+            HostApplication.SetSystemVariable("ZWRIBBONTABHIDE", (short)0);
+            HostApplication.SetSystemVariable("FILETABSTATE", (short)1);
+
+            SupportResourceUtil.SetString("ID_RB4977", "Undock");
+            SupportResourceUtil.SetString("ID_RB4978", "Close");
+
+            // The drawing's command line: the host runs its RIBBON and RIBBONCLOSE commands, and echoes the rest.
+            Document drawing = HostApplication.DocumentManager.Add("Drawing1.dwg");
+            drawing.CommandSent += (sender, e) =>
+            {
+                string command = e.Command.Trim('\u0003', ' ', '\n').TrimStart('_');
+                Console.WriteLine("Command line: " + e.Command.Replace("\u0003", "^C"));
+                if (string.Equals(command, "RIBBONCLOSE", StringComparison.OrdinalIgnoreCase))
+                    Commands.RibbonClose();
+                else if (string.Equals(command, "RIBBON", StringComparison.OrdinalIgnoreCase))
+                    Commands.Ribbon();
+            };
+
+            string cuiFile = Path.Combine(AppContext.BaseDirectory, "Example.cuix");
+            MenuGroupData menuGroup = new MenuGroupData("EXAMPLE", cuiFile);
+            menuGroup.GetMenuMacro()["ID_Line"] = new RibbonMenuMacro { ElementID = "ID_Line", Name = "Line", Command = "^C^C_LINE ", HelpString = "Creates straight line segments" };
+            RibbonData.AddMenuGroup(menuGroup);
+
+            Window frame = new Window { Title = "ZcWindows example - " + drawing.Name, Width = 1000, Height = 700 };
+            app.MainWindow = frame;
+            frame.Show();
+            ComponentDispatcher.ThreadIdle += (sender, e) => HostApplication.RaiseIdle();
+
+            RibbonServices.Initialize();
+            Commands.Ribbon();
+
+            app.Run();
+        }
+    }
+}
