@@ -23,7 +23,9 @@ namespace ZcWindows.Example
             HostApplication.SetSystemVariable("COLORTHEME", (short)1);
             HostApplication.SetSystemVariable("LOCKUI", (short)0);
             HostApplication.SetSystemVariable("RIBBONDOCKEDHEIGHT", (short)0);
+            HostApplication.SetSystemVariable("TOOLTIPS", (short)1);
             HostApplication.SetSystemVariable("TOOLTIPSHOWDELAY", (short)500);
+            HostApplication.SetSystemVariable("TOOLTIPSHOWDELAYEXT", (short)2000);
             HostApplication.SetSystemVariable("RIBBONICONRESIZE", (short)1);
             HostApplication.SetSystemVariable("HIDERIBBONCOLLAPSEDBTN", (short)1);
             HostApplication.SetSystemVariable("ZWRIBBONTABHIDE", (short)0);

@@ -6,7 +6,7 @@ using Xunit;
 namespace ZcWindows.Tests
 {
     // The WPF-free parts of the document tabs: the rules of the title events that FileTabsData and the
-    // floating-frame heads follow when a drawing's title changes.
+    // floating-frame heads follow when a drawing's title changes, and the extensions the tab titles drop.
     public class DocumentTabsTests
     {
         // DrawingWindowData raises DrawingTitleUpdatedEventArgs (internal) with the previous and the new title.
@@ -48,6 +48,17 @@ namespace ZcWindows.Tests
             Assert.Equal(frame, args.ParentHwnd);
             Assert.Null(args.PrevName);
             Assert.Null(args.NewName);
+        }
+
+        // The tab titles drop these extensions (Util.GetFileNameWithoutExtension): the list is made once, then shared.
+        [Fact]
+        public void ExtensionsToRemoveList_IsTheDrawingExtension_MadeOnce()
+        {
+            var first = DocumentSwitchUtility.ExtensionsToRemoveList();
+            var second = DocumentSwitchUtility.ExtensionsToRemoveList();
+            Assert.Equal(new[] { ".dwg" }, first);
+            Assert.Same(first, second);
+            Assert.Single(second);
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -8,15 +10,19 @@ using System.Windows.Input;
 using EvnoTec.Windows;
 using EvnoTec.Windows.ToolBars;
 using EvnoTec.ZaldeLix.ApplicationServices;
+using EvnoTec.ZaldeLix.Customization;
 using EvnoTec.ZaldeLix.Windows.Data;
 using EvnoTec.ZaldeLix.Internal.Windows;
 using Xunit;
 using CoreApp = EvnoTec.ZaldeLix.ApplicationServices.Core.Application;
+using Cui = EvnoTec.ZaldeLix.Customization;
+using RibbonItem = EvnoTec.Windows.RibbonItem;
+using RibbonItemCollection = EvnoTec.Windows.RibbonItemCollection;
 
 namespace ZcWindows.Tests
 {
-    // Tooltip settings (CommandToolTipSetting) and the quick access toolbar service's menu-group lookup and
-    // save paths over the CUI stand-in. One class: the host state is shared. (Util.DelegateCommand is not
+    // Tooltip settings (CommandToolTipSetting), the undo / redo buttons' handler, and the quick access toolbar
+    // service's menu-group lookup and save paths over the CUI stand-in. One class: the host state is shared. (Util.DelegateCommand is not
     // here: its enclosing class Util needs WindowsBase to load, which the test host does not have.)
     public class QuickAccessToolbarTests
     {
@@ -140,6 +146,149 @@ namespace ZcWindows.Tests
             Assert.False(emptyRedo.CanExecute(null));
             emptyRedo.Execute(null);
             Assert.Equal(count, executed.Count);
+        }
+
+        // ---- QuickAccessToolbarService over the CUI stand-in ----
+
+        private const string Group = "QATTESTS";
+
+        // A customization file with one workspace and a toolbar holding a standard item and a command button.
+        private static string WriteCustomizationFile()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "qat-" + Guid.NewGuid().ToString("N") + ".cui.xml");
+            CustomizationSection cs = new CustomizationSection { CUIFileName = path };
+            cs.MenuGroup.Name = Group;
+            QuickAccessToolbar toolbar = new QuickAccessToolbar(cs.MenuGroup) { ElementID = "ID_QAT_1", Name = "Standard" };
+            toolbar.RibbonItems.Add(new QuickAccessToolbarStandardItem(toolbar) { Id = "ID_QTSave" });
+            toolbar.RibbonItems.Add(new Cui.RibbonCommandButton(toolbar) { ElementID = "ID_Btn1", Id = "ID_Btn1" });
+            cs.MenuGroup.QuickAccessToolbars.Add(toolbar);
+            Workspace ws = new Workspace { Name = "Drafting" };
+            ws.WorkspaceQuickAccessToolbar = new WorkspaceQuickAccessToolbar(ws, "ID_QAT_1") { MenuGroup = Group };
+            cs.Workspaces.Add(ws);
+            cs.Save();
+            return path;
+        }
+
+        private static void RegisterMenuGroup(string path)
+        {
+            List<MenuGroupData> groups = RibbonData.GetMenuGroups();
+            groups.RemoveAll(g => g.Name == Group || g.Name == "QATMAIN");
+            MenuGroupData main = new MenuGroupData("QATMAIN", path + ".main");
+            main.PartialMenus.Add(new MenuGroupData(Group, path));
+            groups.Add(main);
+        }
+
+        // A service in the state LoadContent leaves it in for the given toolbar (made without its constructor,
+        // which loads the ribbon's XAML toolbar templates).
+        private static QuickAccessToolbarService NewService(string curToolbar)
+        {
+            QuickAccessToolbarService service = (QuickAccessToolbarService)RuntimeHelpers.GetUninitializedObject(typeof(QuickAccessToolbarService));
+            Set(service, "QATItems", new Dictionary<string, RibbonItemCollection> { { curToolbar, new RibbonItemCollection() } });
+            Set(service, "Items", new RibbonItemCollection());
+            Set(service, "WsDictionay", Activator.CreateInstance(typeof(QuickAccessToolbarService).Assembly.GetType("EvnoTec.ZaldeLix.Internal.Windows.WorkspaceQATDictonary", true)));
+            Set(service, "CurToolbar", curToolbar);
+            Set(service, "RestoreDocState", true);
+            return service;
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        private static RibbonItem QatItem(string id, bool visible)
+        {
+            RibbonItem item = new RibbonItem { Id = id, UID = id, IsVisible = visible };
+            ComponentManager.QuickAccessToolBar.Items.Add(item);
+            return item;
+        }
+
+        private static QuickAccessToolbar ReadToolbar(string path)
+        {
+            return new CustomizationSection(path, Group).MenuGroup.QuickAccessToolbars.Single(t => t.ElementID == "ID_QAT_1");
+        }
+
+        [Fact]
+        public void MenuGroupLookup_FindsMainAndPartialGroupsIgnoringCase()
+        {
+            RegisterMenuGroup("lookup");
+            QuickAccessToolbarService service = NewService(Group + ".ID_QAT_1");
+
+            Assert.Equal("QATMAIN", ((MenuGroupData)Call(service, "GetMenuGroupData", "qatmain")).Name);
+            Assert.Equal(Group, ((MenuGroupData)Call(service, "GetMenuGroupData", "QatTests")).Name);
+            Assert.Null(Call(service, "GetMenuGroupData", "NOSUCHGROUP"));
+            Assert.Null(Call(service, "GetMenuGroupData", new object[] { null }));
+        }
+
+        [Fact]
+        public void HidingAnItem_RemovesItsElementFromTheCurrentToolbarFile()
+        {
+            string path = WriteCustomizationFile();
+            RegisterMenuGroup(path);
+            QuickAccessToolbarService service = NewService(Group + ".ID_QAT_1");
+            ComponentManager.QuickAccessToolBar.Items.Clear();
+            RibbonItem save = QatItem("ID_QTSave", true);
+            RibbonItem button = QatItem("ID_Btn1", true);
+            ((List<string>)typeof(QuickAccessToolbarService).GetProperty("StandardItems", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Add("ID_QTSave");
+
+            button.IsVisible = false;
+            Call(service, "ItemPropertyChanged", button, new PropertyChangedEventArgs("IsVisible"));
+            Assert.Equal(new[] { "ID_QTSave" }, ReadToolbar(path).RibbonItems.Select(i => i.Id));
+
+            // a standard item is found by its id; the service's lists keep the visible items
+            save.IsVisible = false;
+            Call(service, "ItemPropertyChanged", save, new PropertyChangedEventArgs("IsVisible"));
+            Assert.Empty(ReadToolbar(path).RibbonItems);
+            Assert.Empty(((Dictionary<string, RibbonItemCollection>)typeof(QuickAccessToolbarService).GetProperty("QATItems", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(service))[Group + ".ID_QAT_1"]);
+
+            // hiding an item the file does not hold leaves the file as it is
+            DateTime written = File.GetLastWriteTimeUtc(path);
+            Call(service, "ItemPropertyChanged", QatItem("ID_Other", false), new PropertyChangedEventArgs("IsVisible"));
+            Assert.Equal(written, File.GetLastWriteTimeUtc(path));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void WorkspaceSave_WritesTheVisibleItemsAndMapsTheWorkspace()
+        {
+            string path = WriteCustomizationFile();
+            RegisterMenuGroup(path);
+            QuickAccessToolbarService.Instance = NewService(Group + ".ID_QAT_1");
+            ComponentManager.QuickAccessToolBar.Items.Clear();
+            QatItem("ID_QTNew", true);
+            QatItem("ID_Btn1", false);
+            QatItem("ID_QTSave", true);
+            Workspace ws = new Workspace { Name = "Drafting" };
+
+            QuickAccessToolbarService.WorkspaceRibbonSave(ws);
+
+            CustomizationSection saved = new CustomizationSection(path, Group);
+            Assert.Equal(new[] { "ID_QTNew", "ID_QTSave" }, ReadToolbar(path).RibbonItems.Select(i => i.Id));
+            Assert.Equal("Drafting", saved.Workspaces.Single().Name);
+            Assert.Equal(Group, ws.WorkspaceQuickAccessToolbar.MenuGroup);
+            Assert.Equal("ID_QAT_1", ws.WorkspaceQuickAccessToolbar.ToolbarId);
+            File.Delete(path);
+            QuickAccessToolbarService.Instance = null;
+        }
+
+        [Fact]
+        public void WorkspaceSave_LeavesTheWorkspaceWhenTheFileOrToolbarIsMissing()
+        {
+            string path = WriteCustomizationFile();
+            RegisterMenuGroup(path);
+            ComponentManager.QuickAccessToolBar.Items.Clear();
+            QatItem("ID_QTNew", true);
+            Workspace ws = new Workspace { Name = "Drafting" };
+
+            QuickAccessToolbarService.Instance = NewService(Group + ".ID_QAT_9");
+            QuickAccessToolbarService.WorkspaceRibbonSave(ws);
+            Assert.Null(ws.WorkspaceQuickAccessToolbar);
+
+            File.Delete(path);
+            QuickAccessToolbarService.Instance = NewService(Group + ".ID_QAT_1");
+            QuickAccessToolbarService.WorkspaceRibbonSave(ws);
+            Assert.Null(ws.WorkspaceQuickAccessToolbar);
+            QuickAccessToolbarService.Instance = null;
         }
     }
 }

@@ -12,8 +12,8 @@ using Document = EvnoTec.ZaldeLix.ApplicationServices.Document;
 
 namespace ZcWindows.Tests
 {
-    // Contextual tab rules (TabEvaluator), the command path of the ribbon (RibbonUtil.SendStringToExecute,
-    // RibbonCommandButton) and SurfaceRules, over the host stand-ins. One class: the host state is shared.
+    // Contextual tab rules (TabEvaluator), the command path of the ribbon buttons (RibbonUtil.SendStringToExecute;
+    // RibbonCommandButton.Execute itself reaches the WPF ribbon control) and SurfaceRules, over the host stand-ins. One class: the host state is shared.
     public class RibbonRulesTests
     {
         private static readonly string[] RuleSysVars =
@@ -65,6 +65,152 @@ namespace ZcWindows.Tests
         private static ICollection<string> Evaluate(object evaluator, Rule.TriggerCondition trigger)
         {
             return (ICollection<string>)evaluator.GetType().GetMethod("Evaluate").Invoke(evaluator, new object[] { trigger });
+        }
+
+        [Fact]
+        public void TabEvaluator_ShowsTheTabsOfTheRulesThatHold()
+        {
+            NewActiveDocument();
+            ResetHostState();
+            object evaluator = NewEvaluator("ZwHatchCreation", "ZWCAD.ID_TabHatchCreate", "ZwBlockEditorInProgress", "ZWCAD.ID_TabBlockEditor");
+
+            Assert.Empty(Evaluate(evaluator, Rule.TriggerCondition.SystemVariable));
+
+            CoreApp.SetSystemVariable("HATCHCREATION", (short)1);
+            Assert.Equal(new[] { "ZWCAD.ID_TabHatchCreate" }, Evaluate(evaluator, Rule.TriggerCondition.SystemVariable));
+
+            CoreApp.SetSystemVariable("BLOCKEDITOR", (short)1);
+            Assert.Equal(new[] { "ZWCAD.ID_TabHatchCreate", "ZWCAD.ID_TabBlockEditor" }, Evaluate(evaluator, Rule.TriggerCondition.SystemVariable));
+            ResetHostState();
+        }
+
+        [Fact]
+        public void TabEvaluator_SelectionRules()
+        {
+            Document doc = NewActiveDocument();
+            ResetHostState();
+            object evaluator = NewEvaluator("ZwHatchSelected", "ZWCAD.ID_TabHatchEdit", "ZwPolarAssociativeArraySelected", "ZWCAD.ID_TabArrayPolar",
+                                            "ZwRectangularAssociativeArraySelected", "ZWCAD.ID_TabArrayRect", "ZwXrefSelected", "ZWCAD.ID_TabXref");
+            Selection selection = EvnoTec.ZaldeLix.ApplicationServices.Application.UIBindings.Collections.Selection;
+
+            selection.Add("Hatch", doc.Database.Add(new Entity()));
+            Assert.Equal(new[] { "ZWCAD.ID_TabHatchEdit" }, Evaluate(evaluator, Rule.TriggerCondition.Selection));
+
+            // a hatch with a line is not "only hatches"
+            selection.Add("Line", doc.Database.Add(new Entity()));
+            Assert.Empty(Evaluate(evaluator, Rule.TriggerCondition.Selection));
+
+            // while HATCHCREATION is on, the selected hatch is the creation's, not an edit
+            selection.Clear();
+            selection.Add("Hatch", doc.Database.Add(new Entity()));
+            CoreApp.SetSystemVariable("HATCHCREATION", (short)1);
+            Assert.Empty(Evaluate(evaluator, Rule.TriggerCondition.Selection));
+            CoreApp.SetSystemVariable("HATCHCREATION", (short)0);
+
+            // one block reference that is a polar associative array in the edit work set
+            selection.Clear();
+            ObjectId arrayId = doc.Database.Add(new BlockReference(ObjectId.Null));
+            ArrayPropertyInfo.SetAssociativeArray(arrayId, "Polar", true);
+            selection.Add("BlockReference", arrayId);
+            Assert.Equal(new[] { "ZWCAD.ID_TabArrayPolar" }, Evaluate(evaluator, Rule.TriggerCondition.Selection));
+
+            // two of them: the array rules want exactly one
+            selection.Add("BlockReference", arrayId);
+            Assert.Empty(Evaluate(evaluator, Rule.TriggerCondition.Selection));
+
+            selection.Clear();
+            selection.Add("BlockReference", doc.Database.Add(new BlockReference(ObjectId.Null)), isXref: true);
+            Assert.Equal(new[] { "ZWCAD.ID_TabXref" }, Evaluate(evaluator, Rule.TriggerCondition.Selection));
+            ResetHostState();
+        }
+
+        [Fact]
+        public void TabEvaluator_ATabOfSeveralRulesComesOnce_AndAFailingRuleIsReportedWithoutStoppingTheOthers()
+        {
+            NewActiveDocument();
+            ResetHostState();
+            object evaluator = NewEvaluator("ZwHatchCreation", "ZWCAD.ID_TabHatch", "ZwHatchSelected", "ZWCAD.ID_TabHatch",
+                                            "ZwDWGCompareEnabled", "ZWCAD.ID_TabCompare", "ZwLayoutSelected", "ZWCAD.ID_TabLayout");
+            CoreApp.SetSystemVariable("HATCHCREATION", (short)1);
+            HatchPropertyInfo.InHatchEditTab = true;
+            CoreApp.SetSystemVariable("FCMPMODE", "not a number");
+            CoreApp.SetSystemVariable("TILEMODE", (short)0);
+            int reported = RibbonUpdataEngine.ReportedExceptions.Count;
+
+            ICollection<string> tabs = Evaluate(evaluator, Rule.TriggerCondition.SystemVariable);
+
+            Assert.Equal(new[] { "ZWCAD.ID_TabHatch", "ZWCAD.ID_TabLayout" }, tabs);
+            Assert.True(RibbonUpdataEngine.ReportedExceptions.Count > reported);
+            Assert.IsType<FormatException>(RibbonUpdataEngine.ReportedExceptions.Last());
+            ResetHostState();
+        }
+
+        [Fact]
+        public void TabEvaluator_LayoutRuleWantsPaperSpaceAndADocument()
+        {
+            ResetHostState();
+            object evaluator = NewEvaluator("ZwLayoutSelected", "ZWCAD.ID_TabLayout");
+            CoreApp.SetSystemVariable("TILEMODE", (short)0);
+            NewActiveDocument();
+            Assert.Equal(new[] { "ZWCAD.ID_TabLayout" }, Evaluate(evaluator, Rule.TriggerCondition.SystemVariable));
+
+            CoreApp.DocumentManager.MdiActiveDocument = null;
+            Assert.Empty(Evaluate(evaluator, Rule.TriggerCondition.SystemVariable));
+            ResetHostState();
+        }
+
+        [Fact]
+        public void SendStringToExecute_CancelPrefixAndWhereTheMacroGoes()
+        {
+            Document doc = NewActiveDocument();
+            IList<RibbonUpdataEngine.ExecutedCommand> engine = RibbonUpdataEngine.Instance().ExecutedCommands;
+
+            // not a menu macro, nothing to restore, not synchronous: straight to the document, with ^C^C in front
+            int sent = doc.SentCommands.Count, run = engine.Count;
+            RibbonUtil.SendStringToExecute("_LINE ", true, true, false, false, null, "ID_Line", RibbonItemHost.InRibbon, false, true);
+            Assert.Equal("\u0003\u0003_LINE ", doc.SentCommands.Last());
+            Assert.Equal(run, engine.Count);
+
+            // a macro that cancels itself, a transparent command and a macro that starts with a cancel keep their text
+            RibbonUtil.SendStringToExecute("^C^C_CIRCLE ", true, true, false, false, null, null, RibbonItemHost.InRibbon, false, true);
+            Assert.Equal("^C^C_CIRCLE ", doc.SentCommands.Last());
+            RibbonUtil.SendStringToExecute("'_ZOOM ", true, true, false, false, null, null, RibbonItemHost.InRibbon, false, true);
+            Assert.Equal("'_ZOOM ", doc.SentCommands.Last());
+            RibbonUtil.SendStringToExecute("*_ARC ", true, true, false, false, null, null, RibbonItemHost.InRibbon, false, true);
+            Assert.Equal("*_ARC ", doc.SentCommands.Last());
+
+            // no cancel asked: as given
+            RibbonUtil.SendStringToExecute("_MOVE ", true, false, false, false, null, null, RibbonItemHost.InRibbon, false, true);
+            Assert.Equal("_MOVE ", doc.SentCommands.Last());
+            Assert.Equal(run, engine.Count);
+
+            // a menu macro goes through the engine, echo off turned into its "no echo" flag
+            RibbonUtil.SendStringToExecute("_RibbonClose ", null, RibbonItemHost.Context, true);
+            RibbonUpdataEngine.ExecutedCommand last = engine.Last();
+            Assert.Equal("\u0003\u0003_RibbonClose ", last.Command);
+            Assert.True(last.MenuMacro);
+            Assert.False(last.NoEcho);
+            Assert.False(last.RestoreSelection);
+
+            // restoring the selection (a contextual tab's button) goes through the engine too
+            RibbonUtil.SendStringToExecute("_ERASE ", false, false, true, false, null, null, RibbonItemHost.InRibbon, false, true);
+            Assert.Equal("_ERASE ", engine.Last().Command);
+            Assert.True(engine.Last().RestoreSelection);
+            Assert.True(engine.Last().NoEcho);
+        }
+
+        [Fact]
+        public void SendStringToExecute_NothingWithoutMacroOrDocument()
+        {
+            Document doc = NewActiveDocument();
+            int sent = doc.SentCommands.Count, run = RibbonUpdataEngine.Instance().ExecutedCommands.Count;
+            RibbonUtil.SendStringToExecute("", true, true, false, false, null, null, RibbonItemHost.InRibbon, false, true);
+            Assert.Equal(sent, doc.SentCommands.Count);
+
+            CoreApp.DocumentManager.MdiActiveDocument = null;
+            RibbonUtil.SendStringToExecute("_LINE ", null, RibbonItemHost.InRibbon, true);
+            Assert.Equal(sent, doc.SentCommands.Count);
+            Assert.Equal(run, RibbonUpdataEngine.Instance().ExecutedCommands.Count);
         }
 
         [Fact]

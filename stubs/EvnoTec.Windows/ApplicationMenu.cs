@@ -26,14 +26,46 @@ namespace EvnoTec.Windows
             get { return mSearchableContents; }
         }
 
-        // The window the menu drops down in, made when first asked for.
+        // The window the menu drops down in, made when first asked for: its content's template holds the document
+        // list "ZWDocListBox" (open documents, then recent ones) inside a border.
         public object MenuWindow
         {
             get
             {
                 if (mMenuWindow == null)
-                    mMenuWindow = new System.Windows.Window { ShowInTaskbar = false, WindowStyle = System.Windows.WindowStyle.None };
+                {
+                    System.Windows.FrameworkElementFactory border = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Border));
+                    System.Windows.FrameworkElementFactory list = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.ListBox), "ZWDocListBox");
+                    list.SetValue(System.Windows.Controls.ItemsControl.DisplayMemberPathProperty, "Text");
+                    border.AppendChild(list);
+                    System.Windows.Controls.Control root = new System.Windows.Controls.Control { Template = new System.Windows.Controls.ControlTemplate(typeof(System.Windows.Controls.Control)) { VisualTree = border } };
+                    mMenuWindow = new System.Windows.Window { ShowInTaskbar = false, WindowStyle = System.Windows.WindowStyle.None, Width = 400, Height = 500, Content = root };
+                }
                 return mMenuWindow;
+            }
+        }
+
+        private void ShowMenuWindow(bool show)
+        {
+            System.Windows.Window window = (System.Windows.Window)MenuWindow;
+            if (!show)
+            {
+                window.Hide();
+                return;
+            }
+            window.Show();
+            System.Windows.Controls.Control root = (System.Windows.Controls.Control)window.Content;
+            root.ApplyTemplate();
+            System.Windows.Controls.ListBox list = root.Template.FindName("ZWDocListBox", root) as System.Windows.Controls.ListBox;
+            if (list != null)
+            {
+                List<RibbonItem> documents = new List<RibbonItem>();
+                if (MenuContent != null)
+                {
+                    documents.AddRange(MenuContent.OpenDocuments);
+                    documents.AddRange(MenuContent.RecentDocuments);
+                }
+                list.ItemsSource = documents;
             }
         }
 
@@ -49,6 +81,7 @@ namespace EvnoTec.Windows
                 else
                     Closing?.Invoke(this, EventArgs.Empty);
                 mIsOpen = value;
+                ShowMenuWindow(value);
             }
         }
 
