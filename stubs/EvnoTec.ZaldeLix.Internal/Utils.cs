@@ -34,7 +34,7 @@ namespace EvnoTec.ZaldeLix.Internal
         #region Documents and their windows (file tabs)
         private static readonly System.Collections.Generic.Dictionary<EvnoTec.ZaldeLix.ApplicationServices.Document, short> sDbmod = new System.Collections.Generic.Dictionary<EvnoTec.ZaldeLix.ApplicationServices.Document, short>();
         private static int sNewDocumentCount;
-        private static int sFlags = 0;
+        private static readonly System.Collections.Generic.Dictionary<int, bool> sFlags = new System.Collections.Generic.Dictionary<int, bool>();
 
         // The modification flags (DBMOD) of the document's database.
         public static short GetDbmodFromDocument(EvnoTec.ZaldeLix.ApplicationServices.Document doc)
@@ -53,15 +53,16 @@ namespace EvnoTec.ZaldeLix.Internal
             }
         }
 
-        // Host option flags (bit n of the flag word).
+        // Host option flags by number; a flag never set has its default.
         public static bool IsFlagOn(int flag, bool defaultValue)
         {
-            return flag >= 0 && flag < 32 ? (sFlags & (1 << flag)) != 0 : defaultValue;
+            bool on;
+            return sFlags.TryGetValue(flag, out on) ? on : defaultValue;
         }
 
         public static void SetFlag(int flag, bool on)
         {
-            sFlags = on ? (sFlags | (1 << flag)) : (sFlags & ~(1 << flag));
+            sFlags[flag] = on;
         }
 
         public static void SetFileTabStateVar(int value)
