@@ -30,12 +30,16 @@ namespace ZcWindows.Example
             HostApplication.SetSystemVariable("HIDERIBBONCOLLAPSEDBTN", (short)1);
             HostApplication.SetSystemVariable("ZWRIBBONTABHIDE", (short)0);
             HostApplication.SetSystemVariable("FILETABSTATE", (short)1);
+            HostApplication.SetSystemVariable("RIBBONSTATE", (short)0);
 
             SupportResourceUtil.SetString("ID_RB4977", "Undock");
             SupportResourceUtil.SetString("ID_RB4978", "Close");
 
             // The drawing's command line: the host runs its RIBBON and RIBBONCLOSE commands, and echoes the rest.
             Document drawing = HostApplication.DocumentManager.Add("Drawing1.dwg");
+            var drawingWindow = new EvnoTec.ZaldeLix.Windows.DrawingDocumentWindow(drawing);
+            EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.Add(drawingWindow);
+            EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.ActiveDocumentWindow = drawingWindow;
             drawing.CommandSent += (sender, e) =>
             {
                 string command = e.Command.Trim('\u0003', ' ', '\n').TrimStart('_');

@@ -39,11 +39,10 @@ namespace EvnoTec.ZaldeLix.Windows.Data
         public static EvnoTec.Windows.RibbonControl RibbonControl { get; set; }
 
         // 1 when the ribbon is shown, 0 when hidden.
-        public int RibbonState { get; private set; }
-
+        // The host keeps the ribbon palette's state in the system variable RIBBONSTATE.
         public void SetRibbonState(int state)
         {
-            RibbonState = state;
+            EvnoTec.ZaldeLix.ApplicationServices.Core.Application.SetSystemVariable("RIBBONSTATE", (short)state);
         }
 
         // True while the host has no drawing open (the zero-document state).
