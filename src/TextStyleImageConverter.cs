@@ -37,6 +37,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             System.IO.Stream backStream;
             backStream = new System.IO.MemoryStream();
             thumbNail.Save(backStream, System.Drawing.Imaging.ImageFormat.Bmp);
+            backStream.Position = 0;
 
             BitmapImage bitmap = new BitmapImage();
             bitmap.BeginInit();

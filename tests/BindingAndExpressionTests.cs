@@ -4,7 +4,7 @@ using Xunit;
 namespace ZcWindows.Tests
 {
     // BindingSource's checkers (EqualTo / NotEqualTo / SelfValidFor / SelfValidForNot) work on any IValue;
-    // BindingSource itself is a DependencyObject and cannot load without WPF.
+    // BindingSource itself is a DependencyObject and cannot load without WPF. The layers combo's drop-down state.
     public class BindingAndExpressionTests
     {
         private sealed class Holder : IValue
@@ -88,6 +88,18 @@ namespace ZcWindows.Tests
 
             Assert.Null(selfValidFor["Annotative"]);
             Assert.Same(source, selfValidForNot["Annotative"]);
+        }
+
+        [Fact]
+        public void LayersCombo_WritesItsDropDownStateToTheHostBindings()
+        {
+            var combo = new LayersCombo();
+            var common = EvnoTec.ZaldeLix.ApplicationServices.Application.UIBindings.BindingInfo.CommonProperty;
+
+            combo.IsDropDownOpen = true;
+            Assert.True(common.LayersComboOpen);
+            combo.IsDropDownOpen = false;
+            Assert.False(common.LayersComboOpen);
         }
     }
 }

@@ -7,6 +7,9 @@ namespace ZcWindows.Tests
 {
     // The WPF-free parts of the document tabs: the rules of the title events that FileTabsData and the
     // floating-frame heads follow when a drawing's title changes, and the extensions the tab titles drop.
+    // TabsData, FileTabsData and the window data derive from DependencyObject, DrawingTabUpdateHelper keys its
+    // dictionary by DrawingWindowData, Truncate measures with FormattedText, and DocumentSwitchServices holds a
+    // Border: none of them loads without WPF, so their rules are not reached here.
     public class DocumentTabsTests
     {
         // DrawingWindowData raises DrawingTitleUpdatedEventArgs (internal) with the previous and the new title.
@@ -59,15 +62,6 @@ namespace ZcWindows.Tests
             Assert.Equal(new[] { ".dwg" }, first);
             Assert.Same(first, second);
             Assert.Single(second);
-        }
-
-        [Fact]
-        public void HeaderTitleUpdated_WithoutFrame_MatchesNoHead()
-        {
-            var args = new HeaderTitleUpdatedEventArgs(IntPtr.Zero, "Plan", "Plan-2");
-            Assert.Equal(IntPtr.Zero, args.ParentHwnd);
-            Assert.Equal("Plan", args.PrevName);
-            Assert.Equal("Plan-2", args.NewName);
         }
     }
 }

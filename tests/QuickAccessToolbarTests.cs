@@ -249,6 +249,55 @@ namespace ZcWindows.Tests
         }
 
         [Fact]
+        public void MovingAnItem_MovesItsElementInTheCurrentToolbarFile()
+        {
+            string path = WriteCustomizationFile();
+            RegisterMenuGroup(path);
+            QuickAccessToolbarService service = NewService(Group + ".ID_QAT_1");
+            ComponentManager.QuickAccessToolBar.Items.Clear();
+            RibbonItem button = QatItem("ID_Btn1", true);
+            QatItem("ID_QTSave", true);
+
+            // the framework moves the button from the second place to the first
+            Call(service, "ItemCollectionChanged", ComponentManager.QuickAccessToolBar.Items,
+                new System.Collections.Specialized.NotifyCollectionChangedEventArgs(System.Collections.Specialized.NotifyCollectionChangedAction.Move, button, 0, 1));
+
+            Assert.Equal(new[] { "ID_Btn1", "ID_QTSave" }, ReadToolbar(path).RibbonItems.Select(i => i.Id));
+            File.Delete(path);
+        }
+
+        // LoadContent's reading: the toolbars of every menu group by "GROUP.ID", the workspaces of the main group only,
+        // then the merge into the service's dictionary, which drops a workspace without a toolbar.
+        [Fact]
+        public void Loading_MapsEachWorkspaceOfTheMainGroupToItsToolbar()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "qat-" + Guid.NewGuid().ToString("N") + ".cui.xml");
+            CustomizationSection cs = new CustomizationSection { CUIFileName = path };
+            cs.MenuGroup.Name = Group;
+            cs.MenuGroup.QuickAccessToolbars.Add(new QuickAccessToolbar(cs.MenuGroup) { ElementID = "ID_QAT_1", Name = "Standard" });
+            Workspace drafting = new Workspace { Name = "Drafting" };
+            drafting.WorkspaceQuickAccessToolbar = new WorkspaceQuickAccessToolbar(drafting, "ID_QAT_1") { MenuGroup = Group };
+            cs.Workspaces.Add(drafting);
+            cs.Workspaces.Add(new Workspace { Name = "Classic" });
+            cs.Save();
+            QuickAccessToolbarService service = NewService(Group + ".ID_QAT_1");
+            Dictionary<string, RibbonItemCollection> qatItems = new Dictionary<string, RibbonItemCollection>();
+            Type dictionaryType = typeof(QuickAccessToolbarService).Assembly.GetType("EvnoTec.ZaldeLix.Internal.Windows.WorkspaceQATDictonary", true);
+            Dictionary<string, WorkspaceQuickAccessToolbar> workspaces = (Dictionary<string, WorkspaceQuickAccessToolbar>)Activator.CreateInstance(dictionaryType);
+
+            Call(service, "LoadQATContent", new MenuGroupData(Group, path), workspaces, qatItems);
+            Dictionary<string, WorkspaceQuickAccessToolbar> merged = (Dictionary<string, WorkspaceQuickAccessToolbar>)Activator.CreateInstance(dictionaryType);
+            dictionaryType.GetMethod("OverwriteMergeQAT").Invoke(merged, new object[] { workspaces });
+            dictionaryType.GetMethod("CleanUpQAT").Invoke(merged, null);
+
+            Assert.Equal(new[] { Group + ".ID_QAT_1" }, qatItems.Keys);
+            Assert.Equal(new[] { "Drafting" }, merged.Keys);
+            Assert.Equal("ID_QAT_1", merged["DRAFTING"].ToolbarId);
+            Assert.Contains("Classic", QuickAccessToolbarService.Workspaces);
+            File.Delete(path);
+        }
+
+        [Fact]
         public void WorkspaceSave_WritesTheVisibleItemsAndMapsTheWorkspace()
         {
             string path = WriteCustomizationFile();

@@ -1,7 +1,8 @@
 // Stand-in for the host's ribbon framework: the ribbon control (EvnoTec.Windows), a WPF control holding the tabs. It keeps what
 // its callers set, activates, shows and hides tabs, raises Initializing on tabs it renders in the background,
 // AutoHideModeChanged when the mode changes and ContextMenuOpened/Closed around its own context menu.
-// It shows its visible tabs as a plain tab control: each panel a group of buttons that run the items' commands.
+// It shows its visible tabs as a plain tab control: each panel a group of buttons that run the items' commands
+// (ComponentManager.ItemInitialized is raised for each item it makes a button for).
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -76,7 +77,20 @@ namespace EvnoTec.Windows
                 if (item is RibbonRowPanel)
                     view.Children.Add(ItemsView(((RibbonRowPanel)item).Items));
                 else if (item is RibbonCommandItem)
-                    view.Children.Add(new Button { Content = item.Text, IsEnabled = item.IsEnabled, Command = ((RibbonCommandItem)item).CommandHandler, CommandParameter = ((RibbonCommandItem)item).CommandParameter ?? item });
+                {
+                    ComponentManager.RaiseItemInitialized(item);
+                    Button button = new Button { Content = item.Text, IsEnabled = item.IsEnabled, Command = ((RibbonCommandItem)item).CommandHandler, CommandParameter = ((RibbonCommandItem)item).CommandParameter ?? item, ToolTip = item.Text };
+                    // The framework makes the item's tooltip when it opens; ToolTipOpened lets its listeners fill it.
+                    button.ToolTipOpening += (sender, e) =>
+                    {
+                        if (!(item.ToolTip is RibbonToolTip))
+                            item.ToolTip = new RibbonToolTip { Title = item.Text };
+                        ComponentManager.RaiseToolTipOpened(item);
+                        RibbonToolTip tip = (RibbonToolTip)item.ToolTip;
+                        button.ToolTip = tip.Content == null ? tip.Title : tip.Title + Environment.NewLine + tip.Content;
+                    };
+                    view.Children.Add(button);
+                }
             }
             return view;
         }

@@ -89,11 +89,15 @@ namespace EvnoTec.ZaldeLix.Internal
             SendToCurrentDocument("_saveall ");
         }
 
+        // Closes every drawing, in the main frame and in the floating frames.
         public static void CloseAll()
         {
-            foreach (var window in System.Linq.Enumerable.ToList(EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection))
+            foreach (var doc in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<EvnoTec.ZaldeLix.ApplicationServices.Document>(EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager)))
             {
-                CloseDocumentWindow(window);
+                if (doc.Window != null)
+                {
+                    CloseDocumentWindow(doc.Window);
+                }
             }
         }
 

@@ -30,11 +30,6 @@ namespace EvnoTec.ZaldeLix.Windows
             return mCollections.TryGetValue(frameHandle, out collection) ? collection : null;
         }
 
-        public IEnumerable<MultiDocWindowCollection> Collections
-        {
-            get { return mCollections.Values; }
-        }
-
         // The collection that holds the window, or null.
         public MultiDocWindowCollection FindCollection(IntPtr docWindowHandle)
         {
@@ -79,9 +74,11 @@ namespace EvnoTec.ZaldeLix.Windows
             if (from != null)
             {
                 from.FloatOut(window);
-                if (from.Count == 0 && mCollections.Remove(from.FrameHandle))
+                // Raised while the frame's collection is still there: the tab bar of the frame unsubscribes from it
+                if (from.Count == 0 && mCollections.ContainsKey(from.FrameHandle))
                 {
                     FloatingFrameDestoryed?.Invoke(this, new FloatingFrameDestoryedEventArgs(from.FrameHandle));
+                    mCollections.Remove(from.FrameHandle);
                 }
             }
             target.DockIn(window);

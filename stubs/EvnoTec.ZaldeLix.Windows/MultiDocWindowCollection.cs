@@ -87,6 +87,14 @@ namespace EvnoTec.ZaldeLix.Windows
             ActiveDocumentWindow = item;
         }
 
+        // The host replaces a window in place (Replace): the new window belongs to this frame.
+        protected override void SetItem(int index, DocumentWindow item)
+        {
+            this[index].Owner = null;
+            item.Owner = this;
+            base.SetItem(index, item);
+        }
+
         protected override void RemoveItem(int index)
         {
             DocumentWindow item = this[index];

@@ -47,6 +47,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
                 System.IO.Stream pngStream = new System.IO.MemoryStream();
                 normalImage.Save(pngStream, System.Drawing.Imaging.ImageFormat.Png);
+                pngStream.Position = 0;
                 BitmapImage bi3 = new BitmapImage();
                 bi3.BeginInit();
                 bi3.StreamSource = pngStream;

@@ -33,13 +33,5 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
             Content = panel;
         }
-
-        /// <summary>
-        /// Opens the application menu, as a click on its button does.
-        /// </summary>
-        public void ShowApplicationMenu()
-        {
-            mMenuButton.Activate();
-        }
     }
 }

@@ -30,7 +30,6 @@ namespace EvnoTec.ZaldeLix.UserControls
             Template = (ControlTemplate)SwitchResource.Instance["DocumentSwitchControlTemplate"];
             DataContext = fileTabsData;
             ParentFrameHWnd = fileTabsData.ParentFrameHWnd;
-            InFloatingFrame = inFloatingFrame;
             Height = 28;
             ContextMenu = new ContextMenu();
             ContextMenuOpening += DocumentSwitchControlContextMenuOpening;
@@ -39,8 +38,6 @@ namespace EvnoTec.ZaldeLix.UserControls
         }
 
         public IntPtr ParentFrameHWnd { get; private set; }
-
-        public bool InFloatingFrame { get; private set; }
 
         /// <summary>
         /// The tab index where a floating drawing dragged over the bar would dock, -1 when none

@@ -40,11 +40,6 @@ namespace EvnoTec.ZaldeLix.UserControls
         /// </summary>
         public string Transparency { get; set; } = "0";
 
-        public string TitleText
-        {
-            get { return mTitleText.Text; }
-        }
-
         public void DocumentWindowActivated()
         {
             UpdateTitleText();

@@ -623,12 +623,13 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 case NotifyCollectionChangedAction.Move:
                     if (newItem == null)
                         return null;
-                    tmpRibbonElement = EvnoTec.ZaldeLix.Ribbon.RibbonUtil.CreateDbRibbonitem(toolbarElem, newItem);
+                    // a move takes the item's own element out and puts it in again at its new place
+                    if (action == NotifyCollectionChangedAction.Move)
+                        tmpRibbonElement = SaveQATElement(cuixdb, toolbarElem, null, oldItem, newIndex, oldIndex, NotifyCollectionChangedAction.Remove);
+                    if (tmpRibbonElement == null)
+                        tmpRibbonElement = EvnoTec.ZaldeLix.Ribbon.RibbonUtil.CreateDbRibbonitem(toolbarElem, newItem);
                     if (tmpRibbonElement == null)
                         return null;
-                    // a move takes the item's old element out before it goes in at its new place
-                    if (action == NotifyCollectionChangedAction.Move)
-                        SaveQATElement(cuixdb, toolbarElem, null, oldItem, newIndex, oldIndex, NotifyCollectionChangedAction.Remove);
                     if (newIndex >= 0 && newIndex < toolbarElem.RibbonItems.Count)
                     {
                         toolbarElem.RibbonItems.Insert(newIndex, tmpRibbonElement);

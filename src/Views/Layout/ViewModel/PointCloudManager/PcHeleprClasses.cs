@@ -15,23 +15,10 @@ namespace EvnoTec.ZaldeLix.ViewModel.PointCloudManager
                                     ZW_DB.PointCloudItemType.Derivative,
                                     ZW_DB.PointCloudItemType.DerivativeCombination};
 
-        public static HashSet<ZW_DB.PointCloudItemType> scan_node = new HashSet<ZW_DB.PointCloudItemType>(){
-                                    ZW_DB.PointCloudItemType.ScanBatch,
-                                    ZW_DB.PointCloudItemType.ScanMatchBatch,
-                                    ZW_DB.PointCloudItemType.ScanMatchBatchCombination};
-
-        // Whether a context menu command applies to an item of this type: only leaves are renamed, only scans zoomed to.
+        // Whether a context menu command applies to an item of this type: only leaves are renamed.
         public static bool IsCommandAvailable(this ZW_DB.PointCloudItemType type, PointCloudCommandType command)
         {
-            switch (command)
-            {
-                case PointCloudCommandType.Rename:
-                    return leaf_node.Contains(type);
-                case PointCloudCommandType.ZoomToScan:
-                    return scan_node.Contains(type);
-                default:
-                    return true;
-            }
+            return command != PointCloudCommandType.Rename || leaf_node.Contains(type);
         }
 
         // A flag as the binding target takes it: a Visibility, or the flag itself.

@@ -62,8 +62,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
 					case PropertyType.Distance:
 						return Convert.ToDouble(Value, CultureInfo.InvariantCulture).ToString("F" + Precision("LUPREC", 4), CultureInfo.CurrentCulture);
 					case PropertyType.Angle:
-						double degrees = Convert.ToDouble(Value, CultureInfo.InvariantCulture) * 180.0 / Math.PI;
-						return degrees.ToString("F" + Precision("AUPREC", 0), CultureInfo.CurrentCulture) + "\u00b0";
+						return EvnoTec.ZaldeLix.Runtime.Converter.AngleToString(Convert.ToDouble(Value, CultureInfo.InvariantCulture));
 					case PropertyType.Color:
 						RolloverColor rollover = Value as RolloverColor;
 						if (rollover != null && !string.IsNullOrEmpty(rollover.ColorName))

@@ -12,24 +12,15 @@ namespace EvnoTec.ZaldeLix.Ribbon
         #region IValueConverter Members
 
         /// <summary>
-        ///   A CYVOVEL colour (or a wpf colour) to a small solid bitmap of it, made once for each colour
+        ///   A CYVOVEL colour to a small solid bitmap of it, made once for each colour
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            Color color;
-            if (value is Colors.Color)
-            {
-                color = ConvertColor((Colors.Color)value);
-            }
-            else if (value is Color)
-            {
-                color = (Color)value;
-            }
-            else
+            if (!(value is Colors.Color))
             {
                 return null;
             }
-
+            Color color = ConvertColor((Colors.Color)value);
             string key = color.ToString();
             RenderTargetBitmap bitmap;
             if (!colors.TryGetValue(key, out bitmap))

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace EvnoTec.ZaldeLix.Internal.Windows
 {
 	/// <summary>
-	/// The base of the product's tooltips: when it opens with no content set, it shows the content its kind builds from its properties.
+	/// The base of the product's tooltips: each time it opens, it shows the content its kind builds from its properties.
 	/// </summary>
 	public abstract class AcadToolTip : ToolTip
 	{
@@ -12,16 +12,8 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
 
 		protected override void OnOpened(RoutedEventArgs e)
 		{
-			if (Content == null || Content is AcadToolTipContent)
-			{
-				Content = new AcadToolTipContent { Content = CreateContent() };
-			}
+			Content = CreateContent();
 			base.OnOpened(e);
-		}
-
-		// Marks content built here, so it is built again from the current properties at each opening.
-		private sealed class AcadToolTipContent : ContentControl
-		{
 		}
 	}
 }

@@ -21,13 +21,5 @@ namespace EvnoTec.ZaldeLix.Ribbon
             }
             return image;
         }
-
-        /// <summary>
-        /// Forgets the images drawn so far (the objects have changed)
-        /// </summary>
-        public void ClearCache()
-        {
-            mImages.Clear();
-        }
     }
 }

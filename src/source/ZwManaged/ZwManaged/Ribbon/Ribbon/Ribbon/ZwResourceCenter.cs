@@ -21,23 +21,18 @@ namespace EvnoTec.ZaldeLix.Ribbon
 		}
 
 		/// <summary>
-		/// The image named in a customization file (a file beside it, or a resource of the host);
-		/// when there is none, the host's default image unless returnNull is set
+		/// The image named in a customization file (a file beside it, or a resource of the host), or null when there is none
+		/// (no default image is named anywhere here, so returnNull changes nothing)
 		/// </summary>
 		public static ImageSource GetImageSource(EvnoTec.ZaldeLix.Customization.CustomizationSection customizationSection, string strCuixFileName, string strImage, bool bLargeImage, int colorTheme, bool returnNull)
 		{
+			if (string.IsNullOrEmpty(strImage))
+			{
+				return null;
+			}
 			int size = bLargeImage ? 32 : 16;
-			ImageSource image = null;
-			if (!string.IsNullOrEmpty(strImage))
-			{
-				image = RibbonData.Load(strImage, strCuixFileName, customizationSection?.MenuGroupName, !bLargeImage)
-					?? SupportResourceUtil.GetIcon(strImage, new System.Drawing.Size(size, size));
-			}
-			if (image == null && !returnNull)
-			{
-				image = SupportResourceUtil.GetIcon("RCDATA_16_NOTFOUND", new System.Drawing.Size(size, size));
-			}
-			return image;
+			return RibbonData.Load(strImage, strCuixFileName, customizationSection?.MenuGroupName, !bLargeImage)
+				?? SupportResourceUtil.GetIcon(strImage, new System.Drawing.Size(size, size));
 		}
 	}
 }
