@@ -41,12 +41,6 @@ namespace EvnoTec.ZaldeLix.Customization
             return mModified.Contains(items);
         }
 
-        [XmlIgnore]
-        public bool IsAnyModified
-        {
-            get { return mModified.Count > 0; }
-        }
-
         internal void ClearModified()
         {
             mModified.Clear();

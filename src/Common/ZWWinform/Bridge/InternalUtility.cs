@@ -285,7 +285,7 @@ namespace EvnoTec.ZaldeLix.Internal
                     }
                     else
                     {
-                        int num = fileName.IndexOf(extension);
+                        int num = fileName.LastIndexOf(extension);
                         if (num != -1 && extension.Length >= 0)
                         {
                             result2 = fileName.Remove(num);

@@ -234,6 +234,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             using (MemoryStream ms = new MemoryStream())
             {
                 image.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                ms.Position = 0;
                 bitmapImage.BeginInit();
                 bitmapImage.StreamSource = ms;
                 bitmapImage.CacheOption = BitmapCacheOption.OnLoad;

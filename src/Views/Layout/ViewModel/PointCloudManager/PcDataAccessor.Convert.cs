@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Windows;
 using System.Windows.Data;
 using ZW_DB = EvnoTec.ZaldeLix.DatabaseServices;
 
@@ -8,21 +7,6 @@ namespace EvnoTec.ZaldeLix.ViewModel.PointCloudManager
 {
     public partial class PcDataAccessor
     {
-        // The template of an item type: the resource named after the type around the container, else the default one.
-        public override DataTemplate SelectTemplate(object item, DependencyObject container)
-        {
-            FrameworkElement element = container as FrameworkElement;
-            if (element != null && item is ZW_DB.PointCloudItemType)
-            {
-                DataTemplate template = element.TryFindResource(item.ToString()) as DataTemplate;
-                if (template != null)
-                {
-                    return template;
-                }
-            }
-            return base.SelectTemplate(item, container);
-        }
-
         // Whether an item of this PointCloudItemType has children (a leaf node has none).
         public Object Convert(Object o, Type type, Object parameter, CultureInfo culture)
         {
