@@ -170,41 +170,41 @@ namespace EvnoTec.ZaldeLix.Internal
             return sdi == null || Convert.ToInt32(sdi) == 0;
         }
 
-        // Floats the drawing window out of its frame into a floating frame.
-        public static void DragOutDwgFrameWindow(IntPtr docWindowHandle)
+        // The drawing window with this handle, in whichever frame holds it.
+        private static EvnoTec.ZaldeLix.Windows.DocumentWindow FindDocumentWindow(IntPtr docWindowHandle)
         {
-            var manager = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager;
-            var frame = manager.FindCollection(docWindowHandle);
+            var frame = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager.FindCollection(docWindowHandle);
             if (frame == null)
             {
-                return;
+                return null;
             }
             foreach (EvnoTec.ZaldeLix.Windows.DocumentWindow window in frame)
             {
                 if (window.Handle == docWindowHandle)
                 {
-                    manager.FloatWindow(window);
-                    return;
+                    return window;
                 }
+            }
+            return null;
+        }
+
+        // Floats the drawing window out of its frame into a floating frame.
+        public static void DragOutDwgFrameWindow(IntPtr docWindowHandle)
+        {
+            var window = FindDocumentWindow(docWindowHandle);
+            if (window != null)
+            {
+                EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager.FloatWindow(window);
             }
         }
 
         // Docks the (floating) drawing window back into the frame as one of its child windows.
         public static void DragBackAsMDIChildFrame(IntPtr docWindowHandle, IntPtr parentFrame)
         {
-            var manager = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager;
-            var frame = manager.FindCollection(docWindowHandle);
-            if (frame == null)
+            var window = FindDocumentWindow(docWindowHandle);
+            if (window != null)
             {
-                return;
-            }
-            foreach (EvnoTec.ZaldeLix.Windows.DocumentWindow window in frame)
-            {
-                if (window.Handle == docWindowHandle)
-                {
-                    manager.DockWindow(window, parentFrame);
-                    return;
-                }
+                EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager.DockWindow(window, parentFrame);
             }
         }
 
