@@ -27,7 +27,7 @@ namespace EvnoTec.Windows
         }
 
         // The window the menu drops down in, made when first asked for: its content's template holds the document
-        // list "ZWDocListBox" (open documents, then recent ones) inside a border.
+        // list "ZWDocListBox" (open documents, then recent ones) inside a border; each row has its pin toggle "mPinButton".
         public object MenuWindow
         {
             get
@@ -36,7 +36,15 @@ namespace EvnoTec.Windows
                 {
                     System.Windows.FrameworkElementFactory border = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Border));
                     System.Windows.FrameworkElementFactory list = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.ListBox), "ZWDocListBox");
-                    list.SetValue(System.Windows.Controls.ItemsControl.DisplayMemberPathProperty, "Text");
+                    System.Windows.FrameworkElementFactory row = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.StackPanel));
+                    row.SetValue(System.Windows.Controls.StackPanel.OrientationProperty, System.Windows.Controls.Orientation.Horizontal);
+                    System.Windows.FrameworkElementFactory pin = new System.Windows.FrameworkElementFactory(typeof(PinButton), "mPinButton");
+                    pin.SetBinding(System.Windows.Controls.Primitives.ToggleButton.IsCheckedProperty, new System.Windows.Data.Binding("IsPinned") { Mode = System.Windows.Data.BindingMode.TwoWay });
+                    System.Windows.FrameworkElementFactory text = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.TextBlock));
+                    text.SetBinding(System.Windows.Controls.TextBlock.TextProperty, new System.Windows.Data.Binding("Text"));
+                    row.AppendChild(pin);
+                    row.AppendChild(text);
+                    list.SetValue(System.Windows.Controls.ItemsControl.ItemTemplateProperty, new System.Windows.DataTemplate { VisualTree = row });
                     border.AppendChild(list);
                     System.Windows.Controls.Control root = new System.Windows.Controls.Control { Template = new System.Windows.Controls.ControlTemplate(typeof(System.Windows.Controls.Control)) { VisualTree = border } };
                     mMenuWindow = new System.Windows.Window { ShowInTaskbar = false, WindowStyle = System.Windows.WindowStyle.None, Width = 400, Height = 500, Content = root };
@@ -66,6 +74,28 @@ namespace EvnoTec.Windows
                     documents.AddRange(MenuContent.RecentDocuments);
                 }
                 list.ItemsSource = documents;
+            }
+        }
+
+        // The pin toggle of a document row. It draws itself (no template), so a click on it has the toggle as its source.
+        private class PinButton : System.Windows.Controls.Primitives.ToggleButton
+        {
+            public PinButton()
+            {
+                Template = null;
+                Width = 16;
+                Height = 16;
+            }
+
+            protected override void OnRender(System.Windows.Media.DrawingContext dc)
+            {
+                dc.DrawEllipse(IsChecked == true ? System.Windows.Media.Brushes.SteelBlue : System.Windows.Media.Brushes.LightGray, null, new System.Windows.Point(8, 8), 5, 5);
+            }
+
+            protected override void OnToggle()
+            {
+                base.OnToggle();
+                InvalidateVisual();
             }
         }
 
