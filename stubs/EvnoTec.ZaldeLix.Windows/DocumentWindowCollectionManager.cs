@@ -57,6 +57,8 @@ namespace EvnoTec.ZaldeLix.Windows
             from.FloatOut(window);
             var frame = new MultiDocWindowCollection(Window.NewHandle());
             mCollections.Add(frame.FrameHandle, frame);
+            // closing the frame's last drawing destroys the frame too
+            frame.CollectionChanged += (sender, e) => DestroyIfEmpty(frame);
             frame.DockIn(window);
             window.IsFloating = true;
             return frame.FrameHandle;
@@ -74,14 +76,20 @@ namespace EvnoTec.ZaldeLix.Windows
             if (from != null)
             {
                 from.FloatOut(window);
-                // Raised while the frame's collection is still there: the tab bar of the frame unsubscribes from it
-                if (from.Count == 0 && mCollections.ContainsKey(from.FrameHandle))
-                {
-                    FloatingFrameDestoryed?.Invoke(this, new FloatingFrameDestoryedEventArgs(from.FrameHandle));
-                    mCollections.Remove(from.FrameHandle);
-                }
+                DestroyIfEmpty(from);
             }
             target.DockIn(window);
+        }
+
+        // A floating frame left without windows is destroyed. Raised while the frame's collection is still there:
+        // the tab bar of the frame unsubscribes from it.
+        private void DestroyIfEmpty(MultiDocWindowCollection frame)
+        {
+            if (frame.Count == 0 && mCollections.ContainsKey(frame.FrameHandle))
+            {
+                FloatingFrameDestoryed?.Invoke(this, new FloatingFrameDestoryedEventArgs(frame.FrameHandle));
+                mCollections.Remove(frame.FrameHandle);
+            }
         }
     }
 }
