@@ -101,30 +101,30 @@ namespace EvnoTec.ZaldeLix.Internal
             }
         }
 
-        // Closes the closable windows left of the window in its frame.
-        public static void CloseLeftAllDocs(EvnoTec.ZaldeLix.Windows.DocumentWindow window)
+        // Closes the closable windows left of the active drawing window of the main frame.
+        public static void CloseLeftAllDocs()
         {
-            CloseOthers(window, true, false);
+            CloseOthers(true, false);
         }
 
-        public static void CloseRightAllDocs(EvnoTec.ZaldeLix.Windows.DocumentWindow window)
+        public static void CloseRightAllDocs()
         {
-            CloseOthers(window, false, true);
+            CloseOthers(false, true);
         }
 
-        public static void CloseAllExceptThisDoc(EvnoTec.ZaldeLix.Windows.DocumentWindow window)
+        public static void CloseAllExceptThisDoc()
         {
-            CloseOthers(window, true, true);
+            CloseOthers(true, true);
         }
 
-        private static void CloseOthers(EvnoTec.ZaldeLix.Windows.DocumentWindow window, bool left, bool right)
+        private static void CloseOthers(bool left, bool right)
         {
-            var frame = window?.Owner;
-            if (frame == null)
+            var frame = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection;
+            int index = frame.IndexOf(frame.ActiveDocumentWindow);
+            if (index < 0)
             {
                 return;
             }
-            int index = frame.IndexOf(window);
             var all = System.Linq.Enumerable.ToList(frame);
             for (int i = 0; i < all.Count; i++)
             {

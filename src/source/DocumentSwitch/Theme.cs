@@ -24,7 +24,7 @@ public enum Theme
     Selected = 0x2,
     Dragging = 0x4,
     Editing = 0x8,
-    // The bar's orientation: the tab brushes are the same both ways
-    Horizontal = None,
-    Vertical = None
+    // The bar's orientation: a horizontal bar's tabs are items, a vertical bar's are menu rows
+    Horizontal = Item,
+    Vertical = Menu
 }

@@ -1,15 +1,15 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
+using EvnoTec.ZaldeLix.ViewModel.DocumentSwitch;
+using EvnoTec.ZaldeLix.Windows;
+using EvnoTec.ZaldeLix.Windows.Features;
+
 namespace EvnoTec.ZaldeLix.UserControls
 {
-    using System;
-    using System.Linq;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Controls.Primitives;
-    using System.Windows.Input;
-    using EvnoTec.ZaldeLix.ViewModel.DocumentSwitch;
-    using EvnoTec.ZaldeLix.Windows;
-    using EvnoTec.ZaldeLix.Windows.Features;
-
     /// <summary>
     /// The document tab bar of a frame: the tabs that fit (FileTabsData.TabsCollection), the new-tab button
     /// and the drop-down of every drawing of the frame (FileTabsData.TabsDropDownCollection).

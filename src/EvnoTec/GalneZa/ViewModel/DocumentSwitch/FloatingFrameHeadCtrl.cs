@@ -1,13 +1,13 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using EvnoTec.ZaldeLix.ViewModel.DocumentSwitch;
+using EvnoTec.ZaldeLix.Windows;
+using EvnoTec.ZaldeLix.Windows.Data;
+
 namespace EvnoTec.ZaldeLix.UserControls
 {
-    using System;
-    using System.Linq;
-    using System.Windows;
-    using System.Windows.Controls;
-    using EvnoTec.ZaldeLix.ViewModel.DocumentSwitch;
-    using EvnoTec.ZaldeLix.Windows;
-    using EvnoTec.ZaldeLix.Windows.Data;
-
     /// <summary>
     /// The head of a floating drawing frame (shown in the frame's dialog bar): the title of its active drawing
     /// </summary>

@@ -168,8 +168,8 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       CloseCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.Close(), UpdateCloseCommandState);
       CloseButtonCommand = CloseCommand;
       CloseAllCommand = new DelegateUICommand(parameter => CloseAllDocs(), UpdateCloseAllCommandState);
-      CloseLefAllDocsCommand = new DelegateUICommand(CloseLeftAllDocs, UpdateCloseLeftAllCommandState);
-      CloseRightAllDocsCommand = new DelegateUICommand(CloseRightAllDocs, UpdateCloseRightAllCommandState);
+      CloseLefAllDocsCommand = new DelegateUICommand(parameter => CloseLeftAllDocs(), UpdateCloseLeftAllCommandState);
+      CloseRightAllDocsCommand = new DelegateUICommand(parameter => CloseRightAllDocs(), UpdateCloseRightAllCommandState);
       CloseAllExceptThisCommand = new DelegateUICommand(CloseAllExceptThisDoc, UpdateCloseAllExceptThisCommandState);
       CopyFullFilePathCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.CopyFullPath(), UpdateFileCommandState);
       OpenFileLocationCommand = new DelegateUICommand(parameter => (parameter as WindowData)?.OpenFileLocation(), UpdateFileCommandState);
@@ -495,19 +495,19 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       Utils.CloseAll();
     }
 
-    protected void CloseLeftAllDocs(object parameter)
+    protected void CloseLeftAllDocs()
     {
-      Utils.CloseLeftAllDocs((parameter as WindowData)?.DocWindow);
+      Utils.CloseLeftAllDocs();
     }
 
-    protected void CloseRightAllDocs(object parameter)
+    protected void CloseRightAllDocs()
     {
-      Utils.CloseRightAllDocs((parameter as WindowData)?.DocWindow);
+      Utils.CloseRightAllDocs();
     }
 
     protected void CloseAllExceptThisDoc(object parameter)
     {
-      Utils.CloseAllExceptThisDoc((parameter as WindowData)?.DocWindow);
+      Utils.CloseAllExceptThisDoc();
     }
 
     protected static void OnCurrentWindowChanged(object sender, DependencyPropertyChangedEventArgs e)
