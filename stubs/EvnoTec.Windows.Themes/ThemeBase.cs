@@ -1,6 +1,8 @@
 // Stand-in for the host's ribbon framework: the theme base class (EvnoTec.Windows.Themes). A theme keeps
-// its colours and brushes in a resource dictionary loaded from the theme's assembly.
+// its colours and brushes in a resource dictionary loaded from the theme's assembly; a key that the
+// dictionary does not hold gives the default of the theme type's property registered for it.
 using System;
+using System.Reflection;
 using System.Resources;
 using System.Windows;
 using System.Windows.Media;
@@ -77,9 +79,21 @@ namespace EvnoTec.Windows.Themes
             theme.Resources[key] = value;
         }
 
+        // The theme type's property declared as the field key + "Property" (PaletteTheme's colours, brushes and IsDark).
+        internal DependencyProperty RegisteredProperty(string key)
+        {
+            FieldInfo field = GetType().GetField(key + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
+            return field?.GetValue(null) as DependencyProperty;
+        }
+
+        private object GetFromDic(string key)
+        {
+            return Resources[key] ?? RegisteredProperty(key)?.DefaultMetadata.DefaultValue;
+        }
+
         protected Color GetColorFromDic(string key)
         {
-            return Resources[key] is Color color ? color : default(Color);
+            return GetFromDic(key) is Color color ? color : default(Color);
         }
 
         protected void SetColorToDic(Color value, string key)
@@ -89,12 +103,24 @@ namespace EvnoTec.Windows.Themes
 
         protected Brush GetBrushFromDic(string key)
         {
-            return Resources[key] as Brush;
+            return GetFromDic(key) as Brush;
         }
 
         protected void SetBrushToDic(Brush value, string key)
         {
             Resources[key] = value;
+        }
+    }
+
+    public static class ThemeBaseExtensions
+    {
+        // Whether the theme is dark: the value of its IsDark property, which the theme registers with owner ThemeBase.
+        extension(ThemeBase theme)
+        {
+            public bool IsDark
+            {
+                get { return (bool)theme.GetValue(theme.RegisteredProperty("IsDark")); }
+            }
         }
     }
 }

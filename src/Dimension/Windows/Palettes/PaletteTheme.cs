@@ -700,11 +700,11 @@ namespace EvnoTec.Windows.Palettes
         }
 
         [DefaultValue(null)]
-        public FontInfo NormalFont
+        public FontFamily NormalFont
         {
             get
             {
-                return (FontInfo)GetValue(NormalFontProperty);
+                return (FontFamily)GetValue(NormalFontProperty);
             }
             set
             {
@@ -713,11 +713,11 @@ namespace EvnoTec.Windows.Palettes
         }
 
         [DefaultValue(null)]
-        public FontInfo BoldFont
+        public FontFamily BoldFont
         {
             get
             {
-                return (FontInfo)GetValue(BoldFontProperty);
+                return (FontFamily)GetValue(BoldFontProperty);
             }
             set
             {

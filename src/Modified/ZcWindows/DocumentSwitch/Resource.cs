@@ -48,7 +48,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         {
             if ((theme & (Theme.Dark | Theme.Light)) == 0)
             {
-                theme |= (ThemeManager.PaletteSettings.CurrentTheme as PaletteTheme)?.IsDark ?? true ? Theme.Dark : Theme.Light;
+                theme |= ThemeManager.PaletteSettings.CurrentTheme.IsDark ? Theme.Dark : Theme.Light;
             }
             var brushes = (theme.HasFlag(Theme.Dark) ? DarkDictionary : LightDictionary).Value;
             if (brushes.TryGetValue(theme & ~(Theme.Dark | Theme.Light), out var brush))
