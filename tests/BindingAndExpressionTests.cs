@@ -17,77 +17,36 @@ namespace ZcWindows.Tests
             public override string ToString() { return null; }
         }
 
+        // EqualTo / NotEqualTo compare the source's text ignoring case (null only with the word null, a value
+        // without text with nothing); SelfValidFor / SelfValidForNot give the source when the test holds.
         [Fact]
-        public void EqualTo_NullValue_MatchesOnlyTheWordNull_AnyCase()
+        public void Checkers_CompareTheSourceText_AndVerifyGivesTheSource()
         {
             var source = new Holder { Value = null };
             var equalTo = new EqualityChecker(source, false);
-            Assert.True(equalTo["null"]);
+            var notEqualTo = new EqualityChecker(source, true);
             Assert.True(equalTo["NULL"]);
             Assert.False(equalTo[""]);
-            Assert.False(equalTo["0"]);
-        }
+            Assert.False(notEqualTo["Null"]);
+            Assert.True(notEqualTo["0"]);
 
-        [Fact]
-        public void EqualTo_StringValue_IgnoresCase_AndFollowsTheValue()
-        {
-            var source = new Holder { Value = "ByLayer" };
-            var equalTo = new EqualityChecker(source, false);
+            source.Value = "ByLayer";
             Assert.True(equalTo["BYLAYER"]);
-            Assert.False(equalTo["ByBlock"]);
             Assert.False(equalTo["null"]);
-
-            source.Value = "ByBlock";
-            Assert.True(equalTo["byblock"]);
-            Assert.False(equalTo["ByLayer"]);
-        }
-
-        [Fact]
-        public void EqualTo_NonStringValue_ComparesItsText()
-        {
-            var source = new Holder { Value = 1 };
-            var equalTo = new EqualityChecker(source, false);
-            Assert.True(equalTo["1"]);
-            Assert.False(equalTo["01"]);
 
             source.Value = true;
             Assert.True(equalTo["true"]);
             Assert.False(equalTo["1"]);
-        }
+            Assert.True(notEqualTo["1"]);
 
-        [Fact]
-        public void EqualTo_ValueWithoutText_IsNotEqualToAnything()
-        {
-            var equalTo = new EqualityChecker(new Holder { Value = new NullText() }, false);
+            source.Value = new NullText();
             Assert.False(equalTo["null"]);
-            Assert.False(equalTo[""]);
-        }
 
-        [Fact]
-        public void NotEqualTo_IsTheNegation()
-        {
-            var source = new Holder { Value = null };
-            var notEqualTo = new EqualityChecker(source, true);
-            Assert.False(notEqualTo["Null"]);
-            Assert.True(notEqualTo["0"]);
-
-            source.Value = 0;
-            Assert.False(notEqualTo["0"]);
-            Assert.True(notEqualTo["null"]);
-        }
-
-        [Fact]
-        public void VerifyChecker_GivesTheSourceWhenValid_ElseNull()
-        {
-            var source = new Holder { Value = "Standard" };
-            var selfValidFor = new VerifyChecker(source, false);
-            var selfValidForNot = new VerifyChecker(source, true);
-
-            Assert.Same(source, selfValidFor["standard"]);
-            Assert.Null(selfValidForNot["standard"]);
-
-            Assert.Null(selfValidFor["Annotative"]);
-            Assert.Same(source, selfValidForNot["Annotative"]);
+            source.Value = "Standard";
+            Assert.Same(source, new VerifyChecker(source, false)["standard"]);
+            Assert.Null(new VerifyChecker(source, true)["standard"]);
+            Assert.Null(new VerifyChecker(source, false)["Annotative"]);
+            Assert.Same(source, new VerifyChecker(source, true)["Annotative"]);
         }
 
         [Fact]

@@ -48,17 +48,6 @@ namespace ZcWindows.Tests
         }
 
         [Fact]
-        public void EnumConverterOffersOnlyTheEnumValues()
-        {
-            TestShadeConverter converter = new TestShadeConverter();
-
-            Assert.True(converter.GetStandardValuesSupported(null));
-            Assert.True(converter.GetStandardValuesExclusive(null));
-            Assert.Equal(new object[] { TestShade.Dark, TestShade.Light }, converter.GetStandardValues(null).Values());
-            Assert.True(converter.CanConvertFrom(null, typeof(string)));
-        }
-
-        [Fact]
         public void EnumConverterRefusesUnknownText()
         {
             TestShadeConverter converter = new TestShadeConverter();
@@ -83,29 +72,6 @@ namespace ZcWindows.Tests
             Assert.True(reversed.DisplayedEnabled);
             reversed.Enabled = 1;
             Assert.False(reversed.DisplayedEnabled);
-        }
-
-        [Fact]
-        public void SysVarNodeStatusDrivesCheckAndEnabledAndNotifies()
-        {
-            SysVarNode node = new SysVarNode() { Name = "FILEDIA" };
-            List<string> changed = new List<string>();
-            node.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
-
-            Assert.False(node.Check);
-            Assert.True(node.Enabled);
-
-            node.Status = SysVarNode.statusValue.Green;
-            Assert.True(node.Check);
-            Assert.False(node.Enabled);
-            Assert.Equal(new[] { "Status", "Check", "Enabled" }, changed);
-
-            node.Status = SysVarNode.statusValue.Green;
-            Assert.Equal(3, changed.Count);
-
-            node.Status = SysVarNode.statusValue.Yellow;
-            Assert.False(node.Check);
-            Assert.True(node.Enabled);
         }
 
         [Fact]

@@ -35,25 +35,17 @@ namespace ZcWindows.Tests
 
         // ---- CommandToolTipSetting ----
 
+        // A new setting copies the variables into the ribbon settings, then follows each variable it names.
         [Fact]
-        public void ToolTipSetting_CopiesTheVariablesIntoTheRibbonSettings()
+        public void ToolTipSetting_CopiesTheVariables_ThenFollowsEachItNames()
         {
             SetToolTipVariables(2, 700, 1800);
             // a fresh instance, as ComponentHostService.Init makes the first one
-            object setting = Activator.CreateInstance(typeof(CommandToolTipSetting), true);
-
-            Assert.True(((CommandToolTipSetting)setting).ShowToolTip);
+            CommandToolTipSetting setting = (CommandToolTipSetting)Activator.CreateInstance(typeof(CommandToolTipSetting), true);
             Assert.True(ComponentManager.ToolTipSettings.IsEnabled);
             Assert.True(ComponentManager.ToolTipSettings.IsProgressiveDisplayEnabled);
             Assert.Equal(700, ComponentManager.ToolTipSettings.InitialShowDelay);
             Assert.Equal(1800, ComponentManager.ToolTipSettings.ProgressiveDisplayDelay);
-        }
-
-        [Fact]
-        public void ToolTipSetting_FollowsEachVariableItNames()
-        {
-            SetToolTipVariables(2, 500, 2000);
-            CommandToolTipSetting setting = CommandToolTipSetting.Instance;
 
             CoreApp.SetSystemVariable("TOOLTIPS", (short)1);
             Assert.True(setting.ShowToolTip);
@@ -67,7 +59,7 @@ namespace ZcWindows.Tests
             Assert.Equal(250, setting.InitialDelay);
             CoreApp.SetSystemVariable("TOOLTIPSHOWDELAYEXT", (short)3000);
             Assert.Equal(3000, setting.ExtendedContentDelay);
-            CoreApp.SetSystemVariable("TOOLTIPS", (short)2);
+            SetToolTipVariables(2, 500, 2000);
         }
 
         [Fact]

@@ -166,7 +166,7 @@ namespace ZcWindows.Tests
             IList<RibbonUpdataEngine.ExecutedCommand> engine = RibbonUpdataEngine.Instance().ExecutedCommands;
 
             // not a menu macro, nothing to restore, not synchronous: straight to the document, with ^C^C in front
-            int sent = doc.SentCommands.Count, run = engine.Count;
+            int run = engine.Count;
             RibbonUtil.SendStringToExecute("_LINE ", true, true, false, false, null, "ID_Line", RibbonItemHost.InRibbon, false, true);
             Assert.Equal("\u0003\u0003_LINE ", doc.SentCommands.Last());
             Assert.Equal(run, engine.Count);

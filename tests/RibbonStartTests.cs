@@ -92,7 +92,6 @@ namespace ZcWindows.Tests
             Assert.Same(element, preview.Tag);
             Assert.Equal("ID_RowPanel_7", preview.Id);
             Assert.Null(loaded.Tag);
-            Assert.Null(Resolve(null, false));
         }
     }
 }

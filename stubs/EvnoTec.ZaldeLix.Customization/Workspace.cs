@@ -1,6 +1,4 @@
 // Stand-in for the CAD host's CUI object model (EvnoTec.ZaldeLix.Customization): a workspace of a customization file.
-using System.Xml.Serialization;
-
 namespace EvnoTec.ZaldeLix.Customization
 {
     public class Workspace : CustomizationElement
@@ -8,8 +6,5 @@ namespace EvnoTec.ZaldeLix.Customization
         public WorkspaceQuickAccessToolbar WorkspaceQuickAccessToolbar { get; set; }
 
         public WSRibbonRoot WorkspaceRibbonRoot { get; set; }
-
-        [XmlIgnore]
-        public CustomizationSection CustomizationSection { get; set; }
     }
 }

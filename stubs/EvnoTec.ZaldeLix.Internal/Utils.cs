@@ -156,11 +156,12 @@ namespace EvnoTec.ZaldeLix.Internal
             EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument?.SendStringToExecute(command, true, false, false);
         }
 
-        // The visible window of the frame that is not the active one (the one shown when the active window leaves).
+        // The window the frame shows on top while it is not the active drawing (the active one floated out), else null.
         public static EvnoTec.ZaldeLix.Windows.DocumentWindow GetVisibleAndInActiveTopFrame(IntPtr parentFrame)
         {
             var frame = EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollectionManager.GetDocumentWindowCollection(parentFrame);
-            return frame?.ActiveDocumentWindow;
+            var window = frame?.ActiveDocumentWindow;
+            return window != null && window.Document != EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument ? window : null;
         }
 
         // Floating drawing frames are allowed unless single-document mode (SDI) is on.

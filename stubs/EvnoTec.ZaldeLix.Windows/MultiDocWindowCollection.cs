@@ -119,8 +119,8 @@ namespace EvnoTec.ZaldeLix.Windows
             window.IsFloating = true;
             if (mActive == window)
             {
-                mActive = null;
-                ActiveDocumentWindow = Count > 0 ? this[Math.Min(index, Count - 1)] : null;
+                // the next window shows on top; the floated window stays the active drawing
+                mActive = Count > 0 ? this[Math.Min(index, Count - 1)] : null;
             }
             DocumentWindowFloated?.Invoke(this, new DocumentWindowFloatedEventArgs(window));
         }

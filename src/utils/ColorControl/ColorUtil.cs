@@ -1,4 +1,5 @@
 using EvnoTec.ZaldeLix.DatabaseServices;
+using EvnoTec.ZaldeLix.EditorInput;
 using EvnoTec.ZaldeLix.Runtime;
 using EvnoTec.ZaldeLix.Colors;
 using System.Drawing;

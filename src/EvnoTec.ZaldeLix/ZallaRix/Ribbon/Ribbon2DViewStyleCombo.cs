@@ -3,6 +3,7 @@ using EvnoTec.ZaldeLix.DatabaseServices;
 using System.Windows;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using System.Windows.Interop;
+using EvnoTec.ZaldeLix.EditorInput;
 using SW = System.Windows;
 using SWM = System.Windows.Media;
 using SWMi = System.Windows.Media.Imaging;

@@ -1,4 +1,5 @@
 using EvnoTec.ZaldeLix.DatabaseServices;
+using EvnoTec.ZaldeLix.EditorInput;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.Windows;
 using EvnoTec.ZaldeLix.Colors;

@@ -284,8 +284,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
            rTabTitle, rPanelSourceTitle,
            bSlideOutPanel);
       }
-      else if (rItem is Zcuc.RibbonCommandButton rButton)
+      else if (rItem as Zcuc.RibbonCommandButton != null)
       {
+        Zcuc.RibbonCommandButton rButton = rItem as Zcuc.RibbonCommandButton;
         string rButtonLabel = !string.IsNullOrEmpty(rButton.Text) ? rButton.Text : rButton.GetMenuMacro()?.macro?.Name;
         WriteRibbonItem(ref writer, rTabTitle, rPanelSourceTitle, rButtonLabel, rButton.MacroID, bSlideOutPanel);
       }

@@ -8,7 +8,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
     internal sealed class SwitchContentControl : ContentControl
     {
         private static readonly DependencyPropertyKey IsEffectMouseOverPropertyKey = DependencyProperty.RegisterReadOnly(
-            "IsEffectMouseOver",
+            "IsEffectiveMouseOver",
             typeof(bool),
             typeof(SwitchContentControl),
             new PropertyMetadata(false));

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Input;
 using EvnoTec.Windows;
+using EvnoTec.Private.Windows;
 using EvnoTec.ZaldeLix.ApplicationServices;
 
 namespace EvnoTec.ZaldeLix.Ribbon

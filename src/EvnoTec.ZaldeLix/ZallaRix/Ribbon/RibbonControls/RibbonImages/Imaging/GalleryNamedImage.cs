@@ -9,6 +9,7 @@ using EvnoTec.ZaldeLix.Windows.Data;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.DatabaseServices;
 using EvnoTec.ZaldeLix.Internal;
+using EvnoTec.ZaldeLix.EditorInput;
 using EvnoTec.ZaldeLix.Colors;
 using System.Windows;
 
