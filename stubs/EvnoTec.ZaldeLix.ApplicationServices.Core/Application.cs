@@ -22,17 +22,6 @@ namespace EvnoTec.ZaldeLix.ApplicationServices.Core
         public static event EventHandler EnterModal;
         public static event EventHandler LeaveModal;
 
-        // The host shows a modal dialog, and closes it.
-        public static void RaiseEnterModal()
-        {
-            EnterModal?.Invoke(null, EventArgs.Empty);
-        }
-
-        public static void RaiseLeaveModal()
-        {
-            LeaveModal?.Invoke(null, EventArgs.Empty);
-        }
-
         public static object GetSystemVariable(string name)
         {
             object value;

@@ -32,7 +32,6 @@ namespace EvnoTec.ZaldeLix.ApplicationServices
         private readonly List<Document> mDocuments = new List<Document>();
         private Document mActive;
 
-        public event DocumentCollectionEventHandler DocumentCreated;
         public event DocumentCollectionEventHandler DocumentActivated;
         public event DocumentCollectionEventHandler DocumentToBeDestroyed;
         public event DocumentDestroyedEventHandler DocumentDestroyed;
@@ -67,7 +66,6 @@ namespace EvnoTec.ZaldeLix.ApplicationServices
         {
             Document doc = new Document(name);
             mDocuments.Add(doc);
-            DocumentCreated?.Invoke(this, new DocumentCollectionEventArgs(doc));
             MdiActiveDocument = doc;
             return doc;
         }

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's database (EvnoTec.ZaldeLix.DatabaseServices): a transaction; the stand-in keeps no undo, so Commit and Abort only end it.
+// Stand-in for the CAD host's database (EvnoTec.ZaldeLix.DatabaseServices): a transaction; the stand-in keeps no undo, so there is nothing to abort.
 using System;
 
 namespace EvnoTec.ZaldeLix.DatabaseServices
@@ -12,26 +12,17 @@ namespace EvnoTec.ZaldeLix.DatabaseServices
             mManager = manager;
         }
 
-        public bool IsActive { get; private set; } = true;
-
         public DBObject GetObject(ObjectId id, OpenMode mode)
         {
             return mManager.GetObject(id, mode);
         }
 
-        public void Commit()
-        {
-            IsActive = false;
-        }
-
         public void Abort()
         {
-            IsActive = false;
         }
 
         public void Dispose()
         {
-            IsActive = false;
         }
     }
 }

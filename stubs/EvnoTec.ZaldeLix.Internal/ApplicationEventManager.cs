@@ -15,11 +15,5 @@ namespace EvnoTec.ZaldeLix.Internal
         }
 
         public event WindowMovedSizedEventHandler WindowSized;
-
-        // The host raises WindowSized when the frame hWnd was sized.
-        public void RaiseWindowSized(IntPtr hWnd)
-        {
-            WindowSized?.Invoke(this, hWnd, EventArgs.Empty);
-        }
     }
 }

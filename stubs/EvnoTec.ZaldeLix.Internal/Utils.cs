@@ -6,12 +6,9 @@ namespace EvnoTec.ZaldeLix.Internal
 {
     public static class Utils
     {
-        // Raised when the focus is handed back to the drawing view.
-        public static event EventHandler DwgViewFocused;
-
+        // Hands the focus back to the drawing view: the stand-in host has none.
         public static void SetFocusToDwgView()
         {
-            DwgViewFocused?.Invoke(null, EventArgs.Empty);
         }
 
         // The real number written in the text, 0 when the text is not one.
@@ -34,7 +31,6 @@ namespace EvnoTec.ZaldeLix.Internal
         #region Documents and their windows (file tabs)
         private static readonly System.Collections.Generic.Dictionary<EvnoTec.ZaldeLix.ApplicationServices.Document, short> sDbmod = new System.Collections.Generic.Dictionary<EvnoTec.ZaldeLix.ApplicationServices.Document, short>();
         private static int sNewDocumentCount;
-        private static readonly System.Collections.Generic.Dictionary<int, bool> sFlags = new System.Collections.Generic.Dictionary<int, bool>();
 
         // The modification flags (DBMOD) of the document's database.
         public static short GetDbmodFromDocument(EvnoTec.ZaldeLix.ApplicationServices.Document doc)
@@ -53,16 +49,10 @@ namespace EvnoTec.ZaldeLix.Internal
             }
         }
 
-        // Host option flags by number; a flag never set has its default.
+        // Host option flags by number: the stand-in host keeps every flag at its default.
         public static bool IsFlagOn(int flag, bool defaultValue)
         {
-            bool on;
-            return sFlags.TryGetValue(flag, out on) ? on : defaultValue;
-        }
-
-        public static void SetFlag(int flag, bool on)
-        {
-            sFlags[flag] = on;
+            return defaultValue;
         }
 
         public static void SetFileTabStateVar(int value)
@@ -209,18 +199,10 @@ namespace EvnoTec.ZaldeLix.Internal
             }
         }
 
-        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Windows.Rect> sDockClientRects = new System.Collections.Generic.Dictionary<IntPtr, System.Windows.Rect>();
-
-        // The host records the client area (screen coordinates) where a frame docks its drawing windows.
-        public static void SetDockClientRect(IntPtr frame, System.Windows.Rect rect)
-        {
-            sDockClientRects[frame] = rect;
-        }
-
+        // The client area (screen coordinates) where a frame docks its drawing windows: the stand-in host's frames have no screen area.
         public static System.Windows.Rect GetDockClientRect(IntPtr frame)
         {
-            System.Windows.Rect rect;
-            return sDockClientRects.TryGetValue(frame, out rect) ? rect : System.Windows.Rect.Empty;
+            return System.Windows.Rect.Empty;
         }
         #endregion
     }

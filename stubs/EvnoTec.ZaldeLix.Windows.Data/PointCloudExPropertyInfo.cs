@@ -1,13 +1,11 @@
-// Stand-in for the CAD host's data layer (EvnoTec.ZaldeLix.Windows.Data): point cloud edit state of the drawing, as the host sets it.
+// Stand-in for the CAD host's data layer (EvnoTec.ZaldeLix.Windows.Data): point cloud edit state of the drawing; the stand-in host edits no point cloud.
 namespace EvnoTec.ZaldeLix.Windows.Data
 {
     public static class PointCloudExPropertyInfo
     {
-        public static bool InPointCloudTab { get; set; }
-
         public static bool isInPointCloudTab()
         {
-            return InPointCloudTab;
+            return false;
         }
     }
 }

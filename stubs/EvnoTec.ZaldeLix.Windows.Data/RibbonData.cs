@@ -22,12 +22,9 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             return mMenuGroups;
         }
 
-        // Drops what the host cached about the loaded groups (a customization file changed); the groups stay loaded.
-        public static event System.EventHandler DataInvalidated;
-
+        // Drops what the host cached about the loaded groups (a customization file changed): the stand-in caches nothing.
         public static void InvalidateData()
         {
-            DataInvalidated?.Invoke(null, System.EventArgs.Empty);
         }
 
         // Loads an image by file name, looked up as given and beside the menu group's file.

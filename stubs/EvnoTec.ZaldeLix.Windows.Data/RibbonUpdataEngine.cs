@@ -51,12 +51,9 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             return EvnoTec.ZaldeLix.ApplicationServices.Core.Application.DocumentManager.Count == 0;
         }
 
-        // How many times the host's help was asked for (F1 on the ribbon).
-        public static int HelpRequests { get; private set; }
-
+        // F1 on the ribbon: the stand-in host has no help to show.
         public static void InvokeHelp()
         {
-            HelpRequests++;
         }
 
         // Every macro run through the engine, in order.
@@ -65,12 +62,10 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             get { return mExecutedCommands; }
         }
 
-        // The window of the active drawing frame; zero when the host has none.
-        public System.IntPtr ActiveMDIFrame { get; set; }
-
+        // The window of the active drawing frame: the stand-in host's drawings have no frame window of their own.
         public System.IntPtr GetActiveMDIFrame()
         {
-            return ActiveMDIFrame;
+            return System.IntPtr.Zero;
         }
 
         public void ExecuteCommand(string command, bool restoreSelection, bool menuMacro = false, bool noEcho = false, bool synchronous = false)
@@ -83,32 +78,18 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             }
         }
     
-        private readonly Dictionary<System.IntPtr, System.IntPtr> mFloatingFrames = new Dictionary<System.IntPtr, System.IntPtr>();
         private readonly Dictionary<System.IntPtr, int> mFloatingFrameTransparence = new Dictionary<System.IntPtr, int>();
 
-        // The host records which floating frame a floating frame's dialog bar (its head) belongs to.
-        public void RegisterFloatingFrame(System.IntPtr dialogBar, System.IntPtr floatingFrame)
-        {
-            mFloatingFrames[dialogBar] = floatingFrame;
-        }
-
-        // The floating frame of the dialog bar, zero when it has none.
+        // The floating frame of the dialog bar: the stand-in host's floating frames have no dialog bar.
         public System.IntPtr GetFloatingFrameHWND(System.IntPtr dialogBar)
         {
-            System.IntPtr frame;
-            return mFloatingFrames.TryGetValue(dialogBar, out frame) ? frame : System.IntPtr.Zero;
+            return System.IntPtr.Zero;
         }
 
         // Opacity of the floating frame in percent (100: opaque).
         public void SetFloatingFrameTransparence(System.IntPtr dialogBar, int opacityPercent)
         {
             mFloatingFrameTransparence[dialogBar] = opacityPercent;
-        }
-
-        public int GetFloatingFrameTransparence(System.IntPtr dialogBar)
-        {
-            int value;
-            return mFloatingFrameTransparence.TryGetValue(dialogBar, out value) ? value : 100;
         }
     }
 }

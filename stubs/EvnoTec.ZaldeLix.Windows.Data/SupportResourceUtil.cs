@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's data layer (EvnoTec.ZaldeLix.Windows.Data): the host's localized resource strings (kept in memory; an unknown id gives itself back).
+// Stand-in for the CAD host's data layer (EvnoTec.ZaldeLix.Windows.Data): the host's localized resource strings (kept in memory; an unknown id gives itself back) and named images (none).
 using System.Collections.Generic;
 
 namespace EvnoTec.ZaldeLix.Windows.Data
@@ -27,35 +27,15 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             return id;
         }
 
-        // made on first use, so that the strings above load without System.Drawing
-        private static Dictionary<string, System.Drawing.Bitmap> mImages;
-
-        // The host's named images (kept in memory; an unknown name gives null).
-        public static void SetImage(string name, System.Drawing.Bitmap image)
-        {
-            (mImages ?? (mImages = new Dictionary<string, System.Drawing.Bitmap>()))[name] = image;
-        }
-
-        // The named image at the asked size, as a GDI+ bitmap.
+        // The host's named images at the asked size: the stand-in host has none.
         public static System.Drawing.Image GetBitmap(string name, System.Drawing.Size size)
         {
-            System.Drawing.Bitmap image;
-            if (name == null || mImages == null || !mImages.TryGetValue(name, out image))
-                return null;
-            return new System.Drawing.Bitmap(image, size);
+            return null;
         }
 
-        // The named image at the asked size, as a WPF image.
         public static System.Windows.Media.ImageSource GetIcon(string name, System.Drawing.Size size)
         {
-            System.Drawing.Image image = GetBitmap(name, size);
-            if (image == null)
-                return null;
-            System.IO.MemoryStream stream = new System.IO.MemoryStream();
-            image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
-            image.Dispose();
-            stream.Position = 0;
-            return System.Windows.Media.Imaging.BitmapFrame.Create(stream, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.OnLoad);
+            return null;
         }
     }
 }

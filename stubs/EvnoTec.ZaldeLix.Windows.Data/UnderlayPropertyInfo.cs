@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's data layer (EvnoTec.ZaldeLix.Windows.Data): underlay edit state of the drawing, as the host sets it.
+// Stand-in for the CAD host's data layer (EvnoTec.ZaldeLix.Windows.Data): underlay edit state of the drawing; the stand-in host shows no underlay.
 namespace EvnoTec.ZaldeLix.Windows.Data
 {
     public static class UnderlayPropertyInfo
@@ -10,18 +10,14 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             Dgn
         }
 
-        // Set by the host while an underlay is shown in the underlay tab, with its kind.
-        public static bool InUnderlayTab { get; set; }
-        public static Type CurrentUnderlay { get; set; }
-
         public static bool isInUnderlayTab()
         {
-            return InUnderlayTab;
+            return false;
         }
 
         public static bool isUnderlay(Type type)
         {
-            return CurrentUnderlay == type;
+            return false;
         }
     }
 }

@@ -42,12 +42,6 @@ namespace EvnoTec.ZaldeLix.Windows
 
         public event EventHandler DocumentWindowUpdated;
 
-        // The host raises this when the window's content has finished loading.
-        public void RaiseLoaded()
-        {
-            DocumentWindowLoaded?.Invoke(this, EventArgs.Empty);
-        }
-
         public void Activate()
         {
             if (Owner != null)

@@ -174,18 +174,6 @@ namespace EvnoTec.ZaldeLix.Windows
             if (mWindow != null && mSize.Height > 0)
                 mWindow.Height = mSize.Height;
         }
-
-        // The host saves the palette layout (on exit, on workspace save).
-        public void SaveLayout()
-        {
-            Saving?.Invoke(this, new PalettePersistEventArgs());
-        }
-
-        // F1 on the palette set.
-        public void ShowHelp()
-        {
-            Help?.Invoke(this, new PaletteSetHelpEventArgs());
-        }
         public DockSidesInFloatingFrame DockPosInFloatingFrame { get; set; }
         public bool DockInFloatingFrame { get; set; }
         public bool IsReleased { get; private set; }

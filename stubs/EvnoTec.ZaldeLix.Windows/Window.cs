@@ -27,6 +27,6 @@ namespace EvnoTec.ZaldeLix.Windows
             get { return Handle; }
         }
 
-        public System.Windows.Size DeviceIndependentSize { get; set; } = new System.Windows.Size(1280, 800);
+        public System.Windows.Size DeviceIndependentSize { get; } = new System.Windows.Size(1280, 800);
     }
 }
