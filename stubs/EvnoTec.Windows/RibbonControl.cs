@@ -1,8 +1,8 @@
 // Stand-in for the host's ribbon framework: the ribbon control (EvnoTec.Windows), a WPF control holding the tabs. It keeps what
 // its callers set, activates, shows and hides tabs, raises Initializing on tabs it renders in the background,
 // AutoHideModeChanged when the mode changes and ContextMenuOpened/Closed around its own context menu.
-// It shows its visible tabs as a plain tab control: each panel a group of buttons that run the items' commands
-// (ComponentManager.ItemInitialized is raised for each item it makes a button for).
+// It shows its visible tabs as a plain tab control: each panel a group of buttons that run the items' commands, and
+// text boxes shown through their items' templates (ComponentManager.ItemInitialized is raised for each item it shows).
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -90,6 +90,11 @@ namespace EvnoTec.Windows
                         button.ToolTip = tip.Content == null ? tip.Title : tip.Title + Environment.NewLine + tip.Content;
                     };
                     view.Children.Add(button);
+                }
+                else if (item is RibbonTextBox)
+                {
+                    ComponentManager.RaiseItemInitialized(item);
+                    view.Children.Add(new ContentControl { Content = item });
                 }
             }
             return view;
