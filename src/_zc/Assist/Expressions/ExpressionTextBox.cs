@@ -68,7 +68,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
         }
         private static void OnKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Source == null || e.Key != Key.Escape)
+            if (e.Source == null || e.Key != Key.Escape && e.Key != Key.Enter)
             {
                 return;
             }
@@ -78,10 +78,12 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             if (textbox != null)
             {
                 textbox.EscapeKeyHit = e.Key == Key.Escape;
-                if (e.Key == Key.Escape)
+                // Enter commits as keyboard focus leaving does (OnLostKeyboardFocus), then both keys give the drawing focus
+                if (e.Key == Key.Enter)
                 {
-                    Internal.Utils.SetFocusToDwgView();
+                    Keyboard.ClearFocus();
                 }
+                Internal.Utils.SetFocusToDwgView();
             }
         }
         private static void OnGotKeyboardFocus(object sender, KeyboardFocusChangedEventArgs e)
@@ -104,7 +106,12 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             item.mbConvertLock = false;
             if (!keyEscape)
             {
-                if (control.Text != temp) return;
+                // Focus leaving for the drawing brings no LostFocus: commit the checked text through the binding here
+                if (control.Text != temp)
+                {
+                    control.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
+                    return;
+                }
             }
             e.Handled = true;
             control.IsEnabled = false;
