@@ -10,7 +10,7 @@ using EvnoTec.Internal.Windows;
 
 namespace EvnoTec.ZaldeLix.Ribbon
 {
-	public class RibbonCommandButton : RibbonToggleButton, ICommand
+	public class RibbonCommandButton : RibbonToggleButton, ICommand, INotifyObjectCloned
     {
         #region Private Members
 
@@ -20,6 +20,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
         #endregion
 
         #region Public Members
+
+        public event EventHandler<ObjectClonedEventArgs> ObjectCloned;
 
         [DefaultValue(null)]
 		public object SystemVariableValue {get; set;}
@@ -130,6 +132,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 {
                     CommandHandlerBinding = null;
                 }
+                srcCmdButton.ObjectCloned?.Invoke(srcCmdButton, new ObjectClonedEventArgs(srcCmdButton, this));
             }
         }
 

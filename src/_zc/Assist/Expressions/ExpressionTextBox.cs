@@ -15,7 +15,7 @@ using Expression = EvnoTec.ZaldeLix.Windows.Data.Expression;
 
 namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
 {
-    internal class ExpressionTextBox : RibbonTextBox
+    internal class ExpressionTextBox : RibbonTextBox, INotifyObjectCloned
     {
         private bool mShowExpressionText;
         private string mExpressionText;
@@ -30,6 +30,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             EventManager.RegisterClassHandler(typeof(TextBox), UIElement.LostFocusEvent, new RoutedEventHandler(OnLostFocus));
         }
         
+        public event EventHandler<ObjectClonedEventArgs> ObjectCloned;
         internal Image ImageControl { get; set; }
         public bool ShowExpressionText
         {
@@ -182,6 +183,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                 EscapeKeyHit = item.EscapeKeyHit;
                 TextChanged = item.TextChanged;
                 mExpressionText = item.mExpressionText;
+                item.ObjectCloned?.Invoke(item, new ObjectClonedEventArgs(item, this));
             }
         }
         protected override string ConvertToString(object value)
