@@ -15,7 +15,7 @@ using Expression = EvnoTec.ZaldeLix.Windows.Data.Expression;
 
 namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
 {
-    internal class ExpressionTextBox : RibbonTextBox
+    internal class ExpressionTextBox : RibbonTextBox, INotifyObjectCloned
     {
         private bool mShowExpressionText;
         private string mExpressionText;
@@ -30,6 +30,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             EventManager.RegisterClassHandler(typeof(TextBox), UIElement.LostFocusEvent, new RoutedEventHandler(OnLostFocus));
         }
         
+        public event EventHandler<ObjectClonedEventArgs> ObjectCloned;
         internal Image ImageControl { get; set; }
         public bool ShowExpressionText
         {
@@ -68,7 +69,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
         }
         private static void OnKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Source == null || e.Key != Key.Escape)
+            if (e.Source == null || e.Key != Key.Escape && e.Key != Key.Enter)
             {
                 return;
             }
@@ -78,10 +79,12 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             if (textbox != null)
             {
                 textbox.EscapeKeyHit = e.Key == Key.Escape;
-                if (e.Key == Key.Escape)
+                // Enter commits as keyboard focus leaving does (OnLostKeyboardFocus), then both keys give the drawing focus
+                if (e.Key == Key.Enter)
                 {
-                    Internal.Utils.SetFocusToDwgView();
+                    Keyboard.ClearFocus();
                 }
+                Internal.Utils.SetFocusToDwgView();
             }
         }
         private static void OnGotKeyboardFocus(object sender, KeyboardFocusChangedEventArgs e)
@@ -104,7 +107,12 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             item.mbConvertLock = false;
             if (!keyEscape)
             {
-                if (control.Text != temp) return;
+                // Focus leaving for the drawing brings no LostFocus: commit the checked text through the binding here
+                if (control.Text != temp)
+                {
+                    control.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
+                    return;
+                }
             }
             e.Handled = true;
             control.IsEnabled = false;
@@ -175,6 +183,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                 EscapeKeyHit = item.EscapeKeyHit;
                 TextChanged = item.TextChanged;
                 mExpressionText = item.mExpressionText;
+                item.ObjectCloned?.Invoke(item, new ObjectClonedEventArgs(item, this));
             }
         }
         protected override string ConvertToString(object value)
