@@ -2,10 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Input;
 using System.Windows.Data;
+using EvnoTec.ZaldeLix.UserControls;
 using EvnoTec.ZaldeLix.Windows;
 using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.ApplicationServices.Core;
 using EvnoTec.Windows;
+using EvnoTec.Internal; 
 using EvnoTec.Internal.Windows;
 
 namespace EvnoTec.ZaldeLix.Ribbon
