@@ -266,6 +266,35 @@ namespace ZcWindows.Tests
             File.Delete(path);
         }
 
+        [Fact]
+        public void AddingAnItem_ItsOwnElementGoesWhenHiddenAndTheWorkspaceSaves()
+        {
+            string path = WriteCustomizationFile();
+            RegisterMenuGroup(path);
+            QuickAccessToolbarService service = QuickAccessToolbarService.Instance = NewService(Group + ".ID_QAT_1");
+            ComponentManager.QuickAccessToolBar.Items.Clear();
+            QatItem("ID_QTSave", true);
+            QatItem("ID_Btn1", true);
+            // ribbon buttons the user adds (with no id yet: an id is looked up in the XAML toolbar templates, which the test host cannot load)
+            RibbonItem circle = new EvnoTec.Windows.RibbonButton { UID = Group, Text = "Circle" };
+            RibbonItem arc = new EvnoTec.Windows.RibbonButton { UID = Group, Text = "Arc" };
+            foreach (RibbonItem added in new[] { circle, arc })
+            {
+                ComponentManager.QuickAccessToolBar.Items.Add(added);
+                Call(service, "ItemCollectionChanged", ComponentManager.QuickAccessToolBar.Items,
+                    new System.Collections.Specialized.NotifyCollectionChangedEventArgs(System.Collections.Specialized.NotifyCollectionChangedAction.Add, added, ComponentManager.QuickAccessToolBar.Items.Count - 1));
+            }
+
+            circle.IsVisible = false;
+            Call(service, "ItemPropertyChanged", circle, new PropertyChangedEventArgs("IsVisible"));
+            QuickAccessToolbarService.WorkspaceRibbonSave(new Workspace { Name = "Drafting" });
+
+            Assert.NotNull(arc.Id);
+            Assert.Equal(new[] { "ID_QTSave", "ID_Btn1", arc.Id }, ReadToolbar(path).RibbonItems.Select(i => i.Id ?? i.ElementID));
+            File.Delete(path);
+            QuickAccessToolbarService.Instance = null;
+        }
+
         // LoadContent's reading: the toolbars of every menu group by "GROUP.ID", the workspaces of the main group only,
         // then the merge into the service's dictionary, which drops a workspace without a toolbar.
         [Fact]

@@ -13,8 +13,10 @@ namespace EvnoTec.ZaldeLix.Customization
         {
         }
 
+        // A new element: the host issues it an id unique in its customization section.
         protected RibbonItem(CustomizationElement parent) : base(parent)
         {
+            ElementID = "ID_" + System.Guid.NewGuid().ToString("N");
         }
 
         [XmlAttribute]
