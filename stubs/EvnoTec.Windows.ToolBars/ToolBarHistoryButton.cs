@@ -74,11 +74,11 @@ namespace EvnoTec.Windows.ToolBars
             return copy;
         }
 
-        // The entries from the first down to the given one; the first alone when none is given.
+        // The entries from the first down to the given one; the first alone when none of them is given (a click on the button itself).
         public IEnumerable GetSelectedItems(RibbonItem item)
         {
             List<RibbonItem> selected = new List<RibbonItem>();
-            int last = item == null ? 0 : mHistoryItems.IndexOf(item);
+            int last = Math.Max(0, mHistoryItems.IndexOf(item));
             for (int i = 0; i <= last && i < mHistoryItems.Count; i++)
                 selected.Add(mHistoryItems[i]);
             return selected;

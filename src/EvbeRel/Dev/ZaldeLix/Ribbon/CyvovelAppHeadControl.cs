@@ -1,5 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using EvnoTec.Windows;
 using EvnoTec.ZaldeLix.Internal.Windows;
 
@@ -24,14 +26,27 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
             FrameworkElementFactory row = new FrameworkElementFactory(typeof(StackPanel));
             row.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
+            FrameworkElementFactory button = new FrameworkElementFactory(typeof(Button));
+            button.SetBinding(ContentControl.ContentProperty, new Binding("Text"));
+            button.SetBinding(VisibilityProperty, new Binding("IsVisible") { Converter = new BooleanToVisibilityConverter() });
+            button.AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(OnItemClick));
             panel.Children.Add(new ItemsControl
             {
                 ItemsSource = ComponentManager.QuickAccessToolBar.Items,
-                DisplayMemberPath = "Text",
+                ItemTemplate = new DataTemplate { VisualTree = button },
                 ItemsPanel = new ItemsPanelTemplate(row),
             });
 
             Content = panel;
+        }
+
+        // Runs a toolbar item as the ribbon runs a button: through its handler, with its parameter or else the item.
+        private static void OnItemClick(object sender, RoutedEventArgs e)
+        {
+            RibbonCommandItem item = ((FrameworkElement)sender).DataContext as RibbonCommandItem;
+            object parameter = item?.CommandParameter ?? item;
+            if (item?.CommandHandler != null && item.CommandHandler.CanExecute(parameter))
+                item.CommandHandler.Execute(parameter);
         }
     }
 }
