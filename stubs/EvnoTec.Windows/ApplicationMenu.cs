@@ -106,11 +106,11 @@ namespace EvnoTec.Windows
             {
                 if (mIsOpen == value)
                     return;
+                mIsOpen = value;
                 if (value)
                     Opening?.Invoke(this, EventArgs.Empty);
                 else
                     Closing?.Invoke(this, EventArgs.Empty);
-                mIsOpen = value;
                 ShowMenuWindow(value);
             }
         }

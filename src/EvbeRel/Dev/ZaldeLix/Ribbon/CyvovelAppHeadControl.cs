@@ -21,6 +21,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
             mMenuButton.Content = "\u2261";
             mMenuButton.Checked += (sender, e) => ComponentManager.ApplicationMenu.IsOpen = true;
             mMenuButton.Unchecked += (sender, e) => ComponentManager.ApplicationMenu.IsOpen = false;
+            // the menu also closes by other means (an item run, a document picked)
+            ComponentManager.ApplicationMenu.Closing += (sender, e) => mMenuButton.IsChecked = false;
             DockPanel.SetDock(mMenuButton, Dock.Left);
             panel.Children.Add(mMenuButton);
 
