@@ -60,6 +60,8 @@ namespace ZcWindows.Example
             frame.Show();
             ComponentDispatcher.ThreadIdle += (sender, e) => HostApplication.RaiseIdle();
 
+            // The host's handler for the ribbon framework's commands: it sends the parameter to the drawing's command line.
+            EvnoTec.Windows.ComponentManager.CommandHandler = new EvnoTec.ZaldeLix.Windows.Features.DelegateUICommand(parameter => HostApplication.DocumentManager.MdiActiveDocument?.SendStringToExecute((string)parameter, true, false, true), null);
             RibbonServices.Initialize();
             Commands.Ribbon();
 

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows.Input;
 
 namespace EvnoTec.Windows
@@ -26,14 +27,21 @@ namespace EvnoTec.Windows
             get { return mSearchableContents; }
         }
 
-        // The window the menu drops down in, made when first asked for: its content's template holds the document
-        // list "ZWDocListBox" (open documents, then recent ones) inside a border; each row has its pin toggle "mPinButton".
+        // The window the menu drops down in, made when first asked for: its content's template holds the menu's items
+        // "mMenuItems", each a button, and the document list "ZWDocListBox" (open documents, then recent ones) inside a
+        // border; each document row has its pin toggle "mPinButton".
         public object MenuWindow
         {
             get
             {
                 if (mMenuWindow == null)
                 {
+                    System.Windows.FrameworkElementFactory item = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Button));
+                    item.SetBinding(System.Windows.Controls.ContentControl.ContentProperty, new System.Windows.Data.Binding("Text"));
+                    item.AddHandler(System.Windows.Controls.Primitives.ButtonBase.ClickEvent, new System.Windows.RoutedEventHandler(OnItemClick));
+                    System.Windows.FrameworkElementFactory items = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.ItemsControl), "mMenuItems");
+                    items.SetValue(System.Windows.Controls.DockPanel.DockProperty, System.Windows.Controls.Dock.Left);
+                    items.SetValue(System.Windows.Controls.ItemsControl.ItemTemplateProperty, new System.Windows.DataTemplate { VisualTree = item });
                     System.Windows.FrameworkElementFactory border = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Border));
                     System.Windows.FrameworkElementFactory list = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.ListBox), "ZWDocListBox");
                     System.Windows.FrameworkElementFactory row = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.StackPanel));
@@ -46,11 +54,22 @@ namespace EvnoTec.Windows
                     row.AppendChild(text);
                     list.SetValue(System.Windows.Controls.ItemsControl.ItemTemplateProperty, new System.Windows.DataTemplate { VisualTree = row });
                     border.AppendChild(list);
-                    System.Windows.Controls.Control root = new System.Windows.Controls.Control { Template = new System.Windows.Controls.ControlTemplate(typeof(System.Windows.Controls.Control)) { VisualTree = border } };
+                    System.Windows.FrameworkElementFactory dock = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.DockPanel));
+                    dock.AppendChild(items);
+                    dock.AppendChild(border);
+                    System.Windows.Controls.Control root = new System.Windows.Controls.Control { Template = new System.Windows.Controls.ControlTemplate(typeof(System.Windows.Controls.Control)) { VisualTree = dock } };
                     mMenuWindow = new System.Windows.Window { ShowInTaskbar = false, WindowStyle = System.Windows.WindowStyle.None, Width = 400, Height = 500, Content = root };
                 }
                 return mMenuWindow;
             }
+        }
+
+        // The named element of the window's template.
+        private object Part(string name)
+        {
+            System.Windows.Controls.Control root = (System.Windows.Controls.Control)((System.Windows.Window)MenuWindow).Content;
+            root.ApplyTemplate();
+            return root.Template.FindName(name, root);
         }
 
         private void ShowMenuWindow(bool show)
@@ -62,9 +81,7 @@ namespace EvnoTec.Windows
                 return;
             }
             window.Show();
-            System.Windows.Controls.Control root = (System.Windows.Controls.Control)window.Content;
-            root.ApplyTemplate();
-            System.Windows.Controls.ListBox list = root.Template.FindName("ZWDocListBox", root) as System.Windows.Controls.ListBox;
+            System.Windows.Controls.ListBox list = Part("ZWDocListBox") as System.Windows.Controls.ListBox;
             if (list != null)
             {
                 List<RibbonItem> documents = new List<RibbonItem>();
@@ -75,6 +92,17 @@ namespace EvnoTec.Windows
                 }
                 list.ItemsSource = documents;
             }
+            ((System.Windows.Controls.ItemsControl)Part("mMenuItems")).ItemsSource = MenuContent?.Items.OfType<RibbonCommandItem>().ToList();
+        }
+
+        // The framework closes the menu and runs the item through the item's handler, else the menu's, with the item's parameter.
+        private void OnItemClick(object sender, System.Windows.RoutedEventArgs e)
+        {
+            RibbonCommandItem item = (RibbonCommandItem)((System.Windows.FrameworkElement)sender).DataContext;
+            ICommand handler = item.CommandHandler ?? CommandHandler;
+            IsOpen = false;
+            if (handler != null && handler.CanExecute(item.CommandParameter))
+                handler.Execute(item.CommandParameter);
         }
 
         // The pin toggle of a document row. It draws itself (no template), so a click on it has the toggle as its source.
