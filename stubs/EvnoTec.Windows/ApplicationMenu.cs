@@ -27,15 +27,19 @@ namespace EvnoTec.Windows
             get { return mSearchableContents; }
         }
 
-        // The window the menu drops down in, made when first asked for: its content's template holds the menu's items
-        // "mMenuItems", each a button, and the document list "ZWDocListBox" (open documents, then recent ones) inside a
-        // border; each document row has its pin toggle "mPinButton".
+        // The window the menu drops down in, made when first asked for: its content's template holds a search box
+        // "mSearchBox", the menu's items "mMenuItems" (what Search finds while the box has text), each a button, and the
+        // document list "ZWDocListBox" (open documents, then recent ones) inside a border; each document row has its pin
+        // toggle "mPinButton".
         public object MenuWindow
         {
             get
             {
                 if (mMenuWindow == null)
                 {
+                    System.Windows.FrameworkElementFactory search = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.TextBox), "mSearchBox");
+                    search.SetValue(System.Windows.Controls.DockPanel.DockProperty, System.Windows.Controls.Dock.Top);
+                    search.AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler((sender, e) => ShowItems(((System.Windows.Controls.TextBox)sender).Text)));
                     System.Windows.FrameworkElementFactory item = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.Button));
                     item.SetBinding(System.Windows.Controls.ContentControl.ContentProperty, new System.Windows.Data.Binding("Text"));
                     item.AddHandler(System.Windows.Controls.Primitives.ButtonBase.ClickEvent, new System.Windows.RoutedEventHandler(OnItemClick));
@@ -55,6 +59,7 @@ namespace EvnoTec.Windows
                     list.SetValue(System.Windows.Controls.ItemsControl.ItemTemplateProperty, new System.Windows.DataTemplate { VisualTree = row });
                     border.AppendChild(list);
                     System.Windows.FrameworkElementFactory dock = new System.Windows.FrameworkElementFactory(typeof(System.Windows.Controls.DockPanel));
+                    dock.AppendChild(search);
                     dock.AppendChild(items);
                     dock.AppendChild(border);
                     System.Windows.Controls.Control root = new System.Windows.Controls.Control { Template = new System.Windows.Controls.ControlTemplate(typeof(System.Windows.Controls.Control)) { VisualTree = dock } };
@@ -92,7 +97,14 @@ namespace EvnoTec.Windows
                 }
                 list.ItemsSource = documents;
             }
-            ((System.Windows.Controls.ItemsControl)Part("mMenuItems")).ItemsSource = MenuContent?.Items.OfType<RibbonCommandItem>().ToList();
+            ShowItems(((System.Windows.Controls.TextBox)Part("mSearchBox")).Text);
+        }
+
+        // The menu's items, or what Search finds for the text.
+        private void ShowItems(string search)
+        {
+            IEnumerable<RibbonItem> shown = string.IsNullOrEmpty(search) ? (IEnumerable<RibbonItem>)MenuContent?.Items ?? new RibbonItem[0] : Search(search);
+            ((System.Windows.Controls.ItemsControl)Part("mMenuItems")).ItemsSource = shown.OfType<RibbonCommandItem>().ToList();
         }
 
         // The framework closes the menu and runs the item through the item's handler, else the menu's, with the item's parameter.
