@@ -35,19 +35,22 @@ namespace ZcWindows.Example
             SupportResourceUtil.SetString("ID_RB4977", "Undock");
             SupportResourceUtil.SetString("ID_RB4978", "Close");
 
-            // The drawing's command line: the host runs its RIBBON and RIBBONCLOSE commands, and echoes the rest.
+            // The drawing's command line: the host runs its RIBBON and RIBBONCLOSE commands, and echoes the rest;
+            // any other command modifies the drawing (DBMOD), and QSAVE saves it.
             Document drawing = HostApplication.DocumentManager.Add("Drawing1.dwg");
             var drawingWindow = new EvnoTec.ZaldeLix.Windows.DrawingDocumentWindow(drawing);
             EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.Add(drawingWindow);
             EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.ActiveDocumentWindow = drawingWindow;
             drawing.CommandSent += (sender, e) =>
             {
-                string command = e.Command.Trim('\u0003', ' ', '\n').TrimStart('_');
+                string command = e.Command.Replace("^C", "").Trim('\u0003', ' ', '\n').TrimStart('_');
                 Console.WriteLine("Command line: " + e.Command.Replace("\u0003", "^C"));
                 if (string.Equals(command, "RIBBONCLOSE", StringComparison.OrdinalIgnoreCase))
                     Commands.RibbonClose();
                 else if (string.Equals(command, "RIBBON", StringComparison.OrdinalIgnoreCase))
                     Commands.Ribbon();
+                else
+                    EvnoTec.ZaldeLix.Internal.Utils.SetDbmod(drawing, (short)(string.Equals(command, "QSAVE", StringComparison.OrdinalIgnoreCase) ? 0 : 1));
             };
 
             string cuiFile = Path.Combine(AppContext.BaseDirectory, "Example.cuix");
@@ -63,6 +66,7 @@ namespace ZcWindows.Example
             // The host's handler for the ribbon framework's commands: it sends the parameter to the drawing's command line.
             EvnoTec.Windows.ComponentManager.CommandHandler = new EvnoTec.ZaldeLix.Windows.Features.DelegateUICommand(parameter => HostApplication.DocumentManager.MdiActiveDocument?.SendStringToExecute((string)parameter, true, false, true), null);
             RibbonServices.Initialize();
+            frame.Content = new System.Windows.Controls.StackPanel { Children = { RibbonServices.createAppHeader() } };
             Commands.Ribbon();
 
             app.Run();
