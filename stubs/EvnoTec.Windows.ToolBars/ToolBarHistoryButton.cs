@@ -53,18 +53,6 @@ namespace EvnoTec.Windows.ToolBars
             }
         }
 
-        // Opens the drop-down: its owner fills ItemsSource first.
-        public void OpenDropDown()
-        {
-            DropDownOpening?.Invoke(this, EventArgs.Empty);
-        }
-
-        // The pointer entered a drop-down entry.
-        public void RaiseItemMouseEnter(RibbonItem item, MouseEventArgs args)
-        {
-            ItemMouseEnterEvent?.Invoke(item, args);
-        }
-
         // A copy is a new button of the same kind, initialized as one read from XAML (with a handler of its own).
         public override RibbonItem Clone()
         {

@@ -26,12 +26,6 @@ namespace EvnoTec.ZaldeLix.ApplicationServices
 
         public event DocumentBeginCloseEventHandler BeginDocumentClose;
 
-        // The host raises CommandEnded when a command of this document ends.
-        public void EndCommand(string globalCommandName)
-        {
-            CommandEnded?.Invoke(this, new CommandEventArgs(globalCommandName));
-        }
-
         // The host raises BeginDocumentClose before it closes the document.
         public void BeginClose()
         {

@@ -19,12 +19,6 @@ namespace EvnoTec.ZaldeLix.DatabaseServices
 
         public event DatabaseIOEventHandler SaveComplete;
 
-        // The host raises SaveComplete after it saved the database to fileName.
-        public void RaiseSaveComplete(string fileName)
-        {
-            SaveComplete?.Invoke(this, new DatabaseIOEventArgs(fileName));
-        }
-
         public TransactionManager TransactionManager
         {
             get { return mTransactionManager; }
