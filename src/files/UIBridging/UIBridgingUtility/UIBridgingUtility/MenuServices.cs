@@ -12,6 +12,7 @@ using EvnoTec.ZaldeLix.ApplicationServices;
 using EvnoTec.ZaldeLix.ApplicationServices.Core;
 using EvnoTec.ZaldeLix.Colors;
 using EvnoTec.ZaldeLix.DatabaseServices;
+using EvnoTec.ZaldeLix.EditorInput;
 using EvnoTec.Windows;
 using EvnoTec.ZaldeLix.Ribbon;
 using EvnoTec.ZaldeLix.Runtime;
