@@ -78,18 +78,15 @@ namespace EvnoTec.ZaldeLix.Windows.Data
             }
         }
     
-        private readonly Dictionary<System.IntPtr, int> mFloatingFrameTransparence = new Dictionary<System.IntPtr, int>();
-
         // The floating frame of the dialog bar: the stand-in host's floating frames have no dialog bar.
         public System.IntPtr GetFloatingFrameHWND(System.IntPtr dialogBar)
         {
             return System.IntPtr.Zero;
         }
 
-        // Opacity of the floating frame in percent (100: opaque).
+        // Opacity of the floating frame in percent (100: opaque): the stand-in host's floating frames have no window to fade.
         public void SetFloatingFrameTransparence(System.IntPtr dialogBar, int opacityPercent)
         {
-            mFloatingFrameTransparence[dialogBar] = opacityPercent;
         }
     }
 }
