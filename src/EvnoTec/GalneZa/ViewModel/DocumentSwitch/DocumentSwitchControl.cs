@@ -207,6 +207,8 @@ namespace EvnoTec.ZaldeLix.UserControls
             if (mItemsControl != null && ItemsControl.ContainerFromElement(mItemsControl, e.OriginalSource as DependencyObject) is FrameworkElement container &&
                 container.DataContext is WindowData windowData)
             {
+                // The host acts on the current drawing: a right-clicked tab becomes current, as a click makes it
+                fileTabsData.CurrentWindow = windowData;
                 parameter = windowData;
             }
 
