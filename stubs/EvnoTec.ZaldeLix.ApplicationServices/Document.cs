@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's drawing document (EvnoTec.ZaldeLix.ApplicationServices): name, and the command strings sent to it.
+// Stand-in for the CAD host's drawing document (EvnoTec.ZaldeLix.ApplicationServices): name, and the command strings sent to it, each ending once its command line has run it.
 using System;
 using System.Collections.Generic;
 
@@ -47,6 +47,9 @@ namespace EvnoTec.ZaldeLix.ApplicationServices
         {
             mSentCommands.Add(command);
             CommandSent?.Invoke(this, new CommandSentEventArgs(command));
+            // The command has run once the command line's handlers return; its global name is its first word.
+            string name = command.Replace("^C", "").Trim('\u0003', ' ', '\n').TrimStart('_', '.').Split(' ')[0];
+            CommandEnded?.Invoke(this, new CommandEventArgs(name.ToUpperInvariant()));
         }
     }
 
