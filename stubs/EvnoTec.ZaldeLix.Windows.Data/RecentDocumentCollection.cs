@@ -18,7 +18,8 @@ namespace EvnoTec.ZaldeLix.Windows.Data
                     return;
                 }
             }
-            docs.Add(path);
+            // The opened drawing gets its window in the main frame.
+            EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.Add(new EvnoTec.ZaldeLix.Windows.DrawingDocumentWindow(docs.Add(path)));
         }
     }
 }
