@@ -10,8 +10,9 @@ using HostApplication = EvnoTec.ZaldeLix.ApplicationServices.Core.Application;
 
 namespace ZcWindows.Example
 {
-    // Does the host's part: a drawing, the system variables the ribbon reads, the customization file,
-    // then RibbonServices.Initialize() and the RIBBON command, and the dispatcher.
+    // Does the host's part: a drawing, the system variables the ribbon reads, the customization file, every drawing's
+    // command line and undo history, a recent file, then RibbonServices.Initialize(), the header and the start page in
+    // the frame, the RIBBON command, and the dispatcher.
     public static class Program
     {
         [STAThread]
@@ -35,23 +36,57 @@ namespace ZcWindows.Example
             SupportResourceUtil.SetString("ID_RB4977", "Undock");
             SupportResourceUtil.SetString("ID_RB4978", "Close");
 
-            // The drawing's command line: the host runs its RIBBON and RIBBONCLOSE commands, and echoes the rest;
-            // any other command modifies the drawing (DBMOD), and QSAVE saves it.
-            Document drawing = HostApplication.DocumentManager.Add("Drawing1.dwg");
-            var drawingWindow = new EvnoTec.ZaldeLix.Windows.DrawingDocumentWindow(drawing);
-            EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.Add(drawingWindow);
-            EvnoTec.ZaldeLix.ApplicationServices.Application.DocumentWindowCollection.ActiveDocumentWindow = drawingWindow;
-            drawing.CommandSent += (sender, e) =>
+            // Every drawing's command line: the host runs its RIBBON and RIBBONCLOSE commands, and echoes the rest;
+            // any other command modifies the drawing (DBMOD) and goes into the undo history, QSAVE saves it,
+            // _.undo N and _.mredo N move N entries between the undo and the redo history.
+            StartupPageControl startPage = null;
+            var drawings = new System.Collections.Generic.HashSet<Document>();
+            int snapshotId = 0;
+            HostApplication.DocumentManager.DocumentActivated += (sender, e) =>
             {
-                string command = e.Command.Replace("^C", "").Trim('\u0003', ' ', '\n').TrimStart('_');
-                Console.WriteLine("Command line: " + e.Command.Replace("\u0003", "^C"));
-                if (string.Equals(command, "RIBBONCLOSE", StringComparison.OrdinalIgnoreCase))
-                    Commands.RibbonClose();
-                else if (string.Equals(command, "RIBBON", StringComparison.OrdinalIgnoreCase))
-                    Commands.Ribbon();
-                else
-                    EvnoTec.ZaldeLix.Internal.Utils.SetDbmod(drawing, (short)(string.Equals(command, "QSAVE", StringComparison.OrdinalIgnoreCase) ? 0 : 1));
+                startPage?.setVisibility(false);
+                if (!drawings.Add(e.Document))
+                    return;
+                e.Document.CommandSent += (sender, e) =>
+                {
+                    string[] words = e.Command.Replace("^C", "").Trim('\u0003', ' ', '\n').TrimStart('_', '.').Split(' ');
+                    string command = words[0].ToUpperInvariant();
+                    Console.WriteLine("Command line: " + e.Command.Replace("\u0003", "^C"));
+                    if (command == "RIBBONCLOSE")
+                        Commands.RibbonClose();
+                    else if (command == "RIBBON")
+                        Commands.Ribbon();
+                    else
+                    {
+                        EvnoTec.ZaldeLix.Internal.Utils.SetDbmod((Document)sender, (short)(command == "QSAVE" ? 0 : 1));
+                        if (command == "UNDO" || command == "MREDO")
+                        {
+                            var from = command == "UNDO" ? Utilities.UndoNames : Utilities.RedoNames;
+                            var to = command == "UNDO" ? Utilities.RedoNames : Utilities.UndoNames;
+                            for (int n = words.Length > 1 ? int.Parse(words[1]) : 1; n > 0 && from.Count > 0; n--)
+                            {
+                                to.Insert(0, from[0]);
+                                from.RemoveAt(0);
+                            }
+                        }
+                        else if (command != "QSAVE")
+                        {
+                            Utilities.UndoNames.Insert(0, new UndoCommandName { globalName = command, snapshotId = ++snapshotId });
+                            Utilities.RedoNames.Clear();
+                        }
+                    }
+                };
             };
+            // The host's start page is shown while no drawing is open; a closing drawing is still counted while DocumentDestroyed runs.
+            HostApplication.DocumentManager.DocumentDestroyed += (sender, e) => startPage?.setVisibility(HostApplication.DocumentManager.Count == 1);
+            EvnoTec.ZaldeLix.Internal.Utils.NewDocument();
+            Document drawing = HostApplication.DocumentManager.MdiActiveDocument;
+
+            // The host's recent-file list holds one drawing of an earlier session (registry entry File1).
+            string recentFile = Path.Combine(AppContext.BaseDirectory, "Recent.dwg");
+            EvnoTec.ZaldeLix.ApplicationServices.Application.UIBindings.RecentDocuments.Add(new RecentDocument { Path = recentFile, RegIndex = 1, LastOpenedTime = DateTime.Now });
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Utilities.getRegistryRootKey() + "\\Recent File List"))
+                key.SetValue("File1", recentFile);
 
             string cuiFile = Path.Combine(AppContext.BaseDirectory, "Example.cuix");
             MenuGroupData menuGroup = new MenuGroupData("EXAMPLE", cuiFile);
@@ -66,7 +101,9 @@ namespace ZcWindows.Example
             // The host's handler for the ribbon framework's commands: it sends the parameter to the drawing's command line.
             EvnoTec.Windows.ComponentManager.CommandHandler = new EvnoTec.ZaldeLix.Windows.Features.DelegateUICommand(parameter => HostApplication.DocumentManager.MdiActiveDocument?.SendStringToExecute((string)parameter, true, false, true), null);
             RibbonServices.Initialize();
-            frame.Content = new System.Windows.Controls.StackPanel { Children = { RibbonServices.createAppHeader() } };
+            startPage = RibbonServices.createZeroDocPage();
+            startPage.setVisibility(HostApplication.DocumentManager.Count == 0);
+            frame.Content = new System.Windows.Controls.StackPanel { Children = { RibbonServices.createAppHeader(), startPage } };
             Commands.Ribbon();
 
             app.Run();
