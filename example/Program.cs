@@ -40,42 +40,41 @@ namespace ZcWindows.Example
             // any other command modifies the drawing (DBMOD) and goes into the undo history, QSAVE saves it,
             // _.undo N and _.mredo N move N entries between the undo and the redo history.
             StartupPageControl startPage = null;
-            var drawings = new System.Collections.Generic.HashSet<Document>();
             int snapshotId = 0;
+            void RunCommandLine(object sender, CommandSentEventArgs e)
+            {
+                string[] words = e.Command.Replace("^C", "").Trim('\u0003', ' ', '\n').TrimStart('_', '.').Split(' ');
+                string command = words[0].ToUpperInvariant();
+                Console.WriteLine("Command line: " + e.Command.Replace("\u0003", "^C"));
+                if (command == "RIBBONCLOSE")
+                    Commands.RibbonClose();
+                else if (command == "RIBBON")
+                    Commands.Ribbon();
+                else
+                {
+                    EvnoTec.ZaldeLix.Internal.Utils.SetDbmod((Document)sender, (short)(command == "QSAVE" ? 0 : 1));
+                    if (command == "UNDO" || command == "MREDO")
+                    {
+                        var from = command == "UNDO" ? Utilities.UndoNames : Utilities.RedoNames;
+                        var to = command == "UNDO" ? Utilities.RedoNames : Utilities.UndoNames;
+                        for (int n = words.Length > 1 ? int.Parse(words[1]) : 1; n > 0 && from.Count > 0; n--)
+                        {
+                            to.Insert(0, from[0]);
+                            from.RemoveAt(0);
+                        }
+                    }
+                    else if (command != "QSAVE")
+                    {
+                        Utilities.UndoNames.Insert(0, new UndoCommandName { globalName = command, snapshotId = ++snapshotId });
+                        Utilities.RedoNames.Clear();
+                    }
+                }
+            }
             HostApplication.DocumentManager.DocumentActivated += (sender, e) =>
             {
                 startPage?.setVisibility(false);
-                if (!drawings.Add(e.Document))
-                    return;
-                e.Document.CommandSent += (sender, e) =>
-                {
-                    string[] words = e.Command.Replace("^C", "").Trim('\u0003', ' ', '\n').TrimStart('_', '.').Split(' ');
-                    string command = words[0].ToUpperInvariant();
-                    Console.WriteLine("Command line: " + e.Command.Replace("\u0003", "^C"));
-                    if (command == "RIBBONCLOSE")
-                        Commands.RibbonClose();
-                    else if (command == "RIBBON")
-                        Commands.Ribbon();
-                    else
-                    {
-                        EvnoTec.ZaldeLix.Internal.Utils.SetDbmod((Document)sender, (short)(command == "QSAVE" ? 0 : 1));
-                        if (command == "UNDO" || command == "MREDO")
-                        {
-                            var from = command == "UNDO" ? Utilities.UndoNames : Utilities.RedoNames;
-                            var to = command == "UNDO" ? Utilities.RedoNames : Utilities.UndoNames;
-                            for (int n = words.Length > 1 ? int.Parse(words[1]) : 1; n > 0 && from.Count > 0; n--)
-                            {
-                                to.Insert(0, from[0]);
-                                from.RemoveAt(0);
-                            }
-                        }
-                        else if (command != "QSAVE")
-                        {
-                            Utilities.UndoNames.Insert(0, new UndoCommandName { globalName = command, snapshotId = ++snapshotId });
-                            Utilities.RedoNames.Clear();
-                        }
-                    }
-                };
+                e.Document.CommandSent -= RunCommandLine;
+                e.Document.CommandSent += RunCommandLine;
             };
             // The host's start page is shown while no drawing is open; a closing drawing is still counted while DocumentDestroyed runs.
             HostApplication.DocumentManager.DocumentDestroyed += (sender, e) => startPage?.setVisibility(HostApplication.DocumentManager.Count == 1);
