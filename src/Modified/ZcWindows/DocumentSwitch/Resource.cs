@@ -155,9 +155,9 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         {
             static Type()
             {
+                CurrentProperty = FileTabsData.CurrentWindowProperty;
                 if (typeof(T) == typeof(FileTabsData))
                 {
-                    CurrentProperty = FileTabsData.CurrentWindowProperty;
                     BackgroundBinding = CreateFileTabsDataBackgroundBinding();
                     BorderBinding = CreateBorderBinding();
                     CloseBinding = CreateCloseBinding();

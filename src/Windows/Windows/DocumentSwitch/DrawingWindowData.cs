@@ -102,6 +102,8 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
 
             base.DoDispose();
+            DocWindow.DocumentWindowLoaded -= DocWindowDocumentWindowLoadedHandler;
+            DocWindow.DocumentWindowUpdated -= DocWindowDocumentWindowUpdatedHandler;
             UnsubscribeDataBaseEvents();
             Doc = null;
         }

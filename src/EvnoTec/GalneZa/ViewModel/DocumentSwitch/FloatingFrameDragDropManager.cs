@@ -190,7 +190,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
             else
             {
-                Bitmap bitmap2 = Image.FromHbitmap(bitmap);
+                using Bitmap bitmap2 = Image.FromHbitmap(bitmap);
                 ImageBrush background = new ImageBrush(BitmapToBitmapImage(bitmap2))
                 {
                     TileMode = TileMode.Tile
@@ -229,7 +229,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         //拖动时将图片（截图）Bitmap 转换为BitmapImage 用于Image.Source
         private static BitmapImage BitmapToBitmapImage(Bitmap ImageOriginal)
         {
-            Bitmap image = new Bitmap(ImageOriginal);    //将Bitmap转换为Stream
+            using Bitmap image = new Bitmap(ImageOriginal);    //将Bitmap转换为Stream
             BitmapImage bitmapImage = new BitmapImage();
             using (MemoryStream ms = new MemoryStream())
             {

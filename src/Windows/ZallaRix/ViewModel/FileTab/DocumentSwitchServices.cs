@@ -88,27 +88,27 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         /// </summary>
         public static void UpdateDocTabState(Document doc)
         {
-            try
+            foreach (DocumentSwitchControl docSwitchCtrl in DocSwitchCtrlList)
             {
-                foreach (DocumentSwitchControl docSwitchCtrl in DocSwitchCtrlList)
+                if (null == docSwitchCtrl)
                 {
-                    if (null == docSwitchCtrl)
-                    {
-                        continue;
-                    }
+                    continue;
+                }
 
-                    var fileTabsData = (FileTabsData)docSwitchCtrl.DataContext;
-                    if (null == fileTabsData)
-                    {
-                        continue;
-                    }
+                var fileTabsData = (FileTabsData)docSwitchCtrl.DataContext;
+                if (null == fileTabsData)
+                {
+                    continue;
+                }
 
+                try
+                {
                     fileTabsData.UpdateHelper.UpdateDocumentTabState(doc); 
                 }
-            }
-            catch (EvnoTec.ZaldeLix.Runtime.Exception)
-            {
+                catch (EvnoTec.ZaldeLix.Runtime.Exception)
+                {
 
+                }
             }
         }
 
@@ -173,21 +173,21 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                 return;
             }
 
-            IntPtr oldHWND = IntPtr.Zero;
+            List<IntPtr> oldHWNDs = new List<IntPtr>();
             foreach (var item in FloatingFrameHeadCtrlDictionary)
             {
                 if (item.Value.FloatingFrame == hWnd)
                 {
-                    oldHWND = item.Key;
+                    oldHWNDs.Add(item.Key);
                 }
             }
 
-            if (IntPtr.Zero == oldHWND)
+            if (0 == oldHWNDs.Count)
             {
                 return;
             }
 
-            FloatingFrameHeadCtrlDictionary.Remove(oldHWND);
+            oldHWNDs.ForEach(oldHWND => FloatingFrameHeadCtrlDictionary.Remove(oldHWND));
         }
 
         private static void RemoveFloatingFramePaletteSet(IntPtr hWnd)
@@ -494,6 +494,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             else
             {
                 DocSwitchCtrlList.Remove(docSwitchCtrl);
+                mDocumentSwitchControlDict.Remove(docSwitchCtrl);
                 return false;
             }
         }
@@ -553,17 +554,17 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                 DocSwitchCtrlBorder.Child = GetInstance();
                 DocumentSwitchPaletteSet.AddVisual("DocumentSwitch", DocSwitchCtrlBorder, true);
                 DocumentSwitchPaletteSet.SizeChanged += DocumentSwitchControl_SizeChanged;
+            }
 
-                FileTabsData fileTabsData = (FileTabsData)DocumentSwitchControl.DataContext;
-                if (null != fileTabsData)
+            FileTabsData fileTabsData = (FileTabsData)DocumentSwitchControl.DataContext;
+            if (null != fileTabsData)
+            {
+                if (null != RibbonServices.RibbonPaletteSet)
                 {
-                    if (null != RibbonServices.RibbonPaletteSet)
-                    {
-                        RibbonServices.RibbonPaletteSet.SizeChanged -= fileTabsData.PalatteSet_SizeChanged;
-                    }
-                    DocumentSwitchPaletteSet.SizeChanged -= fileTabsData.PalatteSet_SizeChanged;
-                    DocumentSwitchPaletteSet.SizeChanged += fileTabsData.PalatteSet_SizeChanged;
+                    RibbonServices.RibbonPaletteSet.SizeChanged -= fileTabsData.PalatteSet_SizeChanged;
                 }
+                DocumentSwitchPaletteSet.SizeChanged -= fileTabsData.PalatteSet_SizeChanged;
+                DocumentSwitchPaletteSet.SizeChanged += fileTabsData.PalatteSet_SizeChanged;
             }
 
             if (!FloatingFramePaletteSetDictionary.ContainsKey(Application.NonInPlaceMainWindow.Handle))

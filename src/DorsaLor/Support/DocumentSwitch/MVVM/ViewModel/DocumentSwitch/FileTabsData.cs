@@ -964,7 +964,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
 
     protected void UpdateDocumentModifyStatus(WindowData windata)
     {
-      Document doc = (Document)windata.DocWindow.Document;
+      Document doc = windata.DocWindow.Document as Document;
       if (doc != null)
       {
         bool isModified = (windata.IsModified = (Utils.GetDbmodFromDocument(doc) != 0));
@@ -1026,7 +1026,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         return;
       }
 
-      WindowData windata = TabsDropDownCollection.FirstOrDefault(w => (Document)w.DocWindow.Document == e.Document);
+      WindowData windata = TabsDropDownCollection.FirstOrDefault(w => w.DocWindow.Document as Document == e.Document);
       DrawingWindowData drawingWindowData = windata as DrawingWindowData;
       if (drawingWindowData != null)
       {
@@ -1043,7 +1043,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       {
         foreach (DocumentWindow documentWindow in OwnDocumentCollection)
         {
-          if ((Document)documentWindow.Document == e.Document)
+          if (documentWindow.Document as Document == e.Document)
           {
             documentWindow.Activate();
             break;
@@ -1171,7 +1171,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       }
       int dockIndex = (toDockIndex > (TabsCollection.Count - 1)) ? TabsCollection.Count - 1 : toDockIndex;
       WindowData dockWindow = TabsCollection[dockIndex];
-      Document pDoc = (Document)dockWindow.DocWindow.Document;
+      Document pDoc = dockWindow.DocWindow.Document as Document;
       if (pDoc != null && OwnDocumentCollection != null)
       {
         CurrentTabItemsWidth -= GetTabItemWidth(dockWindow);
