@@ -104,6 +104,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 				throw new ArgumentNullException("menuMacro");
 			}
 			this.mMenuMacro = sMenuMacro;
+			this.mMenuMacroId = sMenuMacroId;
 		}
         #endregion
 
@@ -117,6 +118,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (srcCmdButton != null)
             {
                 Macro = srcCmdButton.Macro;
+                MenuMacroId = srcCmdButton.MenuMacroId;
+                SystemVariableValue = srcCmdButton.SystemVariableValue;
 
                 base.CommandHandler = this;
 
@@ -223,7 +226,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return UserData != null ? UserData.GetHashCode() : base.GetHashCode();
         }
         public override bool Equals(object obj)
         {

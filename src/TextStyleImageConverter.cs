@@ -32,7 +32,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 return null;
             }
 
-            Bitmap thumbNail = Image.FromHbitmap(iconHandle);
+            using Bitmap thumbNail = Image.FromHbitmap(iconHandle);
             Utilities.ReleaseBitmap(iconHandle);
             System.IO.Stream backStream;
             backStream = new System.IO.MemoryStream();

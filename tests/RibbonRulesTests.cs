@@ -214,6 +214,14 @@ namespace ZcWindows.Tests
         }
 
         [Fact]
+        public void CommandButton_IsKnownByItsMacroId()
+        {
+            RibbonCommandButton line = new RibbonCommandButton("_LINE ", "ID_Line");
+            Assert.Equal("ID_Line", line.UserData);
+            Assert.Equal(line.GetHashCode(), new RibbonCommandButton("^C^C_LINE ", "ID_Line").GetHashCode());
+        }
+
+        [Fact]
         public void SurfaceRules_BlockWithOneSolidOrSurfacesAndNoNestedBlock()
         {
             Document doc = NewActiveDocument();

@@ -301,7 +301,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                     commandbutton.LargeImage = menuMacro.macro?.LargeImageSource;
                     commandbutton.Image = menuMacro.macro?.SmallImageSource;
                 }
-                commandbutton.Macro = menuMacro.macro.Command;
+                commandbutton.Macro = menuMacro.macro?.Command;
                 commandbutton.Id = menuMacro.ElementID;
                 commandbutton.MenuMacroId = menuMacro.ElementID;
                 commandbutton.MacroUserData = menuMacro.UserData;

@@ -116,7 +116,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (IntPtr.Zero == pSnapshot)
                 return;
 
-            Bitmap bitmap = Bitmap.FromHbitmap(pSnapshot);
+            using Bitmap bitmap = Bitmap.FromHbitmap(pSnapshot);
+            EvnoTec.ZaldeLix.ApplicationServices.Utilities.ReleaseUndoCommandSnapshot(pSnapshot);
             BitmapImage bi3 = new BitmapImage();
             using (MemoryStream stream = new MemoryStream())
             {
@@ -128,7 +129,6 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 bi3.EndInit();
                 bi3.Freeze();
             }
-            EvnoTec.ZaldeLix.ApplicationServices.Utilities.ReleaseUndoCommandSnapshot(pSnapshot);
 
             System.Windows.Controls.Image img = new System.Windows.Controls.Image();
             img.Source = bi3;

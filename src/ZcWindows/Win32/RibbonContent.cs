@@ -511,6 +511,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                         menuGroup = data;
                     }
 
+                    if (data.PartialMenus != null)
                     foreach (var partialData in data.PartialMenus)
                     {
                         if (string.Compare(partialData.Name, menuGroupName) == 0)

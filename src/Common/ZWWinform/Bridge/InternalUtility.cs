@@ -404,6 +404,8 @@ namespace EvnoTec.ZaldeLix.Internal
         public static extern int GetUserDefaultLCID();
         [DllImport("user32.dll", EntryPoint = "DestroyIcon", CallingConvention = CallingConvention.StdCall, ExactSpelling = false, PreserveSig = true, SetLastError = false)]
         public static extern bool DestroyIcon(IntPtr hIcon);
+        [DllImport("gdi32.dll", EntryPoint = "DeleteObject", CallingConvention = CallingConvention.StdCall, ExactSpelling = false, PreserveSig = true, SetLastError = false)]
+        public static extern bool DeleteObject(IntPtr hObject);
 
         [DllImport("shell32.dll", EntryPoint = "SHGetFileInfo", CallingConvention = CallingConvention.StdCall, ExactSpelling = false, PreserveSig = true, SetLastError = false)]
         public static extern int SHGetFileInfo(string szPath, uint dwFileAttibutes, ref Win32.SHFILEINFO psfi, int cbFileInfo, uint uFlags);

@@ -57,19 +57,19 @@ namespace EvnoTec.ZaldeLix.Ribbon
             DependencyProperty.Register("CurrentImage", typeof(ImageSource), typeof(IndexImageSource), null);
 
         public static readonly DependencyProperty Image0Property =
-            DependencyProperty.Register("Image0", typeof(ImageSource), typeof(IndexImageSource), null);
+            DependencyProperty.Register("Image0", typeof(ImageSource), typeof(IndexImageSource), new PropertyMetadata(null, new PropertyChangedCallback(OnIndexChanged)));
 
         public static readonly DependencyProperty Image1Property =
-            DependencyProperty.Register("Image1", typeof(ImageSource), typeof(IndexImageSource), null);
+            DependencyProperty.Register("Image1", typeof(ImageSource), typeof(IndexImageSource), new PropertyMetadata(null, new PropertyChangedCallback(OnIndexChanged)));
 
         public static readonly DependencyProperty Image2Property =
-            DependencyProperty.Register("Image2", typeof(ImageSource), typeof(IndexImageSource), null);
+            DependencyProperty.Register("Image2", typeof(ImageSource), typeof(IndexImageSource), new PropertyMetadata(null, new PropertyChangedCallback(OnIndexChanged)));
 
         public static readonly DependencyProperty Image3Property =
-            DependencyProperty.Register("Image3", typeof(ImageSource), typeof(IndexImageSource), null);
+            DependencyProperty.Register("Image3", typeof(ImageSource), typeof(IndexImageSource), new PropertyMetadata(null, new PropertyChangedCallback(OnIndexChanged)));
 
         public static readonly DependencyProperty Image4Property =
-            DependencyProperty.Register("Image4", typeof(ImageSource), typeof(IndexImageSource), null);
+            DependencyProperty.Register("Image4", typeof(ImageSource), typeof(IndexImageSource), new PropertyMetadata(null, new PropertyChangedCallback(OnIndexChanged)));
 
         private static void OnIndexChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
@@ -82,7 +82,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             SystemVariable variable = ApplicationServices.Application.UIBindings.SystemVariables["COLORTHEME"];
             if (variable != null)
             {
-                variable.PropertyChanged += new PropertyChangedEventHandler(this.UpdateCurrentImage);
+                PropertyChangedEventManager.AddHandler(variable, this.UpdateCurrentImage, string.Empty);
             }
         }
 

@@ -407,6 +407,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             RibbonContent ribbonContent = new RibbonContent(customizationSection.MenuGroupName, customizationSection.CUIFileName, groupData);
             ribbonContent.Initialize(customizationSection.MenuGroup.RibbonRoot);
             AddRulesTab(customizationSection);
+            if (groupData.PartialMenus != null)
             foreach (MenuGroupData partialMenu in groupData.PartialMenus)
             {
                 CustomizationSection customizationSection2 = new CustomizationSection(partialMenu.FileName, partialMenu.Name, false, true, new string[1] { "RibbonRoot.cui" });
@@ -456,7 +457,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     }
 
                     string[] tabs = ribbonTabSelector.Tabs;
-                    if (ribbonTabSelector.Rule?.Contains("Ac") == true)
+                    if (ribbonTabSelector.Rule?.StartsWith("Ac") == true)
                     {
                         ribbonTabSelector.Rule = "Zw" + ribbonTabSelector.Rule.Substring(2);
                     }
@@ -930,6 +931,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (RibbonControl != null)
             {
                 RibbonControl.Loaded -= this.OnRibbonControlLoaded;
+                RibbonControl.Loaded += this.OnRibbonControlLoaded;
                 RibbonControl.Unloaded -= this.RibbonControl_Unloaded;
                 RibbonControl.SizeChanged -= this.OnRibbonControlSizeChanged;
                 RibbonControl.AutoHideModeChanged -= this.OnRibbonControlAutoHideModeChanged;
@@ -1194,7 +1196,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
         {
             if (this.RibbonControl != null && base.Dock != DockSides.None)
             {
-                if (DockSides.Top == base.DockEnabled || DockSides.Bottom == base.DockEnabled)
+                if (DockSides.Top == base.Dock || DockSides.Bottom == base.Dock)
                 {
                     RaiseMovedEvent();
                 }
@@ -1235,6 +1237,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
             Help -= OnHelp;
             PaletteSetMoved -= OnMoved;
             Application.SystemVariableChanged -= OnSystemVariableChanged;
+            EvnoTec.ZaldeLix.ApplicationServices.Application.UIBindings.Collections.Selection.CollectionChanged -= OnSelectionChanged;
+            EvnoTec.ZaldeLix.ApplicationServices.Application.UIBindings.SystemVariables.PropertyChanged -= OnSystemVariableChanged;
             Application.Idle -= (EventHandler)OnIdle;
             Application.EnterModal -= (EventHandler)OnEnterModal;
             Application.LeaveModal -= (EventHandler)OnLeaveModal;

@@ -60,7 +60,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
             Zcuid.RibbonContent ribbonContent;
             RibbonPaletteSet.RibbonContentDic.TryGetValue(tabSourceGuid, out ribbonContent);
-            Zcuc.RibbonTabSource rrbonTabElement = ribbonContent.GetTabElement(rTabElementGuid);
+            Zcuc.RibbonTabSource rrbonTabElement = ribbonContent?.GetTabElement(rTabElementGuid);
 
           if (rrbonTabElement == null)
             continue;
@@ -98,6 +98,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
       }
       catch (Exception ex)
       {
+        return null;
       }
 
       writer.Close();

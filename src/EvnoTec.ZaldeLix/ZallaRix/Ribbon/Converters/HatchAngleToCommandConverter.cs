@@ -29,7 +29,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 {
                     value = (double)value * 180.0 / Math.PI;
                 }
-                string cmd = string.Format(CommandFormat, value.ToString());
+                string cmd = string.Format(CommandFormat, System.Convert.ToString(value, CultureInfo.InvariantCulture));
                 RibbonUtil.SendStringToExecute(cmd, true, false, false, true, null, null, RibbonItemHost.MenuBrowser, true, true);
             }
             return DependencyProperty.UnsetValue;

@@ -65,6 +65,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 }
             }
 
+            if (ZeroDocItems != null)
             foreach (RibbonItem item in ZeroDocItems)
             {
                 if (StandardItems.Contains(item.Id))
@@ -107,6 +108,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                     }
                 }
             }
+            ComponentManager.QuickAccessToolBar.HasCustomizeCommand = true;
             ComponentManager.QuickAccessToolBar.HasToolBarCommand = true;
             IgnoreChange = false;
         }
@@ -820,6 +822,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 // add items in dependency order from first to last
                 LoadQATContent(data, wsList, this.QATItems);
                 // add the partial customization.
+                if (data.PartialMenus != null)
                 foreach (MenuGroupData pData in data.PartialMenus)
                 {
                     LoadQATContent(pData, null, this.QATItems);
@@ -892,6 +895,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
         private void AddAllStandardItems()
         {
             RibbonItemCollection itemCollection = new RibbonItemCollection();
+            if (RibbonContent.NonZeroDocQAT != null)
             foreach (RibbonItem item in RibbonContent.NonZeroDocQAT)
             {
                 RibbonItem rItem = item.Clone();

@@ -11,7 +11,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
 
         static ToolTipHelpService()
         {
-            FrameworkPropertyMetadata defaultMetadata = new FrameworkPropertyMetadata()
+            FrameworkPropertyMetadata defaultMetadata() => new FrameworkPropertyMetadata()
             {
                 DefaultValue = null,
                 AffectsMeasure = false,
@@ -20,13 +20,13 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
 
             HelpSourceProperty =
                 DependencyProperty.Register("HelpSource", typeof(Uri),
-                                typeof(EvnoTec.Internal.Windows.ToolTip), defaultMetadata);
-            HelpSourceProperty.AddOwner(typeof(DependencyObject), defaultMetadata);
+                                typeof(EvnoTec.Internal.Windows.ToolTip), defaultMetadata());
+            HelpSourceProperty.AddOwner(typeof(DependencyObject), defaultMetadata());
 
             HelpTopicProperty =
                 DependencyProperty.Register("HelpTopic", typeof(string),
-                                typeof(EvnoTec.Internal.Windows.ToolTip), defaultMetadata);
-            HelpTopicProperty.AddOwner(typeof(DependencyObject), defaultMetadata);
+                                typeof(EvnoTec.Internal.Windows.ToolTip), defaultMetadata());
+            HelpTopicProperty.AddOwner(typeof(DependencyObject), defaultMetadata());
         }
         public static void SetHelpSource(DependencyObject el, Uri val)
         {

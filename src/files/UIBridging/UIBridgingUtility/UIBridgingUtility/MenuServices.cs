@@ -203,6 +203,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 if (null != macroDict && macroDict.Count != 0)
                     macroDictList.Add(macroDict);
 
+                if (g.PartialMenus != null)
                 foreach (var partial in g.PartialMenus)
                 {
                     var partialMacroDict = partial.GetMenuMacro();

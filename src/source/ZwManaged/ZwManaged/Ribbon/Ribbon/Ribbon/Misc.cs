@@ -39,7 +39,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 				{
 					return 0;
 				}
-				RegistryKey regKey_Key = currentUser.OpenSubKey(subKey);
+				using RegistryKey regKey_Key = currentUser.OpenSubKey(subKey);
 				string sProfileName = "Default";
 				string text = Convert.ToString(RibbonUtil.GetSysVar("CPROFILE"));
 				if (!string.IsNullOrEmpty(text))
@@ -47,7 +47,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 					sProfileName = text;
 				}
 				string subKey2 = subKey + "\\" + sProfileName + "\\Config";
-				RegistryKey regKey_Config = currentUser.OpenSubKey(subKey2);
+				using RegistryKey regKey_Config = currentUser.OpenSubKey(subKey2);
 				if (regKey_Config == null)
 				{
 					return 0;
@@ -85,7 +85,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 			}
 			try
 			{
-				BitmapSource bitmapSource = (BitmapSource)imageSource;
+				BitmapSource bitmapSource = new FormatConvertedBitmap((BitmapSource)imageSource, PixelFormats.Bgra32, null, 0);
 				System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(bitmapSource.PixelWidth, bitmapSource.PixelHeight, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 				System.Drawing.Imaging.BitmapData bitmapdata = bitmap.LockBits(new System.Drawing.Rectangle(System.Drawing.Point.Empty, bitmap.Size), System.Drawing.Imaging.ImageLockMode.WriteOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 				bitmapSource.CopyPixels(Int32Rect.Empty, bitmapdata.Scan0, bitmapdata.Height * bitmapdata.Stride, bitmapdata.Stride);
@@ -108,7 +108,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
 			try
 			{
 				IntPtr hbitmap = bitmap.GetHbitmap();
-				return Imaging.CreateBitmapSourceFromHBitmap(hbitmap, IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+				ImageSource imageSource = Imaging.CreateBitmapSourceFromHBitmap(hbitmap, IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+				EvnoTec.ZaldeLix.Internal.Win32.DeleteObject(hbitmap);
+				return imageSource;
 			}
 			catch (System.Exception ex)
 			{
@@ -329,6 +331,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 							menuGroupData = menuGroup;
 							break;
 						}
+						if (menuGroup.PartialMenus != null)
 						foreach (MenuGroupData partialMenu in menuGroup.PartialMenus)
 						{
 							if (string.Compare(partialMenu.Name, uID, true, CultureInfo.InvariantCulture) == 0)
