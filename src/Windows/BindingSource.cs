@@ -154,7 +154,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             public override PropertyDescriptor Find(string name, bool ignoreCase)
             {
                 PropertyDescriptor find = base.Find(name, ignoreCase);
-                if (name == ExactValuePropertyDescriptor.PROPERTY_NAME)
+                if (string.Equals(name, ExactValuePropertyDescriptor.PROPERTY_NAME, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal))
                 {
                     if (find == null)
                     {

@@ -196,7 +196,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
         {
             // 非BindingSource发起的属性变更或是属性有效性检查变更
             PropertyInfo normalProperty = Property as PropertyInfo;
-            if (IsOnSetting(SettingFlag.NormalProperty) || (e != null && !string.Equals(e.PropertyName, normalProperty.Name)))
+            if (IsOnSetting(SettingFlag.NormalProperty) || (e != null && !string.IsNullOrEmpty(e.PropertyName) && !string.Equals(e.PropertyName, normalProperty.Name)))
             {
                 return;
             }
@@ -382,18 +382,18 @@ namespace EvnoTec.ZaldeLix.Ribbon
         protected void TraverseHookedObjects<TArgs>(OnTraversingActive<TArgs> onTraversingCallBack, TArgs args)
         {
             // 已失效的弱引用以及重复的对象将从列表中移除
-            HashSet<int> hashCodeDic = new HashSet<int>();
+            HashSet<object> hashCodeDic = new HashSet<object>(ReferenceEqualityComparer.Instance);
             int copyCount = HookedObjects.Count;
             for (int i = copyCount - 1; i >= 0; i--)
             {
                 WeakReference weakref = HookedObjects[i];
-                if (weakref.IsAlive)
+                object target = weakref.Target;
+                if (target != null)
                 {
-                    int hashCode = weakref.Target.GetHashCode();
-                    if (!hashCodeDic.Contains(hashCode))
+                    if (!hashCodeDic.Contains(target))
                     {
-                        hashCodeDic.Add(hashCode);
-                        onTraversingCallBack(weakref.Target, args);
+                        hashCodeDic.Add(target);
+                        onTraversingCallBack(target, args);
                         continue;
                     }
                 }

@@ -223,7 +223,7 @@ namespace EvnoTec.ZaldeLix.Windows
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return AcadColor != null ? AcadColor.GetHashCode() : 0;
         }
 
         public static ColorItem GetIndexColorItem(short index)

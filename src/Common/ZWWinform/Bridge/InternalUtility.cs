@@ -166,11 +166,12 @@ namespace EvnoTec.ZaldeLix.Internal
                 try
                 {
                     doc.SendStringToExecute(command, activate, wrapUpInactiveDoc, echoCommand);
+                    result = true;
                 }
                 catch (Exception)
                 {
+                    result = false;
                 }
-                result = true;
             }
             else
             {
@@ -410,7 +411,7 @@ namespace EvnoTec.ZaldeLix.Internal
         [DllImport("shell32.dll", EntryPoint = "SHGetFileInfo", CallingConvention = CallingConvention.StdCall, ExactSpelling = false, PreserveSig = true, SetLastError = false)]
         public static extern int SHGetFileInfo(string szPath, uint dwFileAttibutes, ref Win32.SHFILEINFO psfi, int cbFileInfo, uint uFlags);
         [DllImport("shell32.dll", EntryPoint = "ExtractIconEx", CallingConvention = CallingConvention.StdCall, ExactSpelling = false, PreserveSig = true, SetLastError = false)]
-        public static extern uint ExtractIconEx(string lpszFile, int nIconIndex, int[] phiconLarge, int[] phiconSmall, uint nIcons);
+        public static extern uint ExtractIconEx(string lpszFile, int nIconIndex, IntPtr[] phiconLarge, IntPtr[] phiconSmall, uint nIcons);
         [DllImport("user32.dll", EntryPoint = "PostMessage", CallingConvention = CallingConvention.StdCall, ExactSpelling = false, PreserveSig = true, SetLastError = false)]
         public static extern int PostMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
         [DllImport("user32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall, EntryPoint = "SetWindowLong", ExactSpelling = false, PreserveSig = true, SetLastError = false)]

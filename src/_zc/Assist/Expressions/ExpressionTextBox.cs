@@ -128,7 +128,11 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                 if (!EscapeKeyHit)
                 {
                     string strNew = control.Text;
-                    if (string.Compare(strNew, mExpressionText) == 0) return;
+                    if (string.Compare(strNew, mExpressionText) == 0)
+                    {
+                        ShowImage = ShowExpressionText = false;
+                        return;
+                    }
                     strNew = strNew.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");
                     if (!IncludeNumber(strNew) && CheckIsValid(ref strNew))
                     {
@@ -141,6 +145,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                         {
                             var curText = control.DataContext as ExpressionTextBox;                          
                             control.Text = curText?.TextValue;
+                            ShowImage = ShowExpressionText = false;
                             return;
                         }
                         mExpressionText = mbConvertLock ? mExpressionText : null;
@@ -612,6 +617,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                                             success = true;
                                             j = n;
                                             i = n;
+                                            break;
                                         }
                                         else if (n == source.Length - 1)
                                         {

@@ -91,11 +91,11 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                     {
 
                         string sdll = System.Environment.SystemDirectory + "//shell32.dll";
-                        int[] large = new int[1] { 0 };
-                        int[] small = new int[1] { 0 };
+                        IntPtr[] large = new IntPtr[1] { IntPtr.Zero };
+                        IntPtr[] small = new IntPtr[1] { IntPtr.Zero };
                         uint value = Win32.ExtractIconEx(sdll, 0, large, small, 1);
-                        IntPtr largHIcon = new IntPtr(large[0]);
-                        IntPtr smallHIcon = new IntPtr(small[0]);
+                        IntPtr largHIcon = large[0];
+                        IntPtr smallHIcon = small[0];
                         Icon hIcon;
                         if (bSmallIcon)
                             hIcon = Icon.FromHandle(smallHIcon);

@@ -39,7 +39,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 var di = element.DataContext as DocumentItem;
                 if (null == di) return;
                 var recentFileListPath = EvnoTec.ZaldeLix.ApplicationServices.Utilities.getRegistryRootKey() + "\\Recent File List";
-                var appRegKey = Microsoft.Win32.Registry.CurrentUser?.OpenSubKey(recentFileListPath, true);
+                using var appRegKey = Microsoft.Win32.Registry.CurrentUser?.OpenSubKey(recentFileListPath, true);
                 if (null == appRegKey) return;
                 var filePinned = "FilePinned" + Convert.ToString(di.RegIndex);
                 var file = "File" + Convert.ToString(di.RegIndex);
@@ -364,7 +364,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
 
         public static void Init()
 				{
-					if (ComponentManager.ApplicationMenu.MenuWindow is System.Windows.Window appWeindow)
+					if (ComponentManager.ApplicationMenu?.MenuWindow is System.Windows.Window appWeindow)
 					{
 						appWeindow.Loaded += (s, e) =>
 						{
