@@ -16,7 +16,7 @@ using Document = EvnoTec.ZaldeLix.ApplicationServices.Document;
 
 namespace ZcWindows.Tests
 {
-    // The parts of issue 7 that load without WPF: the enum converter of the property palette, the hardware
+    // The parts that load without WPF: the enum converter of the property palette, the hardware
     // tuner's effect state, the sysvar monitor's nodes and sort, the section commands.
     public class ConvertersAndDataTests
     {
@@ -102,16 +102,6 @@ namespace ZcWindows.Tests
             Assert.Contains("_SECTIONPLANE _Type _Slice ", doc.SentCommands);
             Assert.Contains("_SectionRotate90 ", doc.SentCommands);
             CoreApp.DocumentManager.Close(doc);
-        }
-    }
-
-    internal static class StandardValuesExtensions
-    {
-        public static object[] Values(this TypeConverter.StandardValuesCollection values)
-        {
-            object[] result = new object[values.Count];
-            values.CopyTo(result, 0);
-            return result;
         }
     }
 }

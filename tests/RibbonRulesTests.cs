@@ -163,13 +163,13 @@ namespace ZcWindows.Tests
         public void SendStringToExecute_CancelPrefixAndWhereTheMacroGoes()
         {
             Document doc = NewActiveDocument();
-            IList<RibbonUpdataEngine.ExecutedCommand> engine = RibbonUpdataEngine.Instance().ExecutedCommands;
+            IList<RibbonUpdataEngine.ExecutedCommand> executed = RibbonUpdataEngine.Instance().ExecutedCommands;
 
             // not a menu macro, nothing to restore, not synchronous: straight to the document, with ^C^C in front
-            int run = engine.Count;
+            int run = executed.Count;
             RibbonUtil.SendStringToExecute("_LINE ", true, true, false, false, null, "ID_Line", RibbonItemHost.InRibbon, false, true);
             Assert.Equal("\u0003\u0003_LINE ", doc.SentCommands.Last());
-            Assert.Equal(run, engine.Count);
+            Assert.Equal(run, executed.Count);
 
             // a macro that cancels itself, a transparent command and a macro that starts with a cancel keep their text
             RibbonUtil.SendStringToExecute("^C^C_CIRCLE ", true, true, false, false, null, null, RibbonItemHost.InRibbon, false, true);
@@ -182,11 +182,11 @@ namespace ZcWindows.Tests
             // no cancel asked: as given
             RibbonUtil.SendStringToExecute("_MOVE ", true, false, false, false, null, null, RibbonItemHost.InRibbon, false, true);
             Assert.Equal("_MOVE ", doc.SentCommands.Last());
-            Assert.Equal(run, engine.Count);
+            Assert.Equal(run, executed.Count);
 
             // a menu macro goes through the engine, echo off turned into its "no echo" flag
             RibbonUtil.SendStringToExecute("_RibbonClose ", null, RibbonItemHost.Context, true);
-            RibbonUpdataEngine.ExecutedCommand last = engine.Last();
+            RibbonUpdataEngine.ExecutedCommand last = executed.Last();
             Assert.Equal("\u0003\u0003_RibbonClose ", last.Command);
             Assert.True(last.MenuMacro);
             Assert.False(last.NoEcho);
@@ -194,9 +194,9 @@ namespace ZcWindows.Tests
 
             // restoring the selection (a contextual tab's button) goes through the engine too
             RibbonUtil.SendStringToExecute("_ERASE ", false, false, true, false, null, null, RibbonItemHost.InRibbon, false, true);
-            Assert.Equal("_ERASE ", engine.Last().Command);
-            Assert.True(engine.Last().RestoreSelection);
-            Assert.True(engine.Last().NoEcho);
+            Assert.Equal("_ERASE ", executed.Last().Command);
+            Assert.True(executed.Last().RestoreSelection);
+            Assert.True(executed.Last().NoEcho);
         }
 
         [Fact]
@@ -248,9 +248,9 @@ namespace ZcWindows.Tests
             Assert.False(rules.BlockWithSolidOrSurfaceSelected(new DataItem(db.Add(new Solid3d()))));
             Assert.False(rules.BlockWithSolidOrSurfaceSelected(new DataItem(ObjectId.Null)));
             Assert.False(rules.BlockWithSolidOrSurfaceSelected("not a data item"));
-            ObjectId solidBlock = db.Add(new BlockReference(ObjectId.Null));
+            ObjectId blockReferenceId = db.Add(new BlockReference(ObjectId.Null));
             CoreApp.DocumentManager.MdiActiveDocument = null;
-            Assert.False(rules.BlockWithSolidOrSurfaceSelected(new DataItem(solidBlock)));
+            Assert.False(rules.BlockWithSolidOrSurfaceSelected(new DataItem(blockReferenceId)));
         }
     }
 }

@@ -7,7 +7,7 @@ using Zw = EvnoTec.Windows;
 
 namespace ZcWindows.Tests
 {
-    // How ResolveContent turns the elements of a customization file into ribbon items (job 3: a tab's panels
+    // How ResolveContent turns the elements of a customization file into ribbon items (a tab's panels
     // are loaded when it is activated). Only the element kinds that need no template from ZcControls.xaml
     // resolve without WPF: row panels and fold panels.
     public class RibbonStartTests

@@ -9,7 +9,7 @@ namespace EvnoTec.Windows
         private bool mShowText = true;
         private bool mShowImage = true;
         // kept as int so that the item loads without WPF; the property is the framework's Orientation
-        private int mOrientation = (int)0;
+        private int mOrientation = (int)Orientation.Horizontal;
 
         public RibbonItemSize Size { get { return mSize; } set { Set(ref mSize, value); } }
         public bool ShowText { get { return mShowText; } set { Set(ref mShowText, value); } }

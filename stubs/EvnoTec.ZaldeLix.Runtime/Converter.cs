@@ -40,7 +40,7 @@ namespace EvnoTec.ZaldeLix.Runtime
         public static string AngleToString(double value)
         {
             AngularUnitFormat format = CurrentFormat();
-            int precision = Math.Max(0, Math.Min(8, (int)SysVar("AUPREC", 0)));
+            int precision = Math.Max(0, Math.Min(8, SysVar("AUPREC", 0)));
             string fixedFormat = "F" + precision;
             double degrees = value * 180.0 / Math.PI;
             switch (format)
