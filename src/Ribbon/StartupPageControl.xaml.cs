@@ -13,13 +13,13 @@ namespace EvnoTec.ZaldeLix.Ribbon
         public void setSize(int width, int height)
         {
             System.Windows.Media.Matrix m = System.Windows.PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
-            double dpiY = m.M11;
-            if (dpiY > 0)
+            double dpiScale = m.M11;
+            if (dpiScale > 0)
             {
-                if (this.Width * dpiY != width || this.Height * dpiY != height )
+                if (this.Width * dpiScale != width || this.Height * dpiScale != height )
                 {
-                    this.Width = width / dpiY;
-                    this.Height = height / dpiY;
+                    this.Width = width / dpiScale;
+                    this.Height = height / dpiScale;
                 }
             }
 

@@ -421,8 +421,7 @@ namespace EvnoTec.ZaldeLix.Windows
                 {
 
                     // update the render transform
-                    var dragEltUpdatedCurrentStartPosition = 0.0;
-                    dragEltUpdatedCurrentStartPosition =
+                    var dragEltUpdatedCurrentStartPosition =
                         data.CurrentStartPosition + updatedMainDraggedEltCurrentStartPosition - data.OriginalStartPosition;
 
                     if (RenderTransformedElements.ContainsKey(data.tabItem))
@@ -489,10 +488,10 @@ namespace EvnoTec.ZaldeLix.Windows
             var tabDataToDrop = new List<TabItemData>();
             foreach (var draggedElt in DraggedElements)
             {
-                var tabDataToDel = draggedElt.DataContext as TabItemData;
-                if (tabDataToDel != null)
+                var tabData = draggedElt.DataContext as TabItemData;
+                if (tabData != null)
                 {
-                    tabDataToDrop.Add(tabDataToDel);
+                    tabDataToDrop.Add(tabData);
                 }
             }
 

@@ -694,8 +694,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
-                    bool bincreasedFromZeroTo1 = (Application.DocumentWindowCollection.Count == 1);
-                    bincreasedFromZeroTo1 = e.NewItems.OfType<DrawingDocumentWindow>().FirstOrDefault() != null && Application.DocumentWindowCollection.OfType<DrawingDocumentWindow>().Count() == 1;
+                    bool bincreasedFromZeroTo1 = e.NewItems.OfType<DrawingDocumentWindow>().FirstOrDefault() != null && Application.DocumentWindowCollection.OfType<DrawingDocumentWindow>().Count() == 1;
                     if (bincreasedFromZeroTo1)
                     {
                         PlaceDocumentSwitchControl();
@@ -715,8 +714,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         {
             PaletteSet paletteSet = (PaletteSet)sender;
             Size size = paletteSet.DeviceIndependentSize;
-            int uheight = (int)GetInstance().Height;
-            size.Height = uheight;
+            size.Height = (int)GetInstance().Height;
             paletteSet.DeviceIndependentSize = size;
         }
 
@@ -744,16 +742,14 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         private static void SetPaletteSize()
         {
             Size size = DocumentSwitchPaletteSet.DeviceIndependentSize;
-            int uheight = (int)GetInstance().Height;
-            size.Height = uheight;
+            size.Height = (int)GetInstance().Height;
             DocumentSwitchPaletteSet.DeviceIndependentSize = size;
         }
 
         private static void SetFloatingFramePaletteSize(PaletteSet paletteSet)
         {
             Size size = paletteSet.DeviceIndependentSize;
-            int uheight = (int)GetInstance().Height;
-            size.Height = uheight;
+            size.Height = (int)GetInstance().Height;
             paletteSet.DeviceIndependentSize = size;
         }
 

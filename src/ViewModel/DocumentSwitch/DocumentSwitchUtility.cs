@@ -102,7 +102,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                 PartialSpace = " ";
             }
 
-            var partialSpace = CalculateFormattedTextWidth(PartialSpace, weight);
+            var partialSpaceWidth = CalculateFormattedTextWidth(PartialSpace, weight);
             var suffixWidth = CalculateFormattedTextWidth(suffix + PartialSpace, weight);
 
             if (suffixWidth < maxWidth)
@@ -112,7 +112,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
 
             var dots = "...";
             var dotsWidth = CalculateFormattedTextWidth(dots, weight);
-            var myMaxWidth = maxWidth - (int)dotsWidth - (int)partialSpace - 16;
+            var myMaxWidth = maxWidth - (int)dotsWidth - (int)partialSpaceWidth - 16;
 
             var trunc1 = suffix.Length / 2;
             var trunc2 = trunc1;

@@ -87,7 +87,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
 
             try
             {
-                var isNewDbMod = Utils.GetDbmodFromDocument(doc) != (short)0;
+                var isNewDbMod = Utils.GetDbmodFromDocument(doc) != 0;
                 DrawingTabUpdateData updateData;
                 if (DocumentListDictionary.TryGetValue(windowData, out updateData))
                 {

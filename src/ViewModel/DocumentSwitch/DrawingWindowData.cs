@@ -299,7 +299,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             var Ticks = DateTime.Now.Ticks;
             var ts = Ticks - PrevTicks;
             PrevTicks = Ticks;
-            var DoubleClickTicks = (long)SystemInformation.DoubleClickTime * TimeSpan.TicksPerMillisecond * 2;
+            var DoubleClickTicks = SystemInformation.DoubleClickTime * TimeSpan.TicksPerMillisecond * 2;
             if (ts < DoubleClickTicks)
             {
                 return true;

@@ -472,7 +472,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       long cur = System.DateTime.Now.Ticks;
       long interval = cur - mPrevTicks;
       mPrevTicks = cur;
-      long thresHold = System.Windows.Forms.SystemInformation.DoubleClickTime * 10000 * 2;
+      long thresHold = System.Windows.Forms.SystemInformation.DoubleClickTime * System.TimeSpan.TicksPerMillisecond * 2;
       if (interval >= thresHold)
       {
         Utils.NewDocument();
@@ -646,7 +646,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       //Fix for 63128 : To avoid the crash caused by the attempt to create a new file tab programmatically.
       //This fix is to avoid the creation of the non-Drawing doc tab.
       var drawingDocWindow = createdWindow as DrawingDocumentWindow;
-      if (drawingDocWindow == null || (drawingDocWindow == null))
+      if (drawingDocWindow == null)
       {
         return;
       }
@@ -967,7 +967,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
       Document doc = windata.DocWindow.Document as Document;
       if (doc != null)
       {
-        bool isModified = (windata.IsModified = (Utils.GetDbmodFromDocument(doc) != 0));
+        windata.IsModified = Utils.GetDbmodFromDocument(doc) != 0;
 
         // get the related doc window and update the tab ui status of edited or not
         UpdateHelper.UpdateDocumentTabState(doc);

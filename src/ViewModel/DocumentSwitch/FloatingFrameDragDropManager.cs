@@ -74,11 +74,11 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
 
             //从TabControl中拖出去或者从一个switchControl拖到另一个switchControl里都会执行，还原
             IEnumerable<DocumentSwitchControl> docSwitchCtrls = DocumentSwitchServices.GetDocumentSwitchControlList();
-            foreach (var doc in docSwitchCtrls)
+            foreach (var docSwitchCtrl in docSwitchCtrls)
             {
-                if (doc != null && !doc.IsMouseEnterFiletabs && doc != SwitchControl)
+                if (docSwitchCtrl != null && !docSwitchCtrl.IsMouseEnterFiletabs && docSwitchCtrl != SwitchControl)
                 {
-                    MouseLeaveFiletabs(doc);
+                    MouseLeaveFiletabs(docSwitchCtrl);
                     ResetFloatingFrameTransparence(parentFrameHwnd);
                 }
             }
@@ -190,8 +190,8 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
             else
             {
-                using Bitmap bitmap2 = Image.FromHbitmap(bitmap);
-                ImageBrush background = new ImageBrush(BitmapToBitmapImage(bitmap2))
+                using Bitmap snapshotBitmap = Image.FromHbitmap(bitmap);
+                ImageBrush background = new ImageBrush(BitmapToBitmapImage(snapshotBitmap))
                 {
                     TileMode = TileMode.Tile
                 };
@@ -541,11 +541,11 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                 //计算child右下角相对HeaderPanel的坐标
                 Point pt = child.TranslatePoint(new Point(child.ActualWidth, child.ActualHeight), HeaderPanel);
                 //转换为屏幕坐标
-                Point pt1 = HeaderPanel.PointToScreen(pt);
+                Point screenPoint = HeaderPanel.PointToScreen(pt);
                 //只按顺序放入不小于上一个值的坐标
-                if (tabTailList.Count <= 0 || !(tabTailList.Last() > pt1.X))
+                if (tabTailList.Count <= 0 || !(tabTailList.Last() > screenPoint.X))
                 {
-                    tabTailList.Add(pt1.X);
+                    tabTailList.Add(screenPoint.X);
                 }
             }
             return tabTailList;
@@ -563,12 +563,12 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             if (docSwitchCtrl == null || !docSwitchCtrl.IsVisible || docSwitchCtrl.RenderTransform == null) { return Rect.Empty; }
             Rect rect = docSwitchCtrl.RenderTransform.TransformBounds(new Rect(docSwitchCtrl.RenderSize));
             //控件左上角在屏幕坐标系中的坐标
-            Point point1 = docSwitchCtrl.PointToScreen(rect.TopLeft);
+            Point topLeftPoint = docSwitchCtrl.PointToScreen(rect.TopLeft);
             //控件右下角在屏幕坐标系中的坐标
-            Point point2 = docSwitchCtrl.PointToScreen(rect.BottomRight);
+            Point bottomRightPoint = docSwitchCtrl.PointToScreen(rect.BottomRight);
             double borderHeight = rect.Height;
-            Point topLeft = new Point(point1.X, point1.Y - 0.3 * borderHeight);
-            Point bottomRight = new Point(point2.X, point2.Y + 0.3 * borderHeight);
+            Point topLeft = new Point(topLeftPoint.X, topLeftPoint.Y - 0.3 * borderHeight);
+            Point bottomRight = new Point(bottomRightPoint.X, bottomRightPoint.Y + 0.3 * borderHeight);
             return new Rect(topLeft, bottomRight);
         }
 

@@ -116,7 +116,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             int num = Items.IndexOf(item);
             if (num >= 0)
             {
-                (Util.FindVisualChild<VirtualizingPanel>(this, null) as VirtualizingPanel)?.BringIndexIntoViewPublic(num);
+                Util.FindVisualChild<VirtualizingPanel>(this, null)?.BringIndexIntoViewPublic(num);
                 (ItemContainerGenerator.ContainerFromIndex(num) as UIElement)?.Focus();
             }
         }

@@ -25,21 +25,21 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
 
         private static Dictionary<Theme, SolidColorBrush?> ToDictionary(params (Theme, uint)[] value)
         {
-            return value.ToDictionary<(Theme, uint), Theme, SolidColorBrush?>(static i => i.Item1, static theme =>
+            return value.ToDictionary<(Theme, uint), Theme, SolidColorBrush?>(static entry => entry.Item1, static entry =>
             {
-                switch (theme.Item2)
+                switch (entry.Item2)
                 {
                     case 0:
                         return null;
                     case Transparent:
                         return Brushes.Transparent;
                     default:
-                        var b = BitConverter.GetBytes(theme.Item2);
-                        if (b[3] == 0)
+                        var bytes = BitConverter.GetBytes(entry.Item2);
+                        if (bytes[3] == 0)
                         {
-                            b[3] = 255;
+                            bytes[3] = 255;
                         }
-                        return SolidColorBrushConverter.Convert(Color.FromArgb(b[3], b[2], b[1], b[0]));
+                        return SolidColorBrushConverter.Convert(Color.FromArgb(bytes[3], bytes[2], bytes[1], bytes[0]));
                 }
             });
         }
@@ -175,28 +175,27 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
             private static bool? Current(Args a)
             {
-                object? e = (a.Values[0] as FrameworkElement)?.DataContext;
-                if (!CurrentProperty.PropertyType.IsInstanceOfType(e))
+                object? dataContext = (a.Values[0] as FrameworkElement)?.DataContext;
+                if (!CurrentProperty.PropertyType.IsInstanceOfType(dataContext))
                 {
                     return null;
                 }
-                return e == a.Values[1];
+                return dataContext == a.Values[1];
             }
             private sealed class ThemeItem : Item
             {
-                public ThemeItem(Theme e) : base(new object[] { nameof(PaletteSettings.CurrentTheme) })
+                public ThemeItem(Theme themeFlags) : base(new object[] { nameof(PaletteSettings.CurrentTheme) })
                 {
                     Source = ThemeManager.PaletteSettings;
-                    ConverterParameter = e;
+                    ConverterParameter = themeFlags;
                     Convert = static a =>
                     {
                         if (a.Values[a.Index] is PaletteTheme theme)
                         {
-                            a.Result = (Theme)((theme.IsDark ? Theme.Dark : Theme.Light) | (Theme)((Binding)a.Self.Bindings[a.Index]).ConverterParameter!);
+                            a.Result = (theme.IsDark ? Theme.Dark : Theme.Light) | (Theme)((Binding)a.Self.Bindings[a.Index]).ConverterParameter!;
                         }
                         else
                         {
-                            a.Result = DependencyProperty.UnsetValue;
                             a.Result = Action.ReturnNoFinal;
                         }
                     };
@@ -206,31 +205,31 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             private static DependencyProperty CurrentProperty { get; }
             private static MultiBinding CreateBorderBinding()
             {
-                var i = new ThemeItem(Theme.Item | Theme.Border);
-                var e = new AncestorItem<SwitchItemsControl>(ItemsControl.HasItemsProperty)
+                var themeItem = new ThemeItem(Theme.Item | Theme.Border);
+                var hasItemsItem = new AncestorItem<SwitchItemsControl>(ItemsControl.HasItemsProperty)
                 {
                     Convert = static a =>
                     {
-                        object v = a.Values[a.Index];
-                        object? b = default;
-                        var r = true;
-                        if (v is false)
+                        object value = a.Values[a.Index];
+                        object? brush = default;
+                        var unset = true;
+                        if (value is false)
                         {
-                            v = a.Result;
-                            if (v is Theme t)
+                            value = a.Result;
+                            if (value is Theme t)
                             {
-                                b = GetBrush(t);
-                                r = false;
+                                brush = GetBrush(t);
+                                unset = false;
                             }
                         }
-                        if (r)
+                        if (unset)
                         {
-                            b = DependencyProperty.UnsetValue;
+                            brush = DependencyProperty.UnsetValue;
                         }
-                        a.Result = b;
+                        a.Result = brush;
                     }
                 };
-                return new DelegateMultiBinding(default) { i, e };
+                return new DelegateMultiBinding(default) { themeItem, hasItemsItem };
             }
             private static void FileTabsDataBackgroundBindingConvert(Args args)
             {
@@ -246,24 +245,24 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                     {
                         theme |= Theme.Current;
                     }
-                    if (args.Values[0] is not SwitchContentControl e)
+                    if (args.Values[0] is not SwitchContentControl container)
                     {
                         return;
                     }
-                    if (ItemsControl.ItemsControlFromItemContainer(e) is not SwitchItemsControl pc)
+                    if (ItemsControl.ItemsControlFromItemContainer(container) is not SwitchItemsControl itemsControl)
                     {
                         return;
                     }
-                    theme |= (pc.IsHorizontal ? Theme.Horizontal : Theme.Vertical);
-                    Theme co;
+                    theme |= (itemsControl.IsHorizontal ? Theme.Horizontal : Theme.Vertical);
+                    Theme borderTheme;
                     if (theme.HasFlag(Theme.Menu))
                     {
                         theme &= ~Theme.Dragging;
-                        co = Theme.None;
+                        borderTheme = Theme.None;
                     }
                     else
                     {
-                        co = theme & (Theme.Dark | Theme.Light | Theme.Current | Theme.Dragging) | Theme.Item | Theme.Border;
+                        borderTheme = theme & (Theme.Dark | Theme.Light | Theme.Current | Theme.Dragging) | Theme.Item | Theme.Border;
                     }
                     if (theme.HasFlag(Theme.Dragging))
                     {
@@ -274,32 +273,32 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                         theme &= ~Theme.MouseOver;
                     }
                     args.Result = GetBrush(theme);
-                    if (co != 0)
+                    if (borderTheme != 0)
                     {
-                        if (co.HasFlag(Theme.Dragging))
+                        if (borderTheme.HasFlag(Theme.Dragging))
                         {
-                            co &= ~Theme.Dragging;
-                            co |= Theme.Current;
+                            borderTheme &= ~Theme.Dragging;
+                            borderTheme |= Theme.Current;
                         }
-                        if (pc.ItemContainerGenerator.IndexFromContainer(e) == 0)
+                        if (itemsControl.ItemContainerGenerator.IndexFromContainer(container) == 0)
                         {
-                            (pc.Template.FindName(LeadingSeparator, pc) as Path)?.SetCurrentValue(Shape.StrokeProperty, GetBrush(co));
+                            (itemsControl.Template.FindName(LeadingSeparator, itemsControl) as Path)?.SetCurrentValue(Shape.StrokeProperty, GetBrush(borderTheme));
                         }
-                        if (!co.HasFlag(Theme.Current) && (pc.ItemContainerGenerator.IndexFromContainer(e) + 1) is var i && i < pc.Items.Count)
+                        if (!borderTheme.HasFlag(Theme.Current) && (itemsControl.ItemContainerGenerator.IndexFromContainer(container) + 1) is var nextIndex && nextIndex < itemsControl.Items.Count)
                         {
-                            if (pc.Items[i] is TabItemData d && ReferenceEquals(d, args.Values[1]))
+                            if (itemsControl.Items[nextIndex] is TabItemData nextItem && ReferenceEquals(nextItem, args.Values[1]))
                             {
-                                co |= Theme.Current;
+                                borderTheme |= Theme.Current;
                             }
                         }
-                        e.BorderBrush = GetBrush(co);
+                        container.BorderBrush = GetBrush(borderTheme);
                     }
                 }
             }
             private static MultiBinding CreateFileTabsDataBackgroundBinding()
             {
-                var e = new ThemeItem(Theme.Background);
-                var i = new SelfItem(SwitchContentControl.IsEffectMouseOverProperty)
+                var themeItem = new ThemeItem(Theme.Background);
+                var mouseOverItem = new SelfItem(SwitchContentControl.IsEffectMouseOverProperty)
                 {
                     Convert = static args =>
                     {
@@ -310,7 +309,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                         }
                     }
                 };
-                var I = new Item(TabItemData.IsSelectedProperty)
+                var selectedItem = new Item(TabItemData.IsSelectedProperty)
                 {
                     Convert = static args =>
                     {
@@ -321,22 +320,22 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                         }
                     }
                 };
-                return new Type<T>(FileTabsDataBackgroundBindingConvert) { e, i, I };
+                return new Type<T>(FileTabsDataBackgroundBindingConvert) { themeItem, mouseOverItem, selectedItem };
             }
             private static void CloseBindingConvert(Args args)
             {
-                if (Util.FindVisualParent<SwitchItemsControl>(args.Values[0])?.IsHorizontal is not { } b)
+                if (Util.FindVisualParent<SwitchItemsControl>(args.Values[0])?.IsHorizontal is not { } isHorizontal)
                 {
                     return;
                 }
-                if (b)
+                if (isHorizontal)
                 {
-                    var e = args.Values[3];
-                    if (e is not bool)
+                    var canClose = args.Values[3];
+                    if (canClose is not bool)
                     {
                         return;
                     }
-                    if ((bool)e)
+                    if ((bool)canClose)
                     {
                         var current = Current(args);
                         if (current is not { })
@@ -371,9 +370,9 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
             private static MultiBinding CreateCloseBinding()
             {
-                var a = new AncestorItem<SwitchContentControl>(UIElement.IsMouseOverProperty);
-                var i = new Item(WindowData.CanCloseProperty);
-                return new Type<T>(CloseBindingConvert) { a, i };
+                var mouseOverItem = new AncestorItem<SwitchContentControl>(UIElement.IsMouseOverProperty);
+                var canCloseItem = new Item(WindowData.CanCloseProperty);
+                return new Type<T>(CloseBindingConvert) { mouseOverItem, canCloseItem };
             }
             #endregion
             private static void BackgroundBindingConvert(Args args)
@@ -392,33 +391,33 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                 {
                     theme |= Theme.Current;
                 }
-                if (args.Values[0] is not SwitchContentControl e)
+                if (args.Values[0] is not SwitchContentControl container)
                 {
                     return;
                 }
-                if (ItemsControl.ItemsControlFromItemContainer(e) is not SwitchItemsControl pc)
+                if (ItemsControl.ItemsControlFromItemContainer(container) is not SwitchItemsControl itemsControl)
                 {
                     return;
                 }
-                theme |= (pc.IsHorizontal ? Theme.Horizontal : Theme.Vertical);
+                theme |= (itemsControl.IsHorizontal ? Theme.Horizontal : Theme.Vertical);
                 if (args.Values[8] is not bool t)
                 {
                     return;
                 }
-                Theme d;
+                Theme borderTheme;
                 if (theme.HasFlag(Theme.Menu))
                 {
                     theme &= ~(Theme.Dragging | Theme.Editing);
-                    d = Theme.None;
+                    borderTheme = Theme.None;
                 }
                 else
                 {
-                    d = theme & (Theme.Dark | Theme.Light | Theme.Current | Theme.Selected) | Theme.Item | Theme.Border;
+                    borderTheme = theme & (Theme.Dark | Theme.Light | Theme.Current | Theme.Selected) | Theme.Item | Theme.Border;
                 }
                 if (!t && !theme.HasFlag(Theme.ControlKey) && theme.HasFlag(Theme.Current | Theme.Selected))
                 {
                     theme &= ~Theme.Selected;
-                    d &= ~Theme.Selected;
+                    borderTheme &= ~Theme.Selected;
                 }
                 if ((theme & (Theme.Dragging | Theme.Editing)) != 0)
                 {
@@ -433,50 +432,50 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                     theme &= ~Theme.ControlKey;
                 }
                 args.Result = GetBrush(theme);
-                if (d == 0)
+                if (borderTheme == 0)
                 {
                     return;
                 }
-                if (d.HasFlag(Theme.Selected))
+                if (borderTheme.HasFlag(Theme.Selected))
                 {
-                    d &= ~(Theme.Selected | Theme.Current);
+                    borderTheme &= ~(Theme.Selected | Theme.Current);
                 }
-                if (pc.ItemContainerGenerator.IndexFromContainer(e) == 0 && pc.Template.FindName(LeadingSeparator, pc) is Path l)
+                if (itemsControl.ItemContainerGenerator.IndexFromContainer(container) == 0 && itemsControl.Template.FindName(LeadingSeparator, itemsControl) is Path separator)
                 {
-                    l.Stroke = GetBrush(d);
+                    separator.Stroke = GetBrush(borderTheme);
                 }
-                var f = false;
-                if (!d.HasFlag(Theme.Current))
+                var markCurrent = false;
+                if (!borderTheme.HasFlag(Theme.Current))
                 {
-                    var j = pc.ItemContainerGenerator.IndexFromContainer(e) + 1;
-                    if (j < pc.Items.Count)
+                    var nextIndex = itemsControl.ItemContainerGenerator.IndexFromContainer(container) + 1;
+                    if (nextIndex < itemsControl.Items.Count)
                     {
-                        if (pc.Items[j] is TabItemData g && ReferenceEquals(g, args.Values[1]))
+                        if (itemsControl.Items[nextIndex] is TabItemData nextItem && ReferenceEquals(nextItem, args.Values[1]))
                         {
-                            if (!g.IsSelected)
+                            if (!nextItem.IsSelected)
                             {
-                                f = true;
+                                markCurrent = true;
                             }
                             else if (!t)
                             {
                                 if (args.Values[4] is not bool r || !r)
                                 {
-                                    f = true;
+                                    markCurrent = true;
                                 }
                             }
                         }
                     }
                 }
-                if (f)
+                if (markCurrent)
                 {
-                    d |= Theme.Current;
+                    borderTheme |= Theme.Current;
                 }
-                e.BorderBrush = GetBrush(d);
+                container.BorderBrush = GetBrush(borderTheme);
             }
             private static MultiBinding CreateBackgroundBinding()
             {
-                var e = new ThemeItem(Theme.Background);
-                var i = new SelfItem(SwitchContentControl.IsEffectMouseOverProperty)
+                var themeItem = new ThemeItem(Theme.Background);
+                var mouseOverItem = new SelfItem(SwitchContentControl.IsEffectMouseOverProperty)
                 {
                     Convert = static args =>
                     {
@@ -487,7 +486,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                         }
                     }
                 };
-                var I = new Item(TabItemData.IsSelectedProperty)
+                var selectedItem = new Item(TabItemData.IsSelectedProperty)
                 {
                     Convert = static args =>
                     {
@@ -498,8 +497,8 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                         }
                     }
                 };
-                var S = new AncestorItem<SwitchItemsControl>(FrameworkElement.DataContextProperty, CurrentProperty, TabItemData.IsSelectedProperty);
-                return new Type<T>(BackgroundBindingConvert) { e, i, I, S };
+                var currentSelectedItem = new AncestorItem<SwitchItemsControl>(FrameworkElement.DataContextProperty, CurrentProperty, TabItemData.IsSelectedProperty);
+                return new Type<T>(BackgroundBindingConvert) { themeItem, mouseOverItem, selectedItem, currentSelectedItem };
             }
             #region Background Binding
             public static MultiBinding BackgroundBinding { get; }

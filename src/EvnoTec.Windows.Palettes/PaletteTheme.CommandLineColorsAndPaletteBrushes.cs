@@ -3,7 +3,7 @@ namespace EvnoTec.Windows.Palettes
     public partial class PaletteTheme : Windows.Themes.ThemeBase
     {
         #region 新增DIC节点
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlPressedButtonPanelBackgroundColor1
         {
             get
@@ -15,7 +15,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlPressedButtonPanelBackgroundColor1");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlPressedButtonPanelBackgroundColor2
         {
             get
@@ -27,7 +27,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlPressedButtonPanelBackgroundColor2");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlCheckedButtonBorderColor
         {
             get
@@ -39,7 +39,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlCheckedButtonBorderColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlCheckedButtonPanelBackgroundColor1
         {
             get
@@ -51,7 +51,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlCheckedButtonPanelBackgroundColor1");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlCheckedButtonPanelBackgroundColor2
         {
             get
@@ -63,7 +63,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlCheckedButtonPanelBackgroundColor2");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlDisabledArrowColor
         {
             get
@@ -75,7 +75,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlDisabledArrowColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlDisabledForegroundColor
         {
             get
@@ -87,7 +87,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlDisabledForegroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlListBoxItemBorderColor
         {
             get
@@ -99,7 +99,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlListBoxItemBorderColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlListBoxItemBackgroundColor1
         {
             get
@@ -111,7 +111,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlListBoxItemBackgroundColor1");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlListBoxItemBackgroundColor2
         {
             get
@@ -123,7 +123,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlListBoxItemBackgroundColor2");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlPressedListBoxItemBorderColor
         {
             get
@@ -135,7 +135,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlPressedListBoxItemBorderColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlPressedListBoxItemBackgroundColor1
         {
             get
@@ -147,7 +147,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlPressedListBoxItemBackgroundColor1");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlPressedListBoxItemBackgroundColor2
         {
             get
@@ -159,7 +159,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlPressedListBoxItemBackgroundColor2");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlSelectListBoxItemBorderColor
         {
             get
@@ -171,7 +171,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlSelectListBoxItemBorderColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlSelectListBoxItemBackgroundColor1
         {
             get
@@ -183,7 +183,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlSelectListBoxItemBackgroundColor1");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ColorControlSelectListBoxItemBackgroundColor2
         {
             get
@@ -195,7 +195,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ColorControlSelectListBoxItemBackgroundColor2");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineSuggestionListExpandedBackgroundColor
         {
             get
@@ -207,7 +207,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineSuggestionListExpandedBackgroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineCommandOptionsTextHighlightedColor
         {
             get
@@ -219,7 +219,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineCommandOptionsTextHighlightedColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHistoryBackgroundColor
         {
             get
@@ -231,7 +231,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHistoryBackgroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintBackgroundColor
         {
             get
@@ -243,7 +243,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintBackgroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintBorderColor
         {
             get
@@ -255,7 +255,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintBorderColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintTextColor
         {
             get
@@ -267,7 +267,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintTextColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintSelectBackgroundColor
         {
             get
@@ -279,7 +279,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintSelectBackgroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintSelectBorderColor
         {
             get
@@ -291,7 +291,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintSelectBorderColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintSelectTextColor
         {
             get
@@ -303,7 +303,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintSelectTextColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintHeaderBackgroundColor
         {
             get
@@ -315,7 +315,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintHeaderBackgroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintHeaderTextColor
         {
             get
@@ -327,7 +327,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineHintHeaderTextColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHintScrollBarThumbColor
         {
             get
@@ -340,7 +340,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineTitlePathColor
         {
             get
@@ -353,7 +353,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineInputAreaBorderColor
         {
             get
@@ -366,7 +366,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineDefaultTextForegroundColor
         {
             get
@@ -379,7 +379,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineButtonBorderRolloverColor
         {
             get
@@ -393,7 +393,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineButtonBackgroundRolloverColor
         {
             get
@@ -407,7 +407,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineButtonBorderPressedColor
         {
             get
@@ -421,7 +421,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineButtonBackgroundPressedColor
         {
             get
@@ -434,7 +434,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineBackgroundColor1
         {
             get
@@ -448,7 +448,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineBackgroundColor2
         {
             get
@@ -461,7 +461,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineHistoryBorderColor
         {
             get
@@ -475,7 +475,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineBackgroundBorderColor
         {
             get
@@ -488,7 +488,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineButtonPathFillColor
         {
             get
@@ -502,7 +502,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineImageButtonBackgroundRolloverColor1
         {
             get
@@ -516,7 +516,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineImageButtonBackgroundRolloverColor2
         {
             get
@@ -530,7 +530,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineImageButtonBackgroundRolloverColor3
         {
             get
@@ -544,7 +544,7 @@ namespace EvnoTec.Windows.Palettes
         }
 
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineImageButtonBackgroundRolloverColor4
         {
             get
@@ -557,7 +557,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color CommandLineImageButtonBorderRolloverColor
         {
             get
@@ -569,7 +569,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "CommandLineImageButtonBorderRolloverColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ToolbarBackgroundColor
         {
             get
@@ -581,7 +581,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ToolbarBackgroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ToolbarBorderColor
         {
             get
@@ -593,7 +593,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ToolbarBorderColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ToolbarGripBackgroundColor
         {
             get
@@ -605,7 +605,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ToolbarGripBackgroundColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ToolbarGripDarkDotColor
         {
             get
@@ -617,7 +617,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ToolbarGripDarkDotColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ToolbarGripLightDotColor
         {
             get
@@ -629,7 +629,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ToolbarGripLightDotColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ToolbarRolloverBorderColor
         {
             get
@@ -642,7 +642,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Color ToolbarCloseButtonColor
         {
             get
@@ -654,7 +654,7 @@ namespace EvnoTec.Windows.Palettes
                 this.SetColorToDic(value, "ToolbarCloseButtonColor");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ActiveTextBrush
         {
             get
@@ -666,7 +666,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ActiveTextBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush InactiveTextBrush
         {
             get
@@ -678,7 +678,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "InactiveTextBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ContainerBackgroundBrush
         {
             get
@@ -691,7 +691,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ContainerBorderBrush
         {
             get
@@ -704,7 +704,7 @@ namespace EvnoTec.Windows.Palettes
             }
         }
 
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ContainerHighlightBrush
         {
             get
@@ -716,7 +716,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ContainerHighlightBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ActivityIndicatorBrush
         {
             get
@@ -728,7 +728,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ActivityIndicatorBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush TabBackgroundBrush
         {
             get
@@ -740,7 +740,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "TabBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush TabBorderBrush
         {
             get
@@ -752,7 +752,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "TabBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush TabHighlightBrush
         {
             get
@@ -764,7 +764,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "TabHighlightBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ActiveTabBrush
         {
             get
@@ -776,7 +776,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ActiveTabBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush InactiveSearchBrush
         {
             get
@@ -788,7 +788,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "InactiveSearchBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SearchTextPlaceholderBrush
         {
             get
@@ -800,7 +800,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SearchTextPlaceholderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush PaletteTreeOrListBackgroundBrush
         {
             get
@@ -812,7 +812,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "PaletteTreeOrListBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuItemHoverBackgroundBrush
         {
             get
@@ -824,7 +824,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuItemHoverBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuItemHoverBorderBrush
         {
             get
@@ -836,7 +836,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuItemHoverBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuTextBrush
         {
             get
@@ -848,7 +848,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuTextBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuBackgroundBrush
         {
             get
@@ -860,7 +860,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuInnerBorderBrush
         {
             get
@@ -872,7 +872,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuInnerBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuOuterBorderBrush
         {
             get
@@ -884,7 +884,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuOuterBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuCheckMarkBrush
         {
             get
@@ -896,7 +896,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuCheckMarkBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush MenuSeparatorBrush
         {
             get
@@ -908,7 +908,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "MenuSeparatorBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ScrollBarThumbBrush
         {
             get
@@ -920,7 +920,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ScrollBarThumbBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonBorderBrush
         {
             get
@@ -932,7 +932,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonBackgroundBrush
         {
             get
@@ -944,7 +944,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonDisabledBorderBrush
         {
             get
@@ -956,7 +956,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonDisabledBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonDisabledBackgroundBrush
         {
             get
@@ -968,7 +968,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonDisabledBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonHoverBorderBrush
         {
             get
@@ -980,7 +980,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonHoverBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonHoverHighlightBrush
         {
             get
@@ -992,7 +992,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonHoverHighlightBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonHoverBackgroundBrush
         {
             get
@@ -1004,7 +1004,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonHoverBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonClickBorderBrush
         {
             get
@@ -1016,7 +1016,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonClickBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonClickHighlightBrush
         {
             get
@@ -1028,7 +1028,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonClickHighlightBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonClickBackgroundBrush
         {
             get
@@ -1040,7 +1040,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonClickBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonToggledBorderBrush
         {
             get
@@ -1052,7 +1052,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonToggledBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonToggledBackgroundBrush
         {
             get
@@ -1064,7 +1064,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonToggledBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonToggledHoverBorderBrush
         {
             get
@@ -1076,7 +1076,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonToggledHoverBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonToggledHoverBackgroundBrush
         {
             get
@@ -1088,7 +1088,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonToggledHoverBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonToggledDisabledBorderBrush
         {
             get
@@ -1100,7 +1100,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonToggledDisabledBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush SquareButtonToggledDisabledBackgroundBrush
         {
             get
@@ -1112,7 +1112,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "SquareButtonToggledDisabledBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxBackgroundBrush
         {
             get
@@ -1124,7 +1124,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxBorderBrush
         {
             get
@@ -1136,7 +1136,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxBorderBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxActiveBackgroundBrush
         {
             get
@@ -1148,7 +1148,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxActiveBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxArrowBrush
         {
             get
@@ -1160,7 +1160,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxArrowBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxArrowShadowBrush
         {
             get
@@ -1172,7 +1172,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxArrowShadowBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxHoverTextBrush
         {
             get
@@ -1184,7 +1184,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxHoverTextBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxTextBrush
         {
             get
@@ -1196,7 +1196,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxTextBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxSelectTextBrush
         {
             get
@@ -1208,7 +1208,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxSelectTextBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxDisabledTextBrush
         {
             get
@@ -1220,7 +1220,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxDisabledTextBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxHoverBackgroundBrush
         {
             get
@@ -1232,7 +1232,7 @@ namespace EvnoTec.Windows.Palettes
                 SetBrushToDic(value, "ComboBoxHoverBackgroundBrush");
             }
         }
-        [System.ComponentModel.DefaultValue((string)null)]
+        [System.ComponentModel.DefaultValue(null)]
         public System.Windows.Media.Brush ComboBoxHoverBorderBrush
         {
             get
