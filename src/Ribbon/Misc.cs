@@ -39,24 +39,24 @@ namespace EvnoTec.ZaldeLix.Ribbon
 				{
 					return 0;
 				}
-				using RegistryKey regKey_Key = currentUser.OpenSubKey(subKey);
+				using RegistryKey profilesKey = currentUser.OpenSubKey(subKey);
 				string sProfileName = "Default";
-				string text = Convert.ToString(RibbonUtil.GetSysVar("CPROFILE"));
-				if (!string.IsNullOrEmpty(text))
+				string currentProfile = Convert.ToString(RibbonUtil.GetSysVar("CPROFILE"));
+				if (!string.IsNullOrEmpty(currentProfile))
 				{
-					sProfileName = text;
+					sProfileName = currentProfile;
 				}
-				string subKey2 = subKey + "\\" + sProfileName + "\\Config";
-				using RegistryKey regKey_Config = currentUser.OpenSubKey(subKey2);
+				string configSubKey = subKey + "\\" + sProfileName + "\\Config";
+				using RegistryKey regKey_Config = currentUser.OpenSubKey(configSubKey);
 				if (regKey_Config == null)
 				{
 					return 0;
 				}
-				object obj = regKey_Config.GetValue(sID);
+				object value = regKey_Config.GetValue(sID);
 				int result = 0;
-				if (obj != null)
+				if (value != null)
 				{
-					result = Convert.ToInt32(obj);
+					result = Convert.ToInt32(value);
 				}
 				return result;
 			}
@@ -134,24 +134,23 @@ namespace EvnoTec.ZaldeLix.Ribbon
 			{
 				return;
 			}
-			string text = sMacro;
-			if (bCancelCurrentCmd && text[0] != '\'' && text[0] != '*' && text[0] != '\u0003')
+			string macro = sMacro;
+			if (bCancelCurrentCmd && macro[0] != '\'' && macro[0] != '*' && macro[0] != '\u0003')
 			{
-				int num = sMacro.IndexOf("^C");
-				if (num < 0)
+				if (sMacro.IndexOf("^C") < 0)
 				{
-					text = string.Format("{0}{1}{2}", Convert.ToChar(3), Convert.ToChar(3), text);
+					macro = string.Format("{0}{1}{2}", Convert.ToChar(3), Convert.ToChar(3), macro);
 				}
 			}
 			try
 			{
 				if (!bMenuMacro && !bRestoreSelection && !bSynchronous)
 				{
-					mdiActiveDocument.SendStringToExecute(text, false, false, echoCommand);
+					mdiActiveDocument.SendStringToExecute(macro, false, false, echoCommand);
 				}
 				else
 				{
-					RibbonUpdataEngine.Instance().ExecuteCommand(text, bRestoreSelection, bMenuMacro, !echoCommand, bSynchronous);
+					RibbonUpdataEngine.Instance().ExecuteCommand(macro, bRestoreSelection, bMenuMacro, !echoCommand, bSynchronous);
 				}
 			}
 			catch (EvnoTec.ZaldeLix.Runtime.Exception)
@@ -246,57 +245,57 @@ namespace EvnoTec.ZaldeLix.Ribbon
 			{
 				return null;
 			}
-			EvnoTec.ZaldeLix.Customization.RibbonItem ribbonItem = null;
+			EvnoTec.ZaldeLix.Customization.RibbonItem dbRibbonItem = null;
 			if (QuickAccessToolbarService.IsDefaultItem(ribbonitem.Id))
 			{
 				if (ribbonitem is RibbonCombo)
 				{
-					ribbonItem = RibbonUtil.CreateDbRibbonControl(parent, ribbonitem as RibbonCombo);
+					dbRibbonItem = RibbonUtil.CreateDbRibbonControl(parent, ribbonitem as RibbonCombo);
 				}
 				else
 				{
-					ribbonItem = new EvnoTec.ZaldeLix.Customization.QuickAccessToolbarStandardItem(parent);
+					dbRibbonItem = new EvnoTec.ZaldeLix.Customization.QuickAccessToolbarStandardItem(parent);
 				}
-				if (ribbonItem != null)
+				if (dbRibbonItem != null)
 				{
-					ribbonItem.Id = ribbonitem.Id;
+					dbRibbonItem.Id = ribbonitem.Id;
 				}
-				return ribbonItem;
+				return dbRibbonItem;
 			}
 			if (ribbonitem is RibbonSeparator)
 			{
-				ribbonItem = new EvnoTec.ZaldeLix.Customization.RibbonSeparator(parent);
-				(ribbonItem as EvnoTec.ZaldeLix.Customization.RibbonSeparator).SeparatorStyle = ((ribbonitem as RibbonSeparator).SeparatorStyle == RibbonSeparatorStyle.Line) ? EvnoTec.ZaldeLix.Customization.RibbonSeparatorStyle.Line : EvnoTec.ZaldeLix.Customization.RibbonSeparatorStyle.Space;
+				dbRibbonItem = new EvnoTec.ZaldeLix.Customization.RibbonSeparator(parent);
+				(dbRibbonItem as EvnoTec.ZaldeLix.Customization.RibbonSeparator).SeparatorStyle = ((ribbonitem as RibbonSeparator).SeparatorStyle == RibbonSeparatorStyle.Line) ? EvnoTec.ZaldeLix.Customization.RibbonSeparatorStyle.Line : EvnoTec.ZaldeLix.Customization.RibbonSeparatorStyle.Space;
 			}
 			else if (ribbonitem is RibbonDataBoundDropDown)
 			{
-				ribbonItem = RibbonUtil.CreateDbDataBoundDropDown(parent, ribbonitem as RibbonDataBoundDropDown);
+				dbRibbonItem = RibbonUtil.CreateDbDataBoundDropDown(parent, ribbonitem as RibbonDataBoundDropDown);
 			}
 			else if (ribbonitem is RibbonSplitButton)
 			{
-				ribbonItem = RibbonUtil.CreateDbSplitButton(parent, ribbonitem as RibbonSplitButton);
+				dbRibbonItem = RibbonUtil.CreateDbSplitButton(parent, ribbonitem as RibbonSplitButton);
 			}
 			else if (ribbonitem is RibbonCommandButton)
 			{
-				ribbonItem = RibbonUtil.CreateDbCommandButton(parent, ribbonitem as RibbonCommandButton);
+				dbRibbonItem = RibbonUtil.CreateDbCommandButton(parent, ribbonitem as RibbonCommandButton);
 			}
 			else if (ribbonitem is RibbonToggleButton)
 			{
-				ribbonItem = RibbonUtil.CreateDbToggleButton(parent, ribbonitem as RibbonToggleButton);
+				dbRibbonItem = RibbonUtil.CreateDbToggleButton(parent, ribbonitem as RibbonToggleButton);
 			}
 			else if (ribbonitem is RibbonButton)
 			{
-				ribbonItem = RibbonUtil.CreateDbRibbonButton(parent, ribbonitem as RibbonButton);
+				dbRibbonItem = RibbonUtil.CreateDbRibbonButton(parent, ribbonitem as RibbonButton);
 			}
 			else if (ribbonitem is RibbonCombo)
 			{
-				ribbonItem = RibbonUtil.CreateDbRibbonControl(parent, ribbonitem as RibbonCombo);
+				dbRibbonItem = RibbonUtil.CreateDbRibbonControl(parent, ribbonitem as RibbonCombo);
 			}
-			if (ribbonItem != null)
+			if (dbRibbonItem != null)
 			{
-				ribbonitem.Id = ribbonItem.ElementID;
+				ribbonitem.Id = dbRibbonItem.ElementID;
 			}
-			return ribbonItem;
+			return dbRibbonItem;
 		}
 
 		private static EvnoTec.ZaldeLix.Customization.RibbonCommandButton CreateDbCommandButton(EvnoTec.ZaldeLix.Customization.CustomizationElement dbBtnParent, RibbonCommandButton button)
@@ -464,21 +463,21 @@ namespace EvnoTec.ZaldeLix.Ribbon
 			{
 				return null;
 			}
-			EvnoTec.ZaldeLix.Customization.RibbonControl ribbonControl = new EvnoTec.ZaldeLix.Customization.RibbonControl(dbControlparent);
-			ribbonControl.Id = ribboncontrol.Id;
+			EvnoTec.ZaldeLix.Customization.RibbonControl dbRibbonControl = new EvnoTec.ZaldeLix.Customization.RibbonControl(dbControlparent);
+			dbRibbonControl.Id = ribboncontrol.Id;
 			if (!string.IsNullOrEmpty(ribboncontrol.Text))
 			{
-				ribbonControl.Text = ribboncontrol.Text;
+				dbRibbonControl.Text = ribboncontrol.Text;
 			}
 			if (!double.IsNaN(ribboncontrol.MinWidth))
 			{
-				ribbonControl.MinWidth = ribboncontrol.MinWidth;
+				dbRibbonControl.MinWidth = ribboncontrol.MinWidth;
 			}
 			if (!double.IsNaN(ribboncontrol.Width))
 			{
-				ribbonControl.MaxWidth = ribboncontrol.Width;
+				dbRibbonControl.MaxWidth = ribboncontrol.Width;
 			}
-			return ribbonControl;
+			return dbRibbonControl;
 		}
 	}
 }

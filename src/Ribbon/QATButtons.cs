@@ -118,20 +118,20 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
             using Bitmap bitmap = Bitmap.FromHbitmap(pSnapshot);
             EvnoTec.ZaldeLix.ApplicationServices.Utilities.ReleaseUndoCommandSnapshot(pSnapshot);
-            BitmapImage bi3 = new BitmapImage();
+            BitmapImage bitmapImage = new BitmapImage();
             using (MemoryStream stream = new MemoryStream())
             {
                 bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png); // Bitmap will lock the file directly, we need to load it to MemoryStream first.
                 stream.Position = 0;
-                bi3.BeginInit();
-                bi3.StreamSource = stream;
-                bi3.CacheOption = BitmapCacheOption.OnLoad;
-                bi3.EndInit();
-                bi3.Freeze();
+                bitmapImage.BeginInit();
+                bitmapImage.StreamSource = stream;
+                bitmapImage.CacheOption = BitmapCacheOption.OnLoad;
+                bitmapImage.EndInit();
+                bitmapImage.Freeze();
             }
 
             System.Windows.Controls.Image img = new System.Windows.Controls.Image();
-            img.Source = bi3;
+            img.Source = bitmapImage;
             ribbonItem.ToolTip = img;
         }
 
@@ -208,7 +208,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
         {
             base.OnInitialized(sender, e);
             this.EnableUsingCommandHandler = true;
-            this.CommandHandler = new QATUndoRedoHandler(this, false); ;
+            this.CommandHandler = new QATUndoRedoHandler(this, false);
         }
     }
 
@@ -223,7 +223,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
         {
             base.OnInitialized(sender, e);
             this.EnableUsingCommandHandler = true;
-            this.CommandHandler = new QATUndoRedoHandler(this, true); ;
+            this.CommandHandler = new QATUndoRedoHandler(this, true);
         }
     }
 

@@ -230,7 +230,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
         }
         public override bool Equals(object obj)
         {
-            if (obj == (object)this)
+            if (obj == this)
             {
                 return true;
             }

@@ -202,9 +202,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
                         Size size = DeviceIndependentSize;
                         if (RibbonControl.AutoHideMode != RibbonAutoHideMode.None)
                         {
-                            Size zero = size;
-                            zero.Width = Math.Max(zero.Width - base.PaletteSize.Width, 0.0);
-                            size.Width = RibbonControl.ActualWidth + zero.Width;
+                            Size frameSize = size;
+                            frameSize.Width = Math.Max(frameSize.Width - base.PaletteSize.Width, 0.0);
+                            size.Width = RibbonControl.ActualWidth + frameSize.Width;
                             if (DockedOriginalSize.Width == 0.0)
                             {
                                 DockedOriginalSize = DeviceIndependentSize;
@@ -229,9 +229,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 }
                 else
                 {
-                    Size size2 = DeviceIndependentSize;
-                    size2.Width = Math.Max(size2.Width - base.PaletteSize.Width, 0.0);
-                    size2.Height = Math.Max(size2.Height - base.PaletteSize.Height, 0.0);
+                    Size frameSize = DeviceIndependentSize;
+                    frameSize.Width = Math.Max(frameSize.Width - base.PaletteSize.Width, 0.0);
+                    frameSize.Height = Math.Max(frameSize.Height - base.PaletteSize.Height, 0.0);
                     if (RibbonControl.AutoHideMode != RibbonAutoHideMode.None)
                     {
                         RibbonControl.Width = double.NaN;
@@ -241,7 +241,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     Size size = DeviceIndependentSize;
                     if (RibbonControl.AutoHideMode != RibbonAutoHideMode.None)
                     {
-                        size.Width = RibbonControl.ActualWidth + size2.Width;
+                        size.Width = RibbonControl.ActualWidth + frameSize.Width;
                         if (OriginalSize.Width == 0.0)
                         {
                             OriginalSize = DeviceIndependentSize;
@@ -289,8 +289,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             RibbonControl.Loaded += OnRibbonControlLoaded;
             RibbonControlDockContainer = new RibbonControlDockContainer(RibbonControl);
             AddVisual("Ribbon", RibbonControlDockContainer, false);
-            bool flag = RibbonIconResize;
-            ComponentManager.UseOriginalImageSize = !flag;
+            ComponentManager.UseOriginalImageSize = !RibbonIconResize;
             base.Style = PaletteSetStyles.ShowPropertiesMenu | PaletteSetStyles.ShowAutoHideButton | PaletteSetStyles.Snappable | PaletteSetStyles.SingleRowDock | PaletteSetStyles.SingleRowNoVertResize | PaletteSetStyles.NoTitleBar;
             if (RibbonControl.AutoHideMode != RibbonAutoHideMode.None)
             {
@@ -311,8 +310,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
             Application.EnterModal += OnEnterModal;
             Application.LeaveModal += OnLeaveModal;
             object systemVariable = Application.GetSystemVariable("HIDERIBBONCOLLAPSEDBTN");
-            short num = systemVariable != null ? Convert.ToInt16(systemVariable) : (short)1;
-            RibbonControl.IsRibbonCollapseBtnDisplayed = num > 0;
+            short collapsedBtnSetting = systemVariable != null ? Convert.ToInt16(systemVariable) : (short)1;
+            RibbonControl.IsRibbonCollapseBtnDisplayed = collapsedBtnSetting > 0;
         }
 
         internal void LoadRibbon()
@@ -354,10 +353,10 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     LoadRibbonContent(menuGroups[0], RibbonContentDic, WorkspaceDic);
                 }
 
-                string text = Application.GetSystemVariable("WSCURRENT") as string;
-                if (!string.IsNullOrEmpty(text))
+                string workspaceName = Application.GetSystemVariable("WSCURRENT") as string;
+                if (!string.IsNullOrEmpty(workspaceName))
                 {
-                    ApplyWorkspace(text);
+                    ApplyWorkspace(workspaceName);
                 }
 
                 List<string> list = new List<string>();
@@ -372,19 +371,19 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     {
                         if (!list.Contains(tab))
                         {
-                            Util.SplitId(tab, out string text2, out string tabid);
+                            Util.SplitId(tab, out string menuGroupName, out string tabid);
                             RibbonContent ribbonContent;
-                            if (!string.IsNullOrEmpty(text2) && RibbonContentDic.TryGetValue(text2, out ribbonContent))
+                            if (!string.IsNullOrEmpty(menuGroupName) && RibbonContentDic.TryGetValue(menuGroupName, out ribbonContent))
                             {
-                                RibbonTab tab2 = ribbonContent.GetTab(tabid);
-                                if (tab2 != null)
+                                RibbonTab contextualTab = ribbonContent.GetTab(tabid);
+                                if (contextualTab != null)
                                 {
-                                    tab2.Id = tab;
-                                    tab2.IsVisible = false;
-                                    tab2.IsContextualTab = true;
-                                    tab2.Activated += OnTabActivated;
-                                    tab2.Initializing += OnTabInitializing;
-                                    RibbonControl.Tabs.Add(tab2);
+                                    contextualTab.Id = tab;
+                                    contextualTab.IsVisible = false;
+                                    contextualTab.IsContextualTab = true;
+                                    contextualTab.Activated += OnTabActivated;
+                                    contextualTab.Initializing += OnTabInitializing;
+                                    RibbonControl.Tabs.Add(contextualTab);
                                     list.Add(tab);
                                 }
                             }
@@ -410,13 +409,13 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (groupData.PartialMenus != null)
             foreach (MenuGroupData partialMenu in groupData.PartialMenus)
             {
-                CustomizationSection customizationSection2 = new CustomizationSection(partialMenu.FileName, partialMenu.Name, false, true, new string[1] { "RibbonRoot.cui" });
-                if (customizationSection2.MenuGroup?.RibbonRoot != null && !ribbonContentDic.ContainsKey(customizationSection2.MenuGroupName))
+                CustomizationSection partialSection = new CustomizationSection(partialMenu.FileName, partialMenu.Name, false, true, new string[1] { "RibbonRoot.cui" });
+                if (partialSection.MenuGroup?.RibbonRoot != null && !ribbonContentDic.ContainsKey(partialSection.MenuGroupName))
                 {
-                    RibbonContent ribbonContent2 = new RibbonContent(customizationSection2.MenuGroupName, customizationSection2.CUIFileName, partialMenu);
-                    ribbonContent2.Initialize(customizationSection2.MenuGroup.RibbonRoot);
-                    AddRulesTab(customizationSection2);
-                    ribbonContentDic.Add(ribbonContent2.MenuGroupName, ribbonContent2);
+                    RibbonContent partialContent = new RibbonContent(partialSection.MenuGroupName, partialSection.CUIFileName, partialMenu);
+                    partialContent.Initialize(partialSection.MenuGroup.RibbonRoot);
+                    AddRulesTab(partialSection);
+                    ribbonContentDic.Add(partialContent.MenuGroupName, partialContent);
                 }
             }
 
@@ -480,37 +479,37 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 return;
             }
 
-            if (WorkspaceDic.TryGetValue(workspaceName, out var value))
+            if (WorkspaceDic.TryGetValue(workspaceName, out var ribbonWorkspace))
             {
-                if (RibbonControl?.Tabs == null || value == null || value.DbWorkspaceRoot == null)
+                if (RibbonControl?.Tabs == null || ribbonWorkspace == null || ribbonWorkspace.DbWorkspaceRoot == null)
                 {
                     return;
                 }
 
                 WorkspaceUnloading?.Invoke(this, new EventArgs());
                 IsIgnoreActivateEvent = true;
-                for (int num = RibbonControl.Tabs.Count - 1; num >= 0; num--)
+                for (int index = RibbonControl.Tabs.Count - 1; index >= 0; index--)
                 {
-                    RibbonTab ribbonTab = RibbonControl.Tabs[num];
+                    RibbonTab ribbonTab = RibbonControl.Tabs[index];
                     if (!ribbonTab.IsContextualTab)
                     {
                         ribbonTab.Activated -= OnTabActivated;
                         ribbonTab.Initializing -= OnTabInitializing;
-                        RibbonControl.Tabs.RemoveAt(num);
+                        RibbonControl.Tabs.RemoveAt(index);
                     }
                 }
 
-                CurrentWorkspace = value;
-                RibbonTab ribbonTab2 = null;
+                CurrentWorkspace = ribbonWorkspace;
+                RibbonTab activeTab = null;
                 RibbonTabCollection floatingPanelTabCollection = null;
-                if (value.DbWorkspaceRoot.WorkspaceTabs != null)
+                if (ribbonWorkspace.DbWorkspaceRoot.WorkspaceTabs != null)
                 {
-                    int num2 = 0;
-                    foreach (WSRibbonTabSourceReference workspaceTab in value.DbWorkspaceRoot.WorkspaceTabs)
+                    int tabIndex = 0;
+                    foreach (WSRibbonTabSourceReference workspaceTab in ribbonWorkspace.DbWorkspaceRoot.WorkspaceTabs)
                     {
-                        if (workspaceTab != null && RibbonContentDic.TryGetValue(workspaceTab.MenuGroup.ToUpper(), out var value2))
+                        if (workspaceTab != null && RibbonContentDic.TryGetValue(workspaceTab.MenuGroup.ToUpper(), out var ribbonContent))
                         {
-                            RibbonTab tab = value2.GetTab(workspaceTab.TabId);
+                            RibbonTab tab = ribbonContent.GetTab(workspaceTab.TabId);
                             if (tab != null)
                             {
                                 tab.Activated += OnTabActivated;
@@ -522,7 +521,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                                 {
                                     if (tab.IsVisible)
                                     {
-                                        ribbonTab2 = tab;
+                                        activeTab = tab;
                                     }
                                     else
                                     {
@@ -530,7 +529,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                                     }
                                 }
 
-                                RibbonControl.Tabs.Insert(num2++, tab);
+                                RibbonControl.Tabs.Insert(tabIndex++, tab);
                                 if (workspaceTab.Panels != null)
                                 {
                                     foreach (WSRibbonPanelSourceReference panel in workspaceTab.Panels)
@@ -552,9 +551,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     }
                 }
 
-                RibbonControl.ShowPanelTitleInHorizontalRibbon = value.DbWorkspaceRoot.ShowPanelTitleInHorizontalOrientation;
-                RibbonControl.ShowPanelTitleInVerticalRibbon = value.DbWorkspaceRoot.ShowPanelTitleInVerticalOrientation;
-                switch (value.DbWorkspaceRoot.AutoHideMode)
+                RibbonControl.ShowPanelTitleInHorizontalRibbon = ribbonWorkspace.DbWorkspaceRoot.ShowPanelTitleInHorizontalOrientation;
+                RibbonControl.ShowPanelTitleInVerticalRibbon = ribbonWorkspace.DbWorkspaceRoot.ShowPanelTitleInVerticalOrientation;
+                switch (ribbonWorkspace.DbWorkspaceRoot.AutoHideMode)
                 {
                     case EvnoTec.ZaldeLix.Customization.RibbonAutoHideMode.ToggleBySelect:
                         RibbonControl.AutoHideMode = RibbonAutoHideMode.ToggleBySelect;
@@ -570,7 +569,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                         break;
                 }
 
-                if (RibbonControl.AutoHideMode != 0 || DockSides.Top == base.Dock || DockSides.Bottom == base.Dock || DockSides.None == base.Dock)
+                if (RibbonControl.AutoHideMode != RibbonAutoHideMode.None || DockSides.Top == base.Dock || DockSides.Bottom == base.Dock || DockSides.None == base.Dock)
                 {
                     base.MinimumSize = new System.Drawing.Size(0, 150);
                 }
@@ -581,25 +580,25 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
                 base.Style = RibbonControl.AutoHideMode != RibbonAutoHideMode.None ? (base.Style | PaletteSetStyles.AutoHideShowTabName) : (base.Style & ~PaletteSetStyles.AutoHideShowTabName);
                 RibbonLockModes ribbonLockModes = default(RibbonLockModes);
-                if ((value.DbWorkspaceRoot.LockMode & EvnoTec.ZaldeLix.Customization.RibbonLockModes.FloatingLocked) != 0)
+                if ((ribbonWorkspace.DbWorkspaceRoot.LockMode & EvnoTec.ZaldeLix.Customization.RibbonLockModes.FloatingLocked) != 0)
                 {
                     ribbonLockModes |= RibbonLockModes.FloatingLocked;
                 }
 
-                if ((value.DbWorkspaceRoot.LockMode & EvnoTec.ZaldeLix.Customization.RibbonLockModes.DragInteractionLocked) != 0)
+                if ((ribbonWorkspace.DbWorkspaceRoot.LockMode & EvnoTec.ZaldeLix.Customization.RibbonLockModes.DragInteractionLocked) != 0)
                 {
                     ribbonLockModes |= RibbonLockModes.DragInteractionLocked;
                 }
 
-                if ((value.DbWorkspaceRoot.LockMode & EvnoTec.ZaldeLix.Customization.RibbonLockModes.ResizingLocked) != 0)
+                if ((ribbonWorkspace.DbWorkspaceRoot.LockMode & EvnoTec.ZaldeLix.Customization.RibbonLockModes.ResizingLocked) != 0)
                 {
                     ribbonLockModes |= RibbonLockModes.ResizingLocked;
                 }
 
                 RibbonControl.LockMode = ribbonLockModes;
-                if (ribbonTab2 != null)
+                if (activeTab != null)
                 {
-                    RibbonControl.ActiveTab = ribbonTab2;
+                    RibbonControl.ActiveTab = activeTab;
                 }
                 else if (RibbonControl.Tabs != null && RibbonControl.Tabs.Count > 0 && RibbonControl.Tabs[0].IsVisible)
                 {
@@ -658,33 +657,33 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 return;
             }
 
-            Util.SplitId(ribbonTab.Id, out string text, out string tabid);
-            if (!RibbonContentDic.TryGetValue(text.ToUpper(), out var value))
+            Util.SplitId(ribbonTab.Id, out string menuGroupName, out string tabid);
+            if (!RibbonContentDic.TryGetValue(menuGroupName.ToUpper(), out var ribbonContent))
             {
                 return;
             }
 
-            RibbonTabSource tabElement = value.GetTabElement(tabid);
+            RibbonTabSource tabElement = ribbonContent.GetTabElement(tabid);
             if (tabElement == null || tabElement.Items == null)
             {
                 return;
             }
 
-            Collection<RibbonPanel> collection = new Collection<RibbonPanel>();
+            Collection<RibbonPanel> loadedPanels = new Collection<RibbonPanel>();
             foreach (RibbonPanelSourceReference item in tabElement.Items)
             {
-                RibbonPanel ribbonPanel = LoadPanelContent(value, item);
+                RibbonPanel ribbonPanel = LoadPanelContent(ribbonContent, item);
                 if (ribbonPanel != null)
                 {
-                    collection.Add(ribbonPanel);
+                    loadedPanels.Add(ribbonPanel);
                 }
             }
 
             if (CurrentWorkspace == null || ribbonTab.IsContextualTab)
             {
-                foreach (RibbonPanel item2 in collection)
+                foreach (RibbonPanel panel in loadedPanels)
                 {
-                    ribbonTab.Panels.Add(item2);
+                    ribbonTab.Panels.Add(panel);
                 }
 
                 Collection<string> alias = ribbonTab.GetAlias();
@@ -692,23 +691,23 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 {
                     foreach (string fatherRibbonContentName in alias)
                     {
-                        foreach (RibbonContent value2 in RibbonContentDic.Values)
+                        foreach (RibbonContent otherContent in RibbonContentDic.Values)
                         {
-                            if (value2.MenuGroupName == text)
+                            if (otherContent.MenuGroupName == menuGroupName)
                             {
                                 continue;
                             }
 
-                            if (value2.DbTabSourceDic?.Values != null)
+                            if (otherContent.DbTabSourceDic?.Values != null)
                             {
-                                foreach (RibbonTabSource value3 in value2.DbTabSourceDic?.Values)
+                                foreach (RibbonTabSource tabSource in otherContent.DbTabSourceDic?.Values)
                                 {
-                                    if (value3.WorkspaceBehavior == TabWorkspaceBehavior.AlwaysInclude)
+                                    if (tabSource.WorkspaceBehavior == TabWorkspaceBehavior.AlwaysInclude)
                                     {
                                         continue;
                                     }
 
-                                    foreach (string alia in value3.Aliases)
+                                    foreach (string alia in tabSource.Aliases)
                                     {
                                         if (!(fatherRibbonContentName == alia))
                                         {
@@ -716,12 +715,12 @@ namespace EvnoTec.ZaldeLix.Ribbon
                                         }
 
                                         {
-                                            foreach (RibbonPanelSourceReference item3 in value3.Items)
+                                            foreach (RibbonPanelSourceReference panelReference in tabSource.Items)
                                             {
-                                                RibbonPanel ribbonPanel2 = LoadPanelContent(value2, item3);
-                                                if (ribbonPanel2 != null)
+                                                RibbonPanel aliasPanel = LoadPanelContent(otherContent, panelReference);
+                                                if (aliasPanel != null)
                                                 {
-                                                    ribbonTab.Panels.Add(ribbonPanel2);
+                                                    ribbonTab.Panels.Add(aliasPanel);
                                                 }
                                             }
                                         }
@@ -758,88 +757,88 @@ namespace EvnoTec.ZaldeLix.Ribbon
                             continue;
                         }
 
-                        RibbonPanel ribbonPanel3 = null;
-                        foreach (RibbonPanel item4 in collection)
+                        RibbonPanel workspacePanel = null;
+                        foreach (RibbonPanel loadedPanel in loadedPanels)
                         {
                             string id = Util.ExtractId(panel.PanelId);
-                            if (item4 != null && (string.Compare(item4.UID, id) == 0 || string.Compare(item4.UID, panel.PanelId) == 0))
+                            if (loadedPanel != null && (string.Compare(loadedPanel.UID, id) == 0 || string.Compare(loadedPanel.UID, panel.PanelId) == 0))
                             {
-                                ribbonPanel3 = item4;
+                                workspacePanel = loadedPanel;
                                 break;
                             }
                         }
 
-                        if (ribbonPanel3 == null)
+                        if (workspacePanel == null)
                         {
-                            ribbonPanel3 = LoadPanelContent(value, panel);
-                            if (ribbonPanel3 != null)
+                            workspacePanel = LoadPanelContent(ribbonContent, panel);
+                            if (workspacePanel != null)
                             {
-                                collection.Add(ribbonPanel3);
+                                loadedPanels.Add(workspacePanel);
                             }
                         }
 
-                        if (ribbonPanel3 != null)
+                        if (workspacePanel != null)
                         {
-                            ribbonTab.Panels.Add(ribbonPanel3);
+                            ribbonTab.Panels.Add(workspacePanel);
                             if (RibbonPanelOrient.PopOut == panel.Orientation)
                             {
-                                ribbonPanel3.FloatingOrientation = ((panel.FloatingOrientation != 0) ? Orientation.Vertical : Orientation.Horizontal);
+                                workspacePanel.FloatingOrientation = ((panel.FloatingOrientation != EvnoTec.ZaldeLix.Customization.Orientation.Horizontal) ? Orientation.Vertical : Orientation.Horizontal);
                             }
 
-                            ribbonPanel3.IsFloating = RibbonPanelOrient.PopOut == panel.Orientation;
-                            if (ribbonPanel3.IsFloating)
+                            workspacePanel.IsFloating = RibbonPanelOrient.PopOut == panel.Orientation;
+                            if (workspacePanel.IsFloating)
                             {
                                 switch (panel.FloatingAutoHideMode)
                                 {
                                     case EvnoTec.ZaldeLix.Customization.RibbonAutoHideMode.ToggleBySelect:
-                                        ribbonPanel3.FloatingPanelCollapsedMode = RibbonAutoHideMode.ToggleBySelect;
+                                        workspacePanel.FloatingPanelCollapsedMode = RibbonAutoHideMode.ToggleBySelect;
                                         break;
                                     case EvnoTec.ZaldeLix.Customization.RibbonAutoHideMode.ToggleByClick:
-                                        ribbonPanel3.FloatingPanelCollapsedMode = RibbonAutoHideMode.ToggleByClick;
+                                        workspacePanel.FloatingPanelCollapsedMode = RibbonAutoHideMode.ToggleByClick;
                                         break;
                                     case EvnoTec.ZaldeLix.Customization.RibbonAutoHideMode.ToggleByHover:
-                                        ribbonPanel3.FloatingPanelCollapsedMode = RibbonAutoHideMode.ToggleByHover;
+                                        workspacePanel.FloatingPanelCollapsedMode = RibbonAutoHideMode.ToggleByHover;
                                         break;
                                     default:
-                                        ribbonPanel3.FloatingPanelCollapsedMode = RibbonAutoHideMode.None;
+                                        workspacePanel.FloatingPanelCollapsedMode = RibbonAutoHideMode.None;
                                         break;
                                 }
                             }
 
-                            ribbonPanel3.IsVisible = panel.Show;
-                            if (ribbonPanel3.IsFloating)
+                            workspacePanel.IsVisible = panel.Show;
+                            if (workspacePanel.IsFloating)
                             {
                                 if (panel.XCoordinate != 0 || panel.YCoordinate != 0)
                                 {
                                     Int32Rect int32Rect = new Int32Rect(Convert.ToInt32(panel.XCoordinate), Convert.ToInt32(panel.YCoordinate), 300, 100);
-                                    ribbonPanel3.InitialFloatingLocation = new Point(int32Rect.X, int32Rect.Y);
+                                    workspacePanel.InitialFloatingLocation = new Point(int32Rect.X, int32Rect.Y);
                                 }
 
-                                ribbonPanel3.FloatingGroup = panel.FloatingGroup;
-                                ribbonPanel3.FloatingOrder = panel.FloatingOrder;
-                                ribbonPanel3.FloatingOrientation = ((panel.FloatingOrientation != 0) ? Orientation.Vertical : Orientation.Horizontal);
+                                workspacePanel.FloatingGroup = panel.FloatingGroup;
+                                workspacePanel.FloatingOrder = panel.FloatingOrder;
+                                workspacePanel.FloatingOrientation = ((panel.FloatingOrientation != EvnoTec.ZaldeLix.Customization.Orientation.Horizontal) ? Orientation.Vertical : Orientation.Horizontal);
                             }
 
-                            ribbonPanel3.ChangeImageSizePriority = panel.PanelResizeOrder;
-                            ribbonPanel3.HideTextPriority = panel.PanelResizeOrder;
-                            ribbonPanel3.ResizeItemWidthPriority = panel.PanelResizeOrder;
-                            ribbonPanel3.CollapseItemPriority = panel.PanelResizeOrder;
-                            collection.Remove(ribbonPanel3);
+                            workspacePanel.ChangeImageSizePriority = panel.PanelResizeOrder;
+                            workspacePanel.HideTextPriority = panel.PanelResizeOrder;
+                            workspacePanel.ResizeItemWidthPriority = panel.PanelResizeOrder;
+                            workspacePanel.CollapseItemPriority = panel.PanelResizeOrder;
+                            loadedPanels.Remove(workspacePanel);
                         }
                     }
 
-                    foreach (RibbonPanel item5 in collection)
+                    foreach (RibbonPanel remainingPanel in loadedPanels)
                     {
-                        ribbonTab.Panels.Add(item5);
+                        ribbonTab.Panels.Add(remainingPanel);
                     }
                 }
             }
 
-            if (ribbonTab.Panels.Count <= 0 && collection.Count > 0)
+            if (ribbonTab.Panels.Count <= 0 && loadedPanels.Count > 0)
             {
-                foreach (RibbonPanel item6 in collection)
+                foreach (RibbonPanel remainingPanel in loadedPanels)
                 {
-                    ribbonTab.Panels.Add(item6);
+                    ribbonTab.Panels.Add(remainingPanel);
                 }
             }
         }
@@ -851,39 +850,39 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 return null;
             }
 
-            string text = (dbPanelVar is RibbonPanelSourceReference) ? (dbPanelVar as RibbonPanelSourceReference).PanelId : (dbPanelVar as WSRibbonPanelSourceReference).PanelId;
-            if (string.IsNullOrEmpty(text))
+            string panelId = (dbPanelVar is RibbonPanelSourceReference) ? (dbPanelVar as RibbonPanelSourceReference).PanelId : (dbPanelVar as WSRibbonPanelSourceReference).PanelId;
+            if (string.IsNullOrEmpty(panelId))
             {
                 return null;
             }
 
             RibbonPanelSource ribbonPanelSource = null;
-            EvnoTec.ZaldeLix.Customization.RibbonPanelSource ribbonPanelElement = ribboncontent.GetRibbonPanelElement(text);
+            EvnoTec.ZaldeLix.Customization.RibbonPanelSource ribbonPanelElement = ribboncontent.GetRibbonPanelElement(panelId);
             if (ribbonPanelElement != null)
             {
                 ribbonPanelSource = RibbonContent.CreateRibbonPanelSource(ribbonPanelElement, ribboncontent.MenuGroupName, ribboncontent.FileName, null, ribboncontent.MenuGroupData);
             }
             else
             {
-                Util.SplitId(text, out string partialFileName, out string customeUiid);
+                Util.SplitId(panelId, out string partialFileName, out string customeUiid);
                 if (string.IsNullOrEmpty(partialFileName) || string.IsNullOrEmpty(customeUiid))
                 {
                     return null;
                 }
 
-                RibbonContent value;
-                if (!RibbonContentDic.TryGetValue(partialFileName, out value))
+                RibbonContent partialContent;
+                if (!RibbonContentDic.TryGetValue(partialFileName, out partialContent))
                 {
                     return null;
                 }
 
-                ribbonPanelElement = value.GetRibbonPanelElement(customeUiid);
+                ribbonPanelElement = partialContent.GetRibbonPanelElement(customeUiid);
                 if (ribbonPanelElement == null)
                 {
                     return null;
                 }
 
-                ribbonPanelSource = RibbonContent.CreateRibbonPanelSource(ribbonPanelElement, value.MenuGroupName, value.FileName, null, value.MenuGroupData);
+                ribbonPanelSource = RibbonContent.CreateRibbonPanelSource(ribbonPanelElement, partialContent.MenuGroupName, partialContent.FileName, null, partialContent.MenuGroupData);
             }
 
             if (ribbonPanelSource == null)
@@ -893,7 +892,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
             RibbonPanel ribbonPanel = new RibbonPanel();
             ribbonPanel.Source = ribbonPanelSource;
-            ribbonPanel.UID = text;
+            ribbonPanel.UID = panelId;
             ribbonPanel.IsVisible = true;
             if (dbPanelVar is RibbonPanelSourceReference)
             {
@@ -1015,35 +1014,35 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 return;
             }
 
-            string text = ObservableThemedImageSource.Instance.TextStrs["ID_RB4977"];
-            string text2 = ObservableThemedImageSource.Instance.TextStrs["ID_RB4978"];
-            MenuItem menuItem = null;
+            string floatText = ObservableThemedImageSource.Instance.TextStrs["ID_RB4977"];
+            string closeText = ObservableThemedImageSource.Instance.TextStrs["ID_RB4978"];
+            MenuItem floatMenuItem = null;
             foreach (object item in e.ContextMenu.Items)
             {
-                MenuItem menuItem2 = item as MenuItem;
-                if (menuItem2 != null && menuItem2.Header != null && menuItem2.Header.Equals(text))
+                MenuItem contextMenuItem = item as MenuItem;
+                if (contextMenuItem != null && contextMenuItem.Header != null && contextMenuItem.Header.Equals(floatText))
                 {
-                    menuItem = menuItem2;
+                    floatMenuItem = contextMenuItem;
                 }
             }
 
-            if (menuItem == null)
+            if (floatMenuItem == null)
             {
-                menuItem = new MenuItem();
-                menuItem.Header = text;
-                menuItem.Click += OnFloatPaletteClick;
-                e.ContextMenu.Items.Add(menuItem);
-                MenuItem item2 = new MenuItem
+                floatMenuItem = new MenuItem();
+                floatMenuItem.Header = floatText;
+                floatMenuItem.Click += OnFloatPaletteClick;
+                e.ContextMenu.Items.Add(floatMenuItem);
+                MenuItem closeMenuItem = new MenuItem
                 {
-                    Header = text2
+                    Header = closeText
                 };
-                item2.Click += OnClosePaletteClick;
-                e.ContextMenu.Items.Add(item2);
+                closeMenuItem.Click += OnClosePaletteClick;
+                e.ContextMenu.Items.Add(closeMenuItem);
             }
 
-            if (menuItem != null)
+            if (floatMenuItem != null)
             {
-                menuItem.Visibility = ((DockSides.None == base.Dock) ? Visibility.Collapsed : Visibility.Visible);
+                floatMenuItem.Visibility = ((DockSides.None == base.Dock) ? Visibility.Collapsed : Visibility.Visible);
             }
         }
 
@@ -1062,22 +1061,22 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (RibbonControl != null)
             {
                 object systemVariable = Application.GetSystemVariable("RIBBONDOCKEDHEIGHT");
-                short num = systemVariable != null ? Convert.ToInt16(systemVariable) : (short)0;
-                double num2 = num > 0 ? num : double.NaN;
+                short dockedHeight = systemVariable != null ? Convert.ToInt16(systemVariable) : (short)0;
+                double panelBarHeight = dockedHeight > 0 ? dockedHeight : double.NaN;
                 if (RibbonControl.CurrentAutoHideMode != RibbonAutoHideMode.None)
                 {
-                    num2 = double.NaN;
+                    panelBarHeight = double.NaN;
                 }
 
-                if (double.IsNaN(num2))
+                if (double.IsNaN(panelBarHeight))
                 {
-                    RibbonControl.PanelBarMinHeight = num2;
-                    RibbonControl.Height = num2;
+                    RibbonControl.PanelBarMinHeight = panelBarHeight;
+                    RibbonControl.Height = panelBarHeight;
                 }
                 else
                 {
                     RibbonControl.Height = double.NaN;
-                    RibbonControl.PanelBarMinHeight = num2;
+                    RibbonControl.PanelBarMinHeight = panelBarHeight;
                 }
 
                 PrevAutoHideMode = RibbonControl.CurrentAutoHideMode;
@@ -1094,7 +1093,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (e.NewState == StateEventIndex.Show)
             {
                 RibbonControl.Visibility = System.Windows.Visibility.Visible;
-                bool flag = false;
+                bool isDockedTop = false;
                 if (DockSides.None == base.Dock)
                 {
                     RibbonControl.Dock = RibbonDock.Floating;
@@ -1102,7 +1101,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 else if (DockSides.Top == base.Dock)
                 {
                     RibbonControl.Dock = RibbonDock.Top;
-                    flag = true;
+                    isDockedTop = true;
                 }
                 else if (DockSides.Bottom == base.Dock)
                 {
@@ -1113,7 +1112,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     RibbonControl.Dock = ((DockSides.Right == base.Dock) ? RibbonDock.Right : RibbonDock.Left);
                 }
 
-                RibbonControl.HorizontalAlignment = (flag ? HorizontalAlignment.Stretch : HorizontalAlignment.Left);
+                RibbonControl.HorizontalAlignment = (isDockedTop ? HorizontalAlignment.Stretch : HorizontalAlignment.Left);
                 DockStateChanged?.Invoke(this, new EventArgs());
                 if (!base.AutoRollUp)
                 {
@@ -1239,9 +1238,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
             Application.SystemVariableChanged -= OnSystemVariableChanged;
             EvnoTec.ZaldeLix.ApplicationServices.Application.UIBindings.Collections.Selection.CollectionChanged -= OnSelectionChanged;
             EvnoTec.ZaldeLix.ApplicationServices.Application.UIBindings.SystemVariables.PropertyChanged -= OnSystemVariableChanged;
-            Application.Idle -= (EventHandler)OnIdle;
-            Application.EnterModal -= (EventHandler)OnEnterModal;
-            Application.LeaveModal -= (EventHandler)OnLeaveModal;
+            Application.Idle -= OnIdle;
+            Application.EnterModal -= OnEnterModal;
+            Application.LeaveModal -= OnLeaveModal;
         }
 
         private void OnPaletteSetTitleBarLocationChange(object sender, EventArgs e)
@@ -1320,43 +1319,43 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 return;
             }
 
-            ICollection<string> collection = RibbonContent.ContextualTabEvaluator.Evaluate(trigger);
-            if (collection == null)
+            ICollection<string> evaluatedTabIds = RibbonContent.ContextualTabEvaluator.Evaluate(trigger);
+            if (evaluatedTabIds == null)
             {
                 return;
             }
 
-            Collection<RibbonTab> collection2 = new Collection<RibbonTab>();
-            Collection<RibbonTab> collection3 = new Collection<RibbonTab>();
-            Collection<RibbonTab> collection4 = new Collection<RibbonTab>();
+            Collection<RibbonTab> displayedTabs = new Collection<RibbonTab>();
+            Collection<RibbonTab> hiddenTabs = new Collection<RibbonTab>();
+            Collection<RibbonTab> tabsToShow = new Collection<RibbonTab>();
             foreach (RibbonTab tab in RibbonControl.Tabs)
             {
-                bool flag = collection.Contains(tab.Id);
+                bool isEvaluatedTab = evaluatedTabIds.Contains(tab.Id);
                 if (tab.IsVisible)
                 {
                     if (tab.IsContextualTab)
                     {
-                        if (!flag)
+                        if (!isEvaluatedTab)
                         {
-                            collection3.Add(tab);
+                            hiddenTabs.Add(tab);
                         }
                         else if (bAddVisibleTabs && !tab.IsActive)
                         {
-                            collection2.Add(tab);
+                            displayedTabs.Add(tab);
                         }
 
                         continue;
                     }
 
-                    if (flag)
+                    if (isEvaluatedTab)
                     {
                         if (!tab.IsActive && string.IsNullOrEmpty(ActivatedRibbonTab))
                         {
-                            foreach (RibbonTab tab2 in RibbonControl.Tabs)
+                            foreach (RibbonTab activeTab in RibbonControl.Tabs)
                             {
-                                if (tab2.IsActive)
+                                if (activeTab.IsActive)
                                 {
-                                    LastActivatedRibbonTab = tab2.Id;
+                                    LastActivatedRibbonTab = activeTab.Id;
                                     break;
                                 }
                             }
@@ -1367,10 +1366,10 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
                         if (!string.IsNullOrEmpty(ActivatedRibbonTab) && tab.Id == ActivatedRibbonTab)
                         {
-                            collection.Remove(tab.Id);
-                            if (collection2.Contains(tab))
+                            evaluatedTabIds.Remove(tab.Id);
+                            if (displayedTabs.Contains(tab))
                             {
-                                collection2.Remove(tab);
+                                displayedTabs.Remove(tab);
                             }
                         }
                     }
@@ -1383,11 +1382,11 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
                         if (!string.IsNullOrEmpty(LastActivatedRibbonTab))
                         {
-                            foreach (RibbonTab tab3 in RibbonControl.Tabs)
+                            foreach (RibbonTab lastTab in RibbonControl.Tabs)
                             {
-                                if (tab3.Id == LastActivatedRibbonTab)
+                                if (lastTab.Id == LastActivatedRibbonTab)
                                 {
-                                    tab3.IsActive = true;
+                                    lastTab.IsActive = true;
                                     break;
                                 }
                             }
@@ -1400,51 +1399,51 @@ namespace EvnoTec.ZaldeLix.Ribbon
                     continue;
                 }
 
-                if (bAddVisibleTabs && tab.IsContextualTab && flag)
+                if (bAddVisibleTabs && tab.IsContextualTab && isEvaluatedTab)
                 {
-                    collection2.Add(tab);
-                    collection4.Add(tab);
+                    displayedTabs.Add(tab);
+                    tabsToShow.Add(tab);
                 }
             }
 
-            if (collection2.Count > 0 || collection3.Count > 0)
+            if (displayedTabs.Count > 0 || hiddenTabs.Count > 0)
             {
-                ContextualTabDisplayed?.Invoke(this, new ContextualTabEventArgs(collection2, collection3));
+                ContextualTabDisplayed?.Invoke(this, new ContextualTabEventArgs(displayedTabs, hiddenTabs));
             }
 
-            foreach (RibbonTab item in collection3)
+            foreach (RibbonTab item in hiddenTabs)
             {
                 RibbonControl.HideContextualTab(item);
             }
 
-            bool flag2 = false;
-            foreach (RibbonTab item2 in collection4)
+            bool primaryTabFound = false;
+            foreach (RibbonTab contextualTab in tabsToShow)
             {
                 bool isActive = false;
-                if (!flag2 && !item2.IsMergedContextualTab)
+                if (!primaryTabFound && !contextualTab.IsMergedContextualTab)
                 {
-                    Util.SplitId(item2.Id, out string partialFileName, out string customeUiid);
-                    if (!string.IsNullOrEmpty(partialFileName) && RibbonContentDic.TryGetValue(partialFileName, out var value))
+                    Util.SplitId(contextualTab.Id, out string partialFileName, out string customeUiid);
+                    if (!string.IsNullOrEmpty(partialFileName) && RibbonContentDic.TryGetValue(partialFileName, out var ribbonContent))
                     {
-                        RibbonTabSource value2 = value.GetTabElement(customeUiid);
-                        if (value2 != null)
+                        RibbonTabSource tabSource = ribbonContent.GetTabElement(customeUiid);
+                        if (tabSource != null)
                         {
-                            isActive = value2.DisplayType == ContextualTabDisplayType.Primary;
+                            isActive = tabSource.DisplayType == ContextualTabDisplayType.Primary;
                         }
                     }
 
                     if (isActive)
                     {
-                        flag2 = true;
+                        primaryTabFound = true;
                     }
                 }
 
-                if (item2.IsMergedContextualTab && item2.Panels.Count <= 0)
+                if (contextualTab.IsMergedContextualTab && contextualTab.Panels.Count <= 0)
                 {
-                    LoadTabContent(item2);
+                    LoadTabContent(contextualTab);
                 }
 
-                RibbonControl.ShowContextualTab(item2, item2.IsMergedContextualTab, isActive);
+                RibbonControl.ShowContextualTab(contextualTab, contextualTab.IsMergedContextualTab, isActive);
             }
         }
 
@@ -1458,21 +1457,21 @@ namespace EvnoTec.ZaldeLix.Ribbon
             }
             if (name == "LOCKUI")
             {
-                short num = (short)Application.GetSystemVariable("LOCKUI");
+                short lockUi = (short)Application.GetSystemVariable("LOCKUI");
                 RibbonControl.LockMode = default(RibbonLockModes);
-                if (num > 0)
+                if (lockUi > 0)
                 {
-                    if ((num & 1) != 0)
+                    if ((lockUi & 1) != 0)
                     {
                         RibbonControl.LockMode |= RibbonLockModes.FloatingLocked;
                     }
 
-                    if ((num & 4) != 0)
+                    if ((lockUi & 4) != 0)
                     {
                         RibbonControl.LockMode |= RibbonLockModes.ResizingLocked;
                     }
 
-                    if ((num & 2) != 0)
+                    if ((lockUi & 2) != 0)
                     {
                         RibbonControl.LockMode |= RibbonLockModes.DragInteractionLocked;
                     }
@@ -1480,8 +1479,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
             }
             else if (name == "COLORTHEME")
             {
-                short num2 = (short)Application.GetSystemVariable("COLORTHEME");
-                ThemeManager.PaletteSettings.CurrentTheme = ((num2 == 0) ? PaletteTheme.Dark : PaletteTheme.Light);
+                ThemeManager.PaletteSettings.CurrentTheme = ((short)Application.GetSystemVariable("COLORTHEME") == 0) ? PaletteTheme.Dark : PaletteTheme.Light;
                 UpdateCommandButtonImages();
             }
             else if (name == "RIBBONDOCKEDHEIGHT")
@@ -1506,8 +1504,8 @@ namespace EvnoTec.ZaldeLix.Ribbon
             else if (name == "HIDERIBBONCOLLAPSEDBTN")
             {
                 object systemVariable = Application.GetSystemVariable("HIDERIBBONCOLLAPSEDBTN");
-                short num3 = systemVariable != null ? Convert.ToInt16(systemVariable) : (short)1;
-                RibbonControl.IsRibbonCollapseBtnDisplayed = num3 > 0;
+                short collapsedBtnSetting = systemVariable != null ? Convert.ToInt16(systemVariable) : (short)1;
+                RibbonControl.IsRibbonCollapseBtnDisplayed = collapsedBtnSetting > 0;
             }
         }
 
@@ -1532,9 +1530,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
             RibbonSplitButton ribbonSplitButton = ribbonItem as RibbonSplitButton;
             if (ribbonSplitButton != null)
             {
-                foreach (RibbonItem item2 in ribbonSplitButton.Items)
+                foreach (RibbonItem subItem in ribbonSplitButton.Items)
                 {
-                    Update(item2);
+                    Update(subItem);
                 }
 
                 (ribbonSplitButton.Tag as RibbonSplitButtonData)?.SetImage(ribbonSplitButton);
@@ -1551,9 +1549,9 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (ribbonCommandButton != null)
             {
                 RibbonMenuMacro ribbonMenuMacro = ribbonCommandButton.Tag as RibbonMenuMacro;
-                if (ribbonMenuMacro == null && !string.IsNullOrEmpty(ribbonCommandButton.UID) && !string.IsNullOrEmpty(ribbonCommandButton.MenuMacroId) && RibbonContentDic.TryGetValue(ribbonCommandButton.UID, out var value))
+                if (ribbonMenuMacro == null && !string.IsNullOrEmpty(ribbonCommandButton.UID) && !string.IsNullOrEmpty(ribbonCommandButton.MenuMacroId) && RibbonContentDic.TryGetValue(ribbonCommandButton.UID, out var ribbonContent))
                 {
-                    ribbonMenuMacro = value.MenuGroupData.GetMenuMacro(ribbonCommandButton.MenuMacroId);
+                    ribbonMenuMacro = ribbonContent.MenuGroupData.GetMenuMacro(ribbonCommandButton.MenuMacroId);
                 }
 
                 if (ribbonMenuMacro != null)
@@ -1580,12 +1578,12 @@ namespace EvnoTec.ZaldeLix.Ribbon
 
         public void UpdateCommandButtonImages()
         {
-            Collection<RibbonItem> collection = new Collection<RibbonItem>();
+            Collection<RibbonItem> quickAccessItems = new Collection<RibbonItem>();
             foreach (RibbonItem item in ComponentManager.QuickAccessToolBar.Items)
             {
                 if (item is RibbonCommandButton || item is RibbonSplitButton)
                 {
-                    collection.Add(item);
+                    quickAccessItems.Add(item);
                     UpdateCommandButtonImage(item, null);
                 }
             }
@@ -1611,19 +1609,19 @@ namespace EvnoTec.ZaldeLix.Ribbon
                         continue;
                     }
 
-                    foreach (RibbonItem item2 in ribbonPanelSource.Items)
+                    foreach (RibbonItem panelItem in ribbonPanelSource.Items)
                     {
-                        if (item2 is RibbonRowPanel)
+                        if (panelItem is RibbonRowPanel)
                         {
-                            RibbonRowPanel ribbonRowPanel = item2 as RibbonRowPanel;
-                            foreach (RibbonItem item3 in ribbonRowPanel.Items)
+                            RibbonRowPanel ribbonRowPanel = panelItem as RibbonRowPanel;
+                            foreach (RibbonItem rowItem in ribbonRowPanel.Items)
                             {
-                                UpdateCommandButtonImage(item3, collection);
+                                UpdateCommandButtonImage(rowItem, quickAccessItems);
                             }
                         }
                         else
                         {
-                            UpdateCommandButtonImage(item2, collection);
+                            UpdateCommandButtonImage(panelItem, quickAccessItems);
                         }
                     }
                 }

@@ -66,8 +66,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
             {
                 var showTip = (short)Application.GetSystemVariable("TOOLTIPS");
                 Instance.ShowToolTip = showTip > 0;
-                var bProgress = (showTip >= 2);
-                ComponentManager.ToolTipSettings.IsProgressiveDisplayEnabled = bProgress;
+                ComponentManager.ToolTipSettings.IsProgressiveDisplayEnabled = showTip >= 2;
             }
             if ("TOOLTIPSHOWDELAY" == e.Name)
             {

@@ -401,10 +401,10 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 return;
 
             string id = null;
-            string fileName = null;
+            string menuGroupName = null;
             if (!string.IsNullOrEmpty(Instance.CurToolbar))
             {
-                RibbonUtil.SplitId(Instance.CurToolbar, out string menuName, out string id1);
+                RibbonUtil.SplitId(Instance.CurToolbar, out string menuName, out string toolbarId);
 
                 MenuGroupData menuData = Instance.GetMenuGroupData(menuName);
                 if (menuData != null)
@@ -421,27 +421,27 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                     if (custSection == null || custSection.ReadOnly)
                         return;
 
-                    if (!Instance.SaveToolbarDefinition(custSection, id1))
+                    if (!Instance.SaveToolbarDefinition(custSection, toolbarId))
                         return;
 
-                    id = id1;
-                    fileName = custSection.MenuGroupName;
+                    id = toolbarId;
+                    menuGroupName = custSection.MenuGroupName;
                     custSection.Save();
                 }
             }
             else
             {
-                Instance.CreateToolbarDefinition(workspace.CustomizationSection, workspace.Name, out string id1);
-                if(string.IsNullOrEmpty(id1))
+                Instance.CreateToolbarDefinition(workspace.CustomizationSection, workspace.Name, out string toolbarId);
+                if(string.IsNullOrEmpty(toolbarId))
                     return;
 
-                id = id1;
-                fileName = workspace.CustomizationSection.MenuGroupName;
+                id = toolbarId;
+                menuGroupName = workspace.CustomizationSection.MenuGroupName;
             }
 
             if (!string.IsNullOrEmpty(id))
             {
-                WorkspaceQuickAccessToolbar wsBar = Instance.SaveWorkspaceQuickAccessToolbar(workspace, fileName, id);
+                WorkspaceQuickAccessToolbar wsBar = Instance.SaveWorkspaceQuickAccessToolbar(workspace, menuGroupName, id);
                 wsBar.Orientation = Instance.GetToolbarOrientation(ComponentManager.QuickAccessToolBarLocation);
             }
         }
@@ -815,12 +815,10 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
             {
                 if (data == null)
                     continue;
-                Dictionary<string, WorkspaceQuickAccessToolbar> wsList = null;
                 // Only read toolbars from main cuix file.
-                wsList = workspaceList;
 
                 // add items in dependency order from first to last
-                LoadQATContent(data, wsList, this.QATItems);
+                LoadQATContent(data, workspaceList, this.QATItems);
                 // add the partial customization.
                 if (data.PartialMenus != null)
                 foreach (MenuGroupData pData in data.PartialMenus)

@@ -226,7 +226,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
             tab.Name = item.Name;
             tab.Id = item.Id; //record the original id for convenience, xml resource is not associated to UID so the latter has to do this
             tab.KeyTip = item.KeyTip;
-            tab.IsMergedContextualTab = (item.DisplayType == ContextualTabDisplayType.Merged) ? true : false;
+            tab.IsMergedContextualTab = item.DisplayType == ContextualTabDisplayType.Merged;
             if (item.Aliases != null && item.Aliases.Count > 0)
             {
                 Collection<string> aliases = new Collection<string>();
@@ -236,9 +236,9 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 }
                 if (aliases != null)
                 {
-                    Dictionary<string, object> h = new Dictionary<string, object>();
-                    h.Add(ExtensionMethod.AliasKey, aliases);
-                    tab.Tag = h;
+                    Dictionary<string, object> tagDic = new Dictionary<string, object>();
+                    tagDic.Add(ExtensionMethod.AliasKey, aliases);
+                    tab.Tag = tagDic;
                 }
             }
             return tab;
@@ -521,13 +521,13 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                     }
                 }
 
-                object m1 = m;
+                object macro = m;
                 if (menuGroup != null)
                 {
-                    var m2 = menuGroup.GetMenuMacro(m.ElementID);
-                    if (m2 != null)
+                    var groupMacro = menuGroup.GetMenuMacro(m.ElementID);
+                    if (groupMacro != null)
                     {
-                        m1 = m2;
+                        macro = groupMacro;
                     }
                 }
                 
@@ -535,7 +535,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 if (commandButton == null)
                     return null;
 
-                ResolveContent.SetRibbonCommandButton(commandButton, m1, m.CustomizationSection.MenuGroupName, false);
+                ResolveContent.SetRibbonCommandButton(commandButton, macro, m.CustomizationSection.MenuGroupName, false);
                 items.Add(commandButton);
             }
 

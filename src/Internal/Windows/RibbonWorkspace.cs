@@ -76,7 +76,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                     break;
             }
 
-            EvnoTec.ZaldeLix.Customization.RibbonLockModes lockMode = 0;
+            EvnoTec.ZaldeLix.Customization.RibbonLockModes lockMode = EvnoTec.ZaldeLix.Customization.RibbonLockModes.None;
             if ((ribbonControl.LockMode & EvnoTec.Windows.RibbonLockModes.LockPosition) != 0)
             {
                 lockMode |= EvnoTec.ZaldeLix.Customization.RibbonLockModes.LockTabPosition;
