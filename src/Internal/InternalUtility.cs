@@ -9,7 +9,6 @@ using System.Windows.Media;
 using System.Windows.Media.Media3D;
 using System.Windows.Input;
 using System.ComponentModel;
-using PropInterop = System.Windows.Interop;
 using SWM = System.Windows.Media;
 using WF = System.Windows.Forms;
 using System.Windows.Resources;

@@ -37,7 +37,7 @@ namespace EvnoTec.ZaldeLix.Ribbon
 		/// </summary>
 		public object BindingValue
 		{
-			get { return (object)GetValue(BindingValueProperty); }
+			get { return GetValue(BindingValueProperty); }
 			set { SetValue(BindingValueProperty, value); }
 		}
 

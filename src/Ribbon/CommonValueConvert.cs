@@ -48,11 +48,11 @@ namespace EvnoTec.ZaldeLix.Ribbon
                 System.IO.Stream pngStream = new System.IO.MemoryStream();
                 normalImage.Save(pngStream, System.Drawing.Imaging.ImageFormat.Png);
                 pngStream.Position = 0;
-                BitmapImage bi3 = new BitmapImage();
-                bi3.BeginInit();
-                bi3.StreamSource = pngStream;
-                bi3.EndInit();
-                return bi3;
+                BitmapImage bitmap = new BitmapImage();
+                bitmap.BeginInit();
+                bitmap.StreamSource = pngStream;
+                bitmap.EndInit();
+                return bitmap;
             }
             return null;
         }

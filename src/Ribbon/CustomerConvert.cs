@@ -14,44 +14,44 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (obj is Int16)
             {
                 Int16 target = (Int16)obj;
-                return (Int16)System.Math.Abs((Int16)target);
+                return System.Math.Abs(target);
 
             }
             else if (obj is decimal)
             {
                 decimal target = (decimal)obj;
-                return (decimal)System.Math.Abs((decimal)target);
+                return System.Math.Abs(target);
             }
             else if (obj is double)
             {
                 double target = (double)obj;
-                return (double)System.Math.Abs((double)target);
+                return System.Math.Abs(target);
             }
             else if (obj is int)
             {
                 int target = (int)obj;
-                return (int)System.Math.Abs((int)target);
+                return System.Math.Abs(target);
             }
             else if (obj is Int64)
             {
                 Int64 target = (Int64)obj;
-                return (Int64)System.Math.Abs((Int64)target);
+                return System.Math.Abs(target);
             }
             else if (obj is sbyte)
             {
                 sbyte target = (sbyte)obj;
-                return (sbyte)System.Math.Abs((sbyte)target);
+                return System.Math.Abs(target);
             }
             else if (obj is Single)
             {
                 Single target = (Single)obj;
-                return (Single)System.Math.Abs((Single)target);
+                return System.Math.Abs(target);
             }
             else if (obj is byte)
             {
                 byte target = (byte)obj;
 
-                return (byte)target;
+                return target;
             }
             else
             {

@@ -22,36 +22,36 @@ namespace EvnoTec.ZaldeLix.Ribbon
             if (value is Colors.Color)
             {
                 Colors.Color color = (Colors.Color) value;
-                SWM.Color brush = SWM.Colors.White;
+                SWM.Color wpfColor = SWM.Colors.White;
                 if (color.IsByColor)
                 {
-                    brush = SWM.Color.FromRgb(color.Red, color.Green, color.Blue);
+                    wpfColor = SWM.Color.FromRgb(color.Red, color.Green, color.Blue);
                 }
                 else if (color.IsNone)
                 {
-                    brush = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255);
+                    wpfColor = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255);
                 }
                 else if (color.IsByBlock)
                 {
-                    brush = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255);
+                    wpfColor = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255);
                 }
                 else if (color.IsByLayer)
                 {
-                    brush = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255); 
+                    wpfColor = SWM.Color.FromRgb((byte)255, (byte)255, (byte)255); 
                 }
                 else if (color.IsByAci)
                 {
                     System.Drawing.Color drawingColor = color.ColorValue;
-                    brush = SWM.Color.FromRgb(drawingColor.R, drawingColor.G, drawingColor.B);
+                    wpfColor = SWM.Color.FromRgb(drawingColor.R, drawingColor.G, drawingColor.B);
                 }
 
-                return brush;
+                return wpfColor;
             }
             else if (value is string)
             {
                 int[] colors = GetColors((string) value);
-                SWM.Color brush = SWM.Color.FromArgb((byte)255, (byte)colors[0], (byte)colors[1], (byte)colors[2]);
-                return new SWM.SolidColorBrush(brush);
+                SWM.Color wpfColor = SWM.Color.FromArgb((byte)255, (byte)colors[0], (byte)colors[1], (byte)colors[2]);
+                return new SWM.SolidColorBrush(wpfColor);
             }
             else
             {

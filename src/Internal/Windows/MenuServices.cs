@@ -302,7 +302,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
 				return;
 			}
 			recentDocs.Clear();
-            List<EvnoTec.ZaldeLix.Windows.Data.RecentDocument> pinnedDoc = new List<EvnoTec.ZaldeLix.Windows.Data.RecentDocument>();
+            List<EvnoTec.ZaldeLix.Windows.Data.RecentDocument> remoteDocs = new List<EvnoTec.ZaldeLix.Windows.Data.RecentDocument>();
             int nIndex = 0;
 			foreach (EvnoTec.ZaldeLix.Windows.Data.RecentDocument recentDocument in recentDocuments)
 			{
@@ -339,9 +339,9 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                             {
                                 item.LastWriteTime = File.GetLastWriteTime(recentDocument.Path);
                                 item.LastAccessTime = recentDocument.LastOpenedTime;
-                                var fileInfo = new FileStream(recentDocument.Path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                                item.FileSize = (ulong)fileInfo.Length;
-                                fileInfo.Close();
+                                var fileStream = new FileStream(recentDocument.Path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                                item.FileSize = (ulong)fileStream.Length;
+                                fileStream.Close();
                             }
                             catch (System.Exception e)
                             {
@@ -350,7 +350,7 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                         }
                         else
                         {
-                            pinnedDoc.Add(recentDocument);
+                            remoteDocs.Add(recentDocument);
                         }
                     }
                     catch (System.Exception e)

@@ -143,8 +143,8 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                     {
                         if (Internal.Utils.getRealFromText(strNew) < double.Epsilon)
                         {
-                            var curText = control.DataContext as ExpressionTextBox;                          
-                            control.Text = curText?.TextValue;
+                            var expressionTextBox = control.DataContext as ExpressionTextBox;                          
+                            control.Text = expressionTextBox?.TextValue;
                             ShowImage = ShowExpressionText = false;
                             return;
                         }
@@ -236,10 +236,10 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             mbConvertLock = true;
             if (source == value && !TextChanged && !IncludeNumber(source)) return null;
             source = source.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");
-            var s1 = source;
+            var originalSource = source;
             if (CheckIsValid(ref source))
             {
-                mExpressionText = s1;
+                mExpressionText = originalSource;
                 return ExpressionToValue(source, UnitType);
             }
             mExpressionText = mbLostFocusLock ? mExpressionText : null;
@@ -323,8 +323,8 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
         private bool CheckIsValid(ref string source)
         {
             var charbuffer = new Stack();
-            var list = new Dictionary<char, char>();
-            list.Add('(', ')');
+            var bracketPairs = new Dictionary<char, char>();
+            bracketPairs.Add('(', ')');
             for (int i = 0; i < source.Length; i++)
             {
                 var currentChar = source[i];
@@ -344,18 +344,18 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                     default:
                         break;
                 }
-                if (list.ContainsKey(currentChar))
+                if (bracketPairs.ContainsKey(currentChar))
                 {
                     charbuffer.Push(currentChar);
                 }
-                else if (list.ContainsValue(currentChar))
+                else if (bracketPairs.ContainsValue(currentChar))
                 {
                     if (charbuffer.Count == 0)
                     {
                         return false;
                     }
                     var top = (char)charbuffer.Peek();
-                    list.TryGetValue(top, out var value);
+                    bracketPairs.TryGetValue(top, out var value);
                     if (value.Equals(currentChar))
                     {
                         charbuffer.Pop();
@@ -382,15 +382,15 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             {
                 if (source[index + 1] == mark)
                 {
-                    var s1 = source.Remove(index + 1);
+                    var collapsed = source.Remove(index + 1);
                     for (int i = index + 1; i < source.Length; i++)
                     {
                         if (source[i] != mark || source[i - 1] != mark)
                         {
-                            s1 += source[i];
+                            collapsed += source[i];
                         }
                     }
-                    result = s1;
+                    result = collapsed;
                     return true;
                 }
                 if (IncludeNumber(Convert.ToString(source[index + 1])))
@@ -417,15 +417,15 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
             {
                 return false;
             }
-            int nIsUnitMode = EvnoTec.ZaldeLix.Windows.Data.PropertyInfoBase.CurrentUnitsType();
-            int nIsUnitModeEx = EvnoTec.ZaldeLix.Windows.Data.PropertyInfoBase.CurrentUnitMode();
+            int nUnitsType = EvnoTec.ZaldeLix.Windows.Data.PropertyInfoBase.CurrentUnitsType();
+            int nUnitMode = EvnoTec.ZaldeLix.Windows.Data.PropertyInfoBase.CurrentUnitMode();
             if (UnitType == UnitType.Unitless && StringToValue(source, UnitType))
             {
                 return true;
             }
             var strlist = new List<string>(); 
             var numberlist = new List<string>();
-            switch ( nIsUnitMode )
+            switch ( nUnitsType )
             {
                 case 1:
                     for (int i=0; i < source.Length; i++)
@@ -665,7 +665,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
                     break;
                 case 5:
                     {
-                        var currentIsDecimal = nIsUnitModeEx == 0;
+                        var currentIsDecimal = nUnitMode == 0;
                         for (int i = 0; i < source.Length; i++)
                         {
                             if (i == 0)

@@ -35,7 +35,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
 
         private static void OnSourceValueChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
-            if (sender is ReadOnlyPropertyBridge desc) desc.PropertyChanged?.Invoke(desc, new PropertyChangedEventArgs(nameof(Value)));
+            if (sender is ReadOnlyPropertyBridge bridge) bridge.PropertyChanged?.Invoke(bridge, new PropertyChangedEventArgs(nameof(Value)));
         }
     }
 }

@@ -37,8 +37,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
 
             if (IsSrcInitialized)
             {
-                var source = m_sourceValue;
-                if (Equals(value, source))
+                if (Equals(value, m_sourceValue))
                 {
                     if (IsTgtInitialized)
                     {
@@ -56,8 +55,7 @@ namespace EvnoTec.ZaldeLix.Ribbon.TabContextual
         {
             if (IsTgtInitialized)
             {
-                var source = m_targetValue;
-                if (Equals(value, source))
+                if (Equals(value, m_targetValue))
                 {
                     if (IsSrcInitialized)
                     {
