@@ -1,3 +1,7 @@
+using System;
+
 namespace EvnoTec.ZaldeLix.ViewModel.CommandLine;
 
-public delegate void CommandLineDragEventHandler(object sender, CommandLineDragEventArgs e);
+public class CommandLineDragEventArgs : EventArgs
+{
+}

@@ -1,7 +1,0 @@
-using System;
-
-namespace EvnoTec.ZaldeLix.ViewModel.CommandLine;
-
-public class CommandLineDragEventArgs : EventArgs
-{
-}

@@ -1,0 +1,3 @@
+namespace EvnoTec.ZaldeLix.ViewModel.CommandLine;
+
+public delegate void CommandLineDragEventHandler(object sender, CommandLineDragEventArgs e);
