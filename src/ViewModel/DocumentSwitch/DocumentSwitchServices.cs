@@ -249,7 +249,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
             
             //check file tab state
-            bool bShowFileTabsCtrl = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1 ? true : false;
+            bool bShowFileTabsCtrl = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1;
 
             //check opened drawing count
             if (Application.DocumentWindowCollection.Count == 0)
@@ -274,7 +274,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
                 return;
             }
 
-            if ((short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("RIBBONSTATE") == 1 ? true : false)
+            if ((short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("RIBBONSTATE") == 1)
             {
                 SetContainerBasedonRibbonDockState(bIsFileTabStateChanged);
             }
@@ -366,7 +366,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
         #region Create Document switch control in floating frame
         public static void CreateFileTabsInFloatingFrame(IntPtr parentFrameHwnd)
         {
-            bool bShowFileTabsCtrl = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1 ? true : false;
+            bool bShowFileTabsCtrl = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1;
             if (!bShowFileTabsCtrl)
             {
                 return;
@@ -578,7 +578,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
             SetPaletteSize();
             DocumentSwitchPaletteSet.Dock = EvnoTec.ZaldeLix.Windows.DockSides.ESW;
-            if ((short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1 ? true : false)
+            if ((short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1)
             {
                 GetInstance().Visibility = Visibility.Visible;
                 DocumentSwitchPaletteSet.Visible = true;
@@ -652,7 +652,7 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             if (e.Name.Equals("FILETABSTATE", StringComparison.InvariantCultureIgnoreCase))
             {
                 PlaceDocumentSwitchControl(true);
-                bool bShowFileTabsCtrl = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1 ? true : false;
+                bool bShowFileTabsCtrl = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1;
                 if (IsInCleanScreen)
                 {
                     FileTabsIsVisible = bShowFileTabsCtrl;
@@ -663,10 +663,10 @@ namespace EvnoTec.ZaldeLix.ViewModel.DocumentSwitch
             }
             if (e.Name.Equals("CLEANSCREENSTATE", StringComparison.InvariantCultureIgnoreCase))
             {
-                bool IsClenaned = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("CLEANSCREENSTATE") == 1 ? true : false;
+                bool IsClenaned = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("CLEANSCREENSTATE") == 1;
                 if (IsClenaned)
                 {
-                    FileTabsIsVisible = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1 ? true : false;
+                    FileTabsIsVisible = (short)EvnoTec.ZaldeLix.ApplicationServices.Core.Application.GetSystemVariable("FILETABSTATE") == 1;
                     // Only turn off FILETABSTATE, when it is turned on prior to turning CLEANSCREENSTATE on. 
                     // This is because of a race condition where FILETABSTATE may never get back to its original state
                     if (FileTabsIsVisible)
