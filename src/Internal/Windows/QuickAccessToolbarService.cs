@@ -816,7 +816,6 @@ namespace EvnoTec.ZaldeLix.Internal.Windows
                 if (data == null)
                     continue;
                 // Only read toolbars from main cuix file.
-
                 // add items in dependency order from first to last
                 LoadQATContent(data, workspaceList, this.QATItems);
                 // add the partial customization.
